@@ -472,10 +472,10 @@ public class Splash_Screen : uScriptLogic
 	}
 	
 	/// <summary>
-	/// The progress animation starts only after the fade-in finishes.
+	/// After the fade-in the stored SCORES picks the path: the first-start path or the normal one.
 	/// </summary>
 	void Relay_Finished_2() {
-		Relay_In_4();
+		Relay_In_19();
 	}
 	
 	void Relay_In_2() {
@@ -752,9 +752,8 @@ public class Splash_Screen : uScriptLogic
 	}
 	
 	/// <summary>
-	/// Only the equal branch is wired, so the path goes on only when the stored value equals B,
-	/// which stays 0. A missing "SCORES" key reads as the default 0 and takes this path. Any other
-	/// stored value ends the chain here.
+	/// A stored value equal to B, which stays 0, takes the first-start path; a missing "SCORES" key
+	/// reads as the default 0 and takes it too. Any other stored value takes the normal path.
 	/// </summary>
 	void Relay_In_20() {
 		{
@@ -768,6 +767,12 @@ public class Splash_Screen : uScriptLogic
 			}
 		}
 		else {
+		}
+		bool test_1 = logic_uScriptCon_CompareInt_uScriptCon_CompareInt_20.NotEqualTo;
+		if ( test_1 == true ) {
+			{
+				Relay_In_4();
+			}
 		}
 	}
 	

@@ -1,0 +1,80 @@
+// The start's table: the build's levels and the Resources prefabs, each with the objects and
+// components that the level or prefab holds in the game. Art is a blank placeholder (an animation
+// clip is a blank clip of one second).
+using System;
+using System.Collections.Generic;
+using UnityEngine;
+
+public static class Levels
+{
+	/// <summary>The build's levels in build-index order; index 0 is the splash scene.</summary>
+	public static readonly string[] Build = { "Splash", "MainMenu", "1_1", "fb_logout" };
+
+	static readonly Dictionary<string, Action> s_Levels = new Dictionary<string, Action>
+	{
+		{ "Splash", Splash },
+		{ "MainMenu", () => Master() },
+		{ "1_1", () => Master() },
+		{ "fb_logout", () => Master() },
+	};
+
+	static readonly Dictionary<string, Func<GameObject>> s_Prefabs = new Dictionary<string, Func<GameObject>>
+	{
+		{ "GUI/loading_PANEL", LoadingPanel },
+	};
+
+	/// <summary>Hands the table to the engine stand-in.</summary>
+	public static void Install()
+	{
+		Host.Levels.Clear();
+		foreach (string level in Build) Host.Levels.Add(level);
+		Host.LevelBuilder = name => { if (s_Levels.TryGetValue(name, out Action build)) build(); };
+		Host.PrefabBuilder = path => s_Prefabs.TryGetValue(path, out Func<GameObject> build) ? build() : null;
+	}
+
+	/// <summary>A level's uScript master object, which holds the level's graph components.</summary>
+	static GameObject Master(params Type[] graphs)
+	{
+		var master = new GameObject("_uScript");
+		master.AddComponent<uScript_MasterComponent>();
+		foreach (Type graph in graphs) master.AddComponent(graph);
+		return master;
+	}
+
+	static Animation Clips(GameObject go, params string[] names)
+	{
+		Animation anim = go.AddComponent<Animation>();
+		foreach (string name in names) anim.AddClip(new AnimationClip { name = name, length = 1f }, name);
+		return anim;
+	}
+
+	/// <summary>The splash scene: its master survives the loads it starts, as the splash runs on
+	/// until it hides and destroys itself.</summary>
+	static void Splash()
+	{
+		GameObject master = Master();
+		UnityEngine.Object.DontDestroyOnLoad(master);
+		var splash = new GameObject("splash");
+		splash.transform.parent = master.transform;
+		Clips(splash, "fade inn", "prog1", "loading_finished");
+		var background = new GameObject("background");
+		background.transform.parent = master.transform;
+		Splash_Screen_Component graph = master.AddComponent<Splash_Screen_Component>();
+		graph.hideObjects = new[] { background };
+	}
+
+	/// <summary>GUI/loading_PANEL: the loading transition, with its "Panel" and its animated
+	/// "animationContainer".</summary>
+	static GameObject LoadingPanel()
+	{
+		var root = new GameObject("loading_PANEL");
+		var panel = new GameObject("Panel");
+		panel.transform.parent = root.transform;
+		panel.AddComponent<UIPanelAlpha>().alpha = 0f;
+		var container = new GameObject("animationContainer") { tag = "animationContainer" };
+		container.transform.parent = root.transform;
+		Clips(container, "fade");
+		root.AddComponent<LOADING_PANEL_Component>();
+		return root;
+	}
+}

@@ -1,0 +1,28 @@
+// Stand-in for the uScript node uScriptAct_Destroy: destroys its targets (after a delay) and
+// reports them destroyed one tick later.
+using UnityEngine;
+
+public class uScriptAct_Destroy : uScriptLogic
+{
+	bool m_Waiting;
+
+	public bool Out { get { return true; } }
+	public bool ObjectsDestroyed { get; private set; }
+
+	public void In(GameObject[] Target, float DelayTime)
+	{
+		ObjectsDestroyed = false;
+		foreach (GameObject go in Target)
+			if (go != null) Object.Destroy(go, DelayTime);
+		m_Waiting = true;
+	}
+
+	/// <summary>True once, on the tick after In, with ObjectsDestroyed set; false afterwards.</summary>
+	public bool WaitOneTick()
+	{
+		ObjectsDestroyed = m_Waiting;
+		bool was = m_Waiting;
+		m_Waiting = false;
+		return was;
+	}
+}

@@ -1,0 +1,36 @@
+using UnityEngine;
+using Xunit;
+
+public class LoadingPanelTests : Scene
+{
+	[Fact]
+	public void LoadsTheLevelItWasGivenThenFadesOutAndRemovesItself()
+	{
+		Host.LoadFirstLevel("MainMenu");
+		var panel = (GameObject)Object.Instantiate(Resources.Load("GUI/loading_PANEL"));
+		panel.GetComponent<LOADING_PANEL_Component>().LevelName = "1_1";
+		UIPanelAlpha alpha = panel.transform.Find("Panel").GetComponent<UIPanelAlpha>();
+
+		Run(0.5f);
+		Assert.Equal("1_1", Application.loadedLevelName);
+		Assert.True(panel != null, "the panel is kept across the load");
+		Assert.True(AudioListener.volume < 1f);
+
+		Run(3f);
+		Assert.True(panel == null, "the panel removed itself");
+		Assert.Equal(0f, alpha.alpha, 3);
+		Assert.Equal(1f, AudioListener.volume, 3);
+	}
+
+	[Fact]
+	public void WithoutItsPanelChildNothingLoads()
+	{
+		Host.LoadFirstLevel("MainMenu");
+		var holder = new GameObject("loading_PANEL");
+		holder.AddComponent<LOADING_PANEL_Component>().LevelName = "1_1";
+
+		Run(3f);
+		Assert.Equal("MainMenu", Application.loadedLevelName);
+		Assert.True(holder != null);
+	}
+}
