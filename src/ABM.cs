@@ -159,7 +159,7 @@ public class ABM : MonoBehaviour
         {
                 int new_val = getRoundVal (myval, COUNT_FOR_SCROOGE_MCDUCK);
                 if (isAchSend (ACH_SCROOGE_MCDUCK, new_val)) {
-                        GiFiManager.saveGcAchievements (ACH_SCROOGE_MCDUCK);
+                        GiFiManager.saveGcAchievements (ACH_SCROOGE_MCDUCK, new_val);
                 }
                 saveIf100 (new_val, ACH_SCROOGE_MCDUCK);
         }
@@ -442,7 +442,7 @@ public class ABM : MonoBehaviour
 
         /// <summary>
         /// Writes a completion mark. Append rewrites the whole file and gives this key's "1"
-        /// priority over an existing entry.
+        /// priority over an existing entry. The cache is emptied, so the next read sees the mark.
         /// </summary>
         public static void saveToFile (string ach_name)
         {  
@@ -450,6 +450,7 @@ public class ABM : MonoBehaviour
                 dict.Add (ach_name, "1");
            
                 IniFile.Append (ABM_FILE_NAME, dict);
+                loadedDataDictonary.Clear ();
         }
 
         public static int loadFromFile (string ach_name)

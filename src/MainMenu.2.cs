@@ -1,8 +1,5 @@
 using UnityEngine;
 
-[System.Serializable]
-[FriendlyName("Untitled", "")]
-[NodePath("Graphs")]
 public partial class MainMenu : uScriptLogic {
     public UnityEngine.GameObject[] All_HELICLots = new UnityEngine.GameObject[0];
     public UnityEngine.GameObject[] AllShopLots = new UnityEngine.GameObject[0];

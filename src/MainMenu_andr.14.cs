@@ -6,7 +6,6 @@ using Object = UnityEngine.Object;
 using Random = UnityEngine.Random;
 
 using uScript;
-using uScriptCode;
 
 public partial class MainMenu_andr : uScriptLogic {
     private void Relay_In_359() {

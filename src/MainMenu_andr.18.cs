@@ -1,9 +1,6 @@
 using System;
 using System.Collections.Generic;
 using UnityEngine;
-[NodePath("Graphs")]
-[FriendlyName("Untitled", "")]
-[System.Serializable]
 public partial class MainMenu_andr : uScriptLogic
 {
    /// <summary>

@@ -643,21 +643,21 @@ public partial class MainMenu_andr : uScriptLogic
       void Relay_TurnOn_1038()
       {
          {
-            logic_uScriptAct_ToggleComponent_uScriptAct_ToggleComponent_1038.TurnOn( logic_uScriptAct_ToggleComponent_Target_1038 ,(string)logic_uScriptAct_ToggleComponent_ComponentName_1038);
+            logic_uScriptAct_ToggleComponent_uScriptAct_ToggleComponent_1038.TurnOn( logic_uScriptAct_ToggleComponent_Target_1038 ,logic_uScriptAct_ToggleComponent_ComponentName_1038);
          }
       }
 
       void Relay_TurnOff_1038()
       {
          {
-            logic_uScriptAct_ToggleComponent_uScriptAct_ToggleComponent_1038.TurnOff( logic_uScriptAct_ToggleComponent_Target_1038 ,(string)logic_uScriptAct_ToggleComponent_ComponentName_1038);
+            logic_uScriptAct_ToggleComponent_uScriptAct_ToggleComponent_1038.TurnOff( logic_uScriptAct_ToggleComponent_Target_1038 ,logic_uScriptAct_ToggleComponent_ComponentName_1038);
          }
       }
 
       void Relay_Toggle_1038()
       {
          {
-            logic_uScriptAct_ToggleComponent_uScriptAct_ToggleComponent_1038.Toggle( logic_uScriptAct_ToggleComponent_Target_1038 ,(string)logic_uScriptAct_ToggleComponent_ComponentName_1038);
+            logic_uScriptAct_ToggleComponent_uScriptAct_ToggleComponent_1038.Toggle( logic_uScriptAct_ToggleComponent_Target_1038 ,logic_uScriptAct_ToggleComponent_ComponentName_1038);
          }
       }
 

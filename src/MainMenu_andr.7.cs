@@ -1,8 +1,5 @@
 using UnityEngine;
 
-[System.Serializable]
-[NodePath("Graphs")]
-[FriendlyNameAttribute("Untitled", "")]
 public partial class MainMenu_andr : uScriptLogic
 {
     /// <summary>

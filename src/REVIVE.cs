@@ -228,14 +228,13 @@ private string local_REVIVED_System_String = "REVIVED";
 private string local_SHOW_REVIVE_System_String = "SR";
 private string local_SIGNAL_System_String = string.Empty;
 /// <summary>
-/// Time scale held for the whole offer. It is also the factor applied to fadeTime, and Relay_In_32
-/// sets it back to 1 only after the fade-out.
+/// Time scale held for the whole offer. It is also the factor applied to fadeTime and reviveTime,
+/// and Relay_In_32 sets it back to 1 only after the fade-out.
 /// </summary>
 private float local_time_scale_System_Single = 0.10000000f;
 private string local_WHAIT_System_String = "W";
     /// <summary>
-    /// Countdown length before scaling. Relay_In_30 multiplies it by the already-scaled fadeTime: 5
-    /// × 0.03 = 0.15. Changing fadeTime in the inspector therefore also changes the countdown.
+    /// Countdown length before scaling. Relay_In_30 multiplies it by the time scale: 5 × 0.1 = 0.5.
     /// </summary>
     public float reviveTime = 5.00000000f;
 
@@ -1413,8 +1412,7 @@ GameObject Z_PROGRESS_previous = null;
     }
 
     /// <summary>
-    /// reviveTime × fadeTime, using fadeTime as already scaled by Relay_In_28, e.g. 5 × 0.03 =
-    /// 0.15.
+    /// reviveTime × the time scale, e.g. 5 × 0.1 = 0.5, like fadeTime in Relay_In_28.
     /// </summary>
     void Relay_In_30()
     {
@@ -1425,7 +1423,7 @@ GameObject Z_PROGRESS_previous = null;
         }
         {
          System.Collections.Generic.List<System.Single> Out = new System.Collections.Generic.List<System.Single>();
-         Out.Add((System.Single)fadeTime);{}
+         Out.Add((System.Single)local_time_scale_System_Single);{}
          logic_uScriptAct_MultiplyFloat_B_30 = Out.ToArray();
         }
         logic_uScriptAct_MultiplyFloat_uScriptAct_MultiplyFloat_30.In(logic_uScriptAct_MultiplyFloat_A_30, logic_uScriptAct_MultiplyFloat_B_30, out logic_uScriptAct_MultiplyFloat_FloatResult_30, out logic_uScriptAct_MultiplyFloat_IntResult_30);

@@ -13,14 +13,17 @@ public static class Levels
 	static readonly Dictionary<string, Action> s_Levels = new Dictionary<string, Action>
 	{
 		{ "Splash", Splash },
-		{ "MainMenu", () => Master() },
-		{ "1_1", () => Master() },
+		{ "MainMenu", Menu.Level },
+		{ "1_1", Stage.Build },
 		{ "fb_logout", () => Master() },
 	};
 
 	static readonly Dictionary<string, Func<GameObject>> s_Prefabs = new Dictionary<string, Func<GameObject>>
 	{
 		{ "GUI/loading_PANEL", LoadingPanel },
+		{ "GUI/RateUS", Menu.RateUs },
+		{ "BOOSTS/REVIVE", Stage.Revive },
+		{ "WarningSign", Stage.WarningSign },
 	};
 
 	/// <summary>Hands the table to the engine stand-in.</summary>

@@ -1,4 +1,4 @@
-// Stand-in for UnityEngine.Color: an RGBA colour value.
+// Stand-in for UnityEngine.Color and Color32: an RGBA colour value, in floats or in bytes.
 using System;
 
 namespace UnityEngine
@@ -30,5 +30,14 @@ namespace UnityEngine
 		public override bool Equals(object o) { return o is Color c && this == c; }
 		public override int GetHashCode() { return HashCode.Combine(r, g, b, a); }
 		public override string ToString() { return string.Format("RGBA({0:F3}, {1:F3}, {2:F3}, {3:F3})", r, g, b, a); }
+	}
+
+	[Serializable]
+	public struct Color32
+	{
+		public byte r, g, b, a;
+		public Color32(byte r, byte g, byte b, byte a) { this.r = r; this.g = g; this.b = b; this.a = a; }
+		public static implicit operator Color32(Color c) { return new Color32(Byte(c.r), Byte(c.g), Byte(c.b), Byte(c.a)); }
+		static byte Byte(float f) { return (byte)Math.Round(Mathf.Clamp01(f) * 255f); }
 	}
 }

@@ -14,6 +14,8 @@ namespace UnityEngine
 		public string tag { get { return m_GameObject.tag; } set { m_GameObject.tag = value; } }
 		public new string name { get { return m_GameObject.name; } set { m_GameObject.name = value; } }
 
+		/// <summary>The old form of gameObject.active.</summary>
+		public bool active { get { return m_GameObject.active; } set { m_GameObject.active = value; } }
 		public Rigidbody rigidbody { get { return GetComponent<Rigidbody>(); } }
 		public Animation animation { get { return GetComponent<Animation>(); } }
 

@@ -11,7 +11,7 @@ using System.Reflection;
 
 namespace UnityEngine
 {
-	public static class Host
+	public static partial class Host
 	{
 		internal static readonly List<GameObject> s_Objects = new List<GameObject>();
 		internal static List<string> s_Levels = new List<string>();
@@ -31,7 +31,7 @@ namespace UnityEngine
 		public static string DataPath = Path.Combine(Directory.GetCurrentDirectory(), "data");
 		/// <summary>Builds a level's objects once the engine has loaded it by name.</summary>
 		public static Action<string> LevelBuilder;
-		/// <summary>Builds the Resources prefab at a path (Resources.Load), or returns null.</summary>
+		/// <summary>Builds the Resources prefab at a path (Resources.Load), or returns null for a blank one.</summary>
 		public static Func<string, GameObject> PrefabBuilder;
 		/// <summary>Receives each line of the engine log.</summary>
 		public static Action<string> LogWriter = Console.WriteLine;
@@ -50,22 +50,24 @@ namespace UnityEngine
 			s_Levels = new List<string>(); s_LevelName = ""; s_PendingLoad = null; s_LevelLoadTime = 0f;
 			s_FixedAccumulator = 0f; QuitRequested = false;
 			Time.time = 0f; Time.unscaledTime = 0f; Time.fixedTime = 0f; Time.frameCount = 0; Time.timeScale = 1f;
-			Time.deltaTime = 0f; Time.unscaledDeltaTime = 0f;
+			Time.deltaTime = 0f; Time.unscaledDeltaTime = 0f; Time.maximumDeltaTime = 1f / 3f;
 			AudioListener.volume = 1f;
 			DataPath = dataPath;
 			PlayerPrefs.Forget();
 			LevelBuilder = null; PrefabBuilder = null;
+			Physics.Reset();
+			ResetDevice();
 		}
 
 		/// <summary>Loads a level at once, as the player does with the first level of the build.</summary>
 		public static void LoadFirstLevel(string name) { s_PendingLoad = new AsyncOperation { m_Level = name }; FinishLoad(); }
 
-		/// <summary>Runs one frame of dt seconds of real time (scaled by Time.timeScale).</summary>
+		/// <summary>Runs one frame of dt seconds of real time (at most Time.maximumDeltaTime, scaled by Time.timeScale).</summary>
 		public static void Frame(float dt)
 		{
 			Time.unscaledDeltaTime = dt;
 			Time.unscaledTime += dt;
-			Time.deltaTime = dt * Time.timeScale;
+			Time.deltaTime = Math.Min(dt, Time.maximumDeltaTime) * Time.timeScale;
 			Time.time += Time.deltaTime;
 			Time.frameCount++;
 
@@ -316,7 +318,9 @@ namespace UnityEngine
 		{
 			if (s_PrefabCache.TryGetValue(path, out GameObject cached)) return cached;
 			GameObject prefab = PrefabBuilder == null ? null : BuildPrefab(() => PrefabBuilder(path));
-			if (prefab != null) s_PrefabCache[path] = prefab;
+			// Art that the table does not make is a blank object named as the asset.
+			if (prefab == null) prefab = BuildPrefab(() => new GameObject(path.Substring(path.LastIndexOf('/') + 1)));
+			s_PrefabCache[path] = prefab;
 			return prefab;
 		}
 

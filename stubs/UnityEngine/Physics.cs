@@ -1,5 +1,6 @@
 // Stand-in for the engine's physics: rigidbodies moved on the fixed step, box and sphere
-// colliders, and rays that hit the nearest collider.
+// colliders with collision and trigger messages for overlapping pairs on each step, and rays
+// that hit the nearest collider.
 using System;
 using System.Collections.Generic;
 
@@ -142,6 +143,10 @@ namespace UnityEngine
 		public const int AllLayers = -1;
 		public static Vector3 gravity = new Vector3(0f, -9.81f, 0f);
 
+		static Dictionary<(Collider, Collider), bool> s_Touching = new Dictionary<(Collider, Collider), bool>();
+
+		internal static void Reset() { s_Touching = new Dictionary<(Collider, Collider), bool>(); }
+
 		internal static void Step(float dt)
 		{
 			foreach (GameObject go in Host.s_Objects.ToArray())
@@ -150,6 +155,75 @@ namespace UnityEngine
 					Rigidbody rb = go.GetComponent<Rigidbody>();
 					if (rb != null) rb.Integrate(dt);
 				}
+			Contacts();
+		}
+
+		// Pairs of overlapping colliders where one has a rigidbody get OnTriggerEnter/Stay/Exit when
+		// either is a trigger, else OnCollisionEnter/Stay/Exit when a body is not kinematic. Bodies
+		// pass through each other; the scripts decide what a hit does.
+		static void Contacts()
+		{
+			var all = new List<Collider>(Colliders(AllLayers));
+			var bodies = all.ConvertAll(c => c.attachedRigidbody);
+			var bounds = all.ConvertAll(c => c.bounds);
+			var now = new Dictionary<(Collider, Collider), bool>();
+			for (int i = 0; i < all.Count; i++)
+				for (int j = i + 1; j < all.Count; j++)
+				{
+					Collider a = all[i], b = all[j];
+					Rigidbody ra = bodies[i], rb = bodies[j];
+					if ((ra == null && rb == null) || (ra != null && ra == rb)) continue;
+					bool trigger = a.isTrigger || b.isTrigger;
+					if (!trigger && (ra == null || ra.isKinematic) && (rb == null || rb.isKinematic)) continue;
+					if (Overlap(a is SphereCollider, bounds[i], b is SphereCollider, bounds[j])) now[(a, b)] = trigger;
+				}
+			Dictionary<(Collider, Collider), bool> before = s_Touching;
+			s_Touching = now;
+			foreach (var kv in now)
+				Send(kv.Key.Item1, kv.Key.Item2, kv.Value, before.ContainsKey(kv.Key) || before.ContainsKey((kv.Key.Item2, kv.Key.Item1)) ? "Stay" : "Enter");
+			foreach (var kv in before)
+			{
+				Collider a = kv.Key.Item1, b = kv.Key.Item2;
+				if (!now.ContainsKey(kv.Key) && !now.ContainsKey((b, a)) && Live(a) && Live(b)) Send(a, b, kv.Value, "Exit");
+			}
+		}
+
+		static bool Live(Collider c) { return c != null && c.enabled && c.gameObject.activeInHierarchy; }
+
+		// Spheres are their bounds' inscribed sphere; boxes are their bounds.
+		static bool Overlap(bool sphereA, Bounds a, bool sphereB, Bounds b)
+		{
+			if (!a.Intersects(b)) return false;
+			if (sphereA && sphereB) return Vector3.Distance(a.center, b.center) <= a.extents.x + b.extents.x;
+			if (sphereA) return Vector3.Distance(a.center, Closest(b, a.center)) <= a.extents.x;
+			if (sphereB) return Vector3.Distance(b.center, Closest(a, b.center)) <= b.extents.x;
+			return true;
+		}
+
+		static Vector3 Closest(Bounds b, Vector3 p) { return Vector3.Min(Vector3.Max(p, b.min), b.max); }
+
+		static void Send(Collider a, Collider b, bool trigger, string phase)
+		{
+			if (trigger)
+			{
+				Tell(a, "OnTrigger" + phase, b);
+				Tell(b, "OnTrigger" + phase, a);
+				return;
+			}
+			Vector3 va = a.attachedRigidbody == null ? Vector3.zero : a.attachedRigidbody.velocity;
+			Vector3 vb = b.attachedRigidbody == null ? Vector3.zero : b.attachedRigidbody.velocity;
+			Tell(a, "OnCollision" + phase, new Collision { collider = b, relativeVelocity = vb - va, contacts = new[] { new ContactPoint() } });
+			Tell(b, "OnCollision" + phase, new Collision { collider = a, relativeVelocity = va - vb, contacts = new[] { new ContactPoint() } });
+		}
+
+		// The message goes to the collider's object and to its rigidbody's object, when that is another.
+		static void Tell(Collider c, string message, object arg)
+		{
+			if (c.m_Destroyed || c.gameObject == null) return;
+			GameObject go = c.gameObject;
+			go.SendMessage(message, arg, SendMessageOptions.DontRequireReceiver);
+			Rigidbody rb = c.attachedRigidbody;
+			if (rb != null && rb.gameObject != go && !rb.m_Destroyed) rb.gameObject.SendMessage(message, arg, SendMessageOptions.DontRequireReceiver);
 		}
 
 		static IEnumerable<Collider> Colliders(int layerMask)

@@ -1,4 +1,5 @@
-// Stand-in for UnityEngine.Resources: prefabs by path, built by the host's prefab table.
+// Stand-in for UnityEngine.Resources: prefabs by path, built by the host's prefab table (a blank
+// object named as the asset where the table has none).
 using System;
 
 namespace UnityEngine

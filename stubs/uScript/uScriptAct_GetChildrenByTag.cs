@@ -1,11 +1,19 @@
 // Stand-in for the uScript node uScriptAct_GetChildrenByTag: finds the children of an object
-// whose tags match, directly or through the whole hierarchy.
+// whose tags match, hold or start with a text (or only the first match), directly or through the
+// whole hierarchy. The graphs name the exact match by several names; each is an alias of Matches.
 using System.Collections.Generic;
 using UnityEngine;
 
 public class uScriptAct_GetChildrenByTag : uScriptLogic
 {
-	public enum SearchType { Matches, Contains, ExactMatch = Matches, IncludesTag = Contains }
+	public enum SearchType
+	{
+		Matches, Contains, First, StartWith, ExactMatch = Matches, IncludesTag = Contains,
+		MustContainTag = Contains, NearestChild = First, Exact = Matches, Direct = Matches, Recursive = Matches,
+		All = Matches, ANY_NAME = Matches, ByTag = Matches, Name = Matches, Children = Matches,
+		DirectChildren = Matches, DirectDescendants = Matches, Get1stGeneration = Matches, Immediate = Matches,
+		InImmediateChildren = Matches, SearchImmediateChildren = Matches
+	}
 
 	public bool Out { get { return true; } }
 	public bool ChildrenFound { get; private set; }
@@ -25,8 +33,10 @@ public class uScriptAct_GetChildrenByTag : uScriptLogic
 	{
 		foreach (Transform child in parent)
 		{
+			if (how == SearchType.First && found.Count > 0) return;
 			string t = child.gameObject.tag;
-			if (how == SearchType.Contains ? t.Contains(tag) : t == tag) found.Add(child.gameObject);
+			bool match = how == SearchType.Contains ? t.Contains(tag) : how == SearchType.StartWith ? t.StartsWith(tag) : t == tag;
+			if (match) found.Add(child.gameObject);
 			if (recursive) Collect(child, tag, how, recursive, found);
 		}
 	}

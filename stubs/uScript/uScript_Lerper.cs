@@ -5,7 +5,15 @@ using UnityEngine;
 
 public class uScript_Lerper
 {
-	public enum LoopType { None, once, loop, pingPong }
+	/// <summary>How a run repeats. The graphs name one pass, a restart from the start and a
+	/// back-and-forth run in several spellings; each spelling is an alias of one of the three.</summary>
+	public enum LoopType
+	{
+		None, loop, pingPong,
+		none = None, once = None, Once = None, ONE_TIME = None, onlyOnce = None, Clamp = None,
+		Stop = None, TravelTo = None, TravelToAndStop = None,
+		Loop = loop, Wrap = loop, reset = loop
+	}
 
 	LoopType m_LoopType;
 	float m_Time, m_LoopDelay, m_Elapsed, m_Delay;
@@ -13,6 +21,9 @@ public class uScript_Lerper
 	int m_LoopCount, m_Loops;
 
 	public bool Running { get { return m_Running; } }
+
+	/// <summary>True while a ping-pong run is on its way back.</summary>
+	public bool Reverse { get { return m_Reverse; } }
 
 	public void Set(float time, LoopType loopType, float loopDelay, bool smooth, int loopCount)
 	{
@@ -38,9 +49,28 @@ public class uScript_Lerper
 	public bool Advance(float dt)
 	{
 		if (!m_Running) return false;
-		if (m_Delay > 0f) { m_Delay -= dt; if (m_Delay > 0f) return false; dt = -m_Delay; m_Delay = 0f; }
+		if (Paused(ref dt)) return false;
 		m_Elapsed += dt;
 		if (m_Time > 0f && m_Elapsed < m_Time) return false;
+		return PassDone();
+	}
+
+	/// <summary>Spends dt on the pause between loops: true while the pause lasts, otherwise dt is
+	/// left with the time after it.</summary>
+	public bool Paused(ref float dt)
+	{
+		if (m_Delay <= 0f) return false;
+		m_Delay -= dt;
+		if (m_Delay > 0f) return true;
+		dt = -m_Delay;
+		m_Delay = 0f;
+		return false;
+	}
+
+	/// <summary>Ends the current pass: starts the next one (turned round for ping-pong, after the
+	/// loop delay) while loops are left, and returns true when the whole run is finished.</summary>
+	public bool PassDone()
+	{
 		if (m_LoopType == LoopType.loop || m_LoopType == LoopType.pingPong)
 		{
 			m_Loops++;

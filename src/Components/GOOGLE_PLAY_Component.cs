@@ -1,0 +1,41 @@
+//uScript Generated Code - Build 1.0
+using UnityEngine;
+using System.Collections;
+using System.Collections.Generic;
+
+// The Google Play button graph's component, on _GlobalDATA.
+[AddComponentMenu("uScript/Graphs/GOOGLE_PLAY")]
+public partial class GOOGLE_PLAY_Component : uScriptCode
+{
+   
+   #pragma warning disable 414
+   public GOOGLE_PLAY ExposedVariables = new GOOGLE_PLAY( ); 
+   #pragma warning restore 414
+   
+   void Awake( )
+   {
+      useGUILayout = false;
+      ExposedVariables.Awake( );
+      ExposedVariables.SetParent( this.gameObject );
+   }
+   void Start( )
+   {
+      ExposedVariables.Start( );
+   }
+   void OnEnable( )
+   {
+      ExposedVariables.OnEnable( );
+   }
+   void OnDisable( )
+   {
+      ExposedVariables.OnDisable( );
+   }
+   void Update( )
+   {
+      ExposedVariables.Update( );
+   }
+   void OnDestroy( )
+   {
+      ExposedVariables.OnDestroy( );
+   }
+}

@@ -1,0 +1,10 @@
+// The project's Indexer: which platform the game is running on.
+using UnityEngine;
+
+public static class Indexer
+{
+	public static bool isIOSplatform()
+	{
+		return Application.platform == RuntimePlatform.IPhonePlayer;
+	}
+}

@@ -1,0 +1,98 @@
+// The start's table for the main menu: the level "MainMenu" with its uScript master and the
+// objects the menu shares with the stages (_PlayerDATA, _GlobalDATA, _FuseBoxx), and the map's
+// stage buttons. The menu graph's own screens (cameras, hangar, top panel, settings window) and
+// the Resources prefab GUI/RateUS are in MenuScreens.cs. Art is a blank placeholder. Each camera
+// looks along +z from its own spot; the buttons it sees stand a few units in front of it, with a
+// collider on the layer its raycast reads.
+using UnityEngine;
+
+public static partial class Menu
+{
+	/// <summary>The layers the menu's raycasts read: stage cards, scroll areas, shop buttons and
+	/// the top panel (with the map's stage buttons).</summary>
+	public const int CardLayer = 0, ScrollLayer = 8, ShopLayer = 9, PanelLayer = 10;
+
+	static GameObject Child(GameObject parent, string name)
+	{
+		var go = new GameObject(name);
+		if (parent != null) go.transform.parent = parent.transform;
+		return go;
+	}
+
+	static GameObject Button(GameObject parent, string name, int layer, Vector3 position)
+	{
+		GameObject go = Child(parent, name);
+		go.layer = layer;
+		go.transform.position = position;
+		go.AddComponent<BoxCollider>().size = new Vector3(1f, 1f, 0.2f);
+		return go;
+	}
+
+	/// <summary>_GlobalDATA, which the graphs find by name: the achievement dispatcher, the
+	/// Google Play buttons, the language tables and the achievement reporter.</summary>
+	public static GameObject GlobalData()
+	{
+		var go = new GameObject("_GlobalDATA");
+		go.AddComponent<LangZone.LangManager>();
+		go.AddComponent<GiFiManager>();
+		go.AddComponent<Achivements_Component>();
+		go.AddComponent<GOOGLE_PLAY_Component>();
+		return go;
+	}
+
+	/// <summary>_FuseBoxx, the rate-us and analytics bridge.</summary>
+	public static GameObject FuseBoxx()
+	{
+		var go = new GameObject("_FuseBoxx");
+		go.AddComponent<FBxxManager>();
+		return go;
+	}
+
+	/// <summary>The level "MainMenu": its master (with the music), the shared objects, the map's
+	/// stages and the menu's screens.</summary>
+	public static void Level()
+	{
+		var master = new GameObject("_uScript");
+		master.AddComponent<uScript_MasterComponent>();
+		master.AddComponent<AudioSource>().loop = true;
+		new GameObject("_PlayerDATA").AddComponent<_PlayerDATA_Component>();
+		GlobalData();
+		FuseBoxx();
+
+		// The map's stages, which the menu's map camera sees: "1", "2" and "3".
+		GameObject stages = new GameObject("Stages");
+		var map = new GameObject[3];
+		for (int i = 0; i < map.Length; i++) map[i] = StageButton(stages, i + 1, new Vector3(3f * i - 3f, 0f, 5f));
+		Screens(master, map);
+	}
+
+	/// <summary>The menu graph's screens and its component on the master.</summary>
+	static partial void Screens(GameObject master, GameObject[] stages);
+
+	/// <summary>A stage on the map: the stage button graph on "1", "2"... with its locked,
+	/// unlocked and selected marks, the stage's card (the rank it needs: its number minus one) and
+	/// the collider child that the map's raycast hits.</summary>
+	public static GameObject StageButton(GameObject stages, int number, Vector3 position)
+	{
+		GameObject button = Child(stages, number.ToString());
+		button.transform.position = position;
+		button.AddComponent<STAGES_BUTTON_Component>().NEED_RANK = number - 1;
+		map_stage_button_Component graph = button.AddComponent<map_stage_button_Component>();
+		graph.z_Locked = Child(button, "mark_locked");
+		graph.z_Unlocked = Child(button, "mark_unlocked");
+		graph.z_selected = Child(button, "mark_selected");
+		graph.z_STGAEBUTTON = button;
+		Button(button, "hit", PanelLayer, position);
+		return button;
+	}
+
+	/// <summary>GUI/RateUS, which the achievement dispatcher spawns (MenuScreens.cs), or nothing.</summary>
+	public static GameObject RateUs()
+	{
+		GameObject popup = null;
+		RateUsPopup(ref popup);
+		return popup;
+	}
+
+	static partial void RateUsPopup(ref GameObject popup);
+}

@@ -1,0 +1,127 @@
+// The main menu graph's screens on the level "MainMenu" (the menu graph's component on the
+// master, the cameras and panels it looks up by name, the hangar's helicopter cards, the top
+// panel's buttons, the settings window) and the Resources prefab GUI/RateUS.
+using UnityEngine;
+
+public static partial class Menu
+{
+	static Camera Cam(string name, Vector3 position)
+	{
+		var go = new GameObject(name);
+		go.transform.position = position;
+		return go.AddComponent<Camera>();
+	}
+
+	static void Clips(GameObject go, params string[] names)
+	{
+		Animation anim = go.AddComponent<Animation>();
+		foreach (string name in names) anim.AddClip(new AnimationClip { name = name, length = 1f }, name);
+	}
+
+	static partial void Screens(GameObject master, GameObject[] stages)
+	{
+		// The map: the level select menu in front of the map's stages, the top panel apart.
+		Cam("LevelSelectMenu", Vector3.zero);
+		Clips(Cam("MapCamera", new Vector3(0f, 0f, -5f)).gameObject, "Camera start zoom");
+		Cam("LevelSelectFrontCamera", Vector3.zero);
+		Camera panel = Cam("TopPanel_Camera", new Vector3(1000f, 0f, 0f));
+		Cam("LogoCamera", new Vector3(-1000f, 0f, 0f));
+		Button(null, "selected", PanelLayer, new Vector3(0f, -2f, 5f));
+		new GameObject("SELCTED_STAGE_CHECK");
+		new GameObject("stages_move_cont");
+		// The hangar.
+		Camera shop = Cam("MainShopCamera", new Vector3(2000f, 0f, 0f));
+		Cam("BackShopCamera", shop.transform.position);
+		Cam("BackGroundShopCamera", shop.transform.position);
+		Clips(Cam("HelicoptersCamera", shop.transform.position).gameObject, "HelicCameraZoomIn", "HelicCameraZoomOut");
+		Clips(new GameObject("Shop_GUI"), "ShopGUIFade");
+		Clips(new GameObject("Shop_Ammo"), "ShopAmmo_Fade");
+		new GameObject("MONEY").AddComponent<UILabel>();
+
+		// The top panel: the hangar's buttons, the ammo shop's way back, PLAY, the settings and the
+		// test window with its reset (shown here; the graph finds it, then hides it).
+		Vector3 p = panel.transform.position + new Vector3(0f, 0f, 10f);
+		GameObject hangarButtons = new GameObject("HANGARButtons");
+		Button(hangarButtons, "to_MAP", PanelLayer, p + new Vector3(-3f, 2f, 0f));
+		Button(hangarButtons, "to_AMMO", PanelLayer, p + new Vector3(-1.5f, 2f, 0f));
+		Button(hangarButtons, "to_boostUp", PanelLayer, p + new Vector3(0f, 2f, 0f));
+		Button(new GameObject("AMMOButtons"), "to_hangar", PanelLayer, p + new Vector3(-3f, -2f, 0f));
+		Button(null, "PLAY", PanelLayer, p + new Vector3(3f, 2f, 0f));
+		Button(null, "SETTINGS", PanelLayer, p + new Vector3(1.5f, -2f, 0f));
+		Button(null, "tech", PanelLayer, p + new Vector3(3f, -2f, 0f));
+		GameObject tech = new GameObject("TECH WINDOW");
+		Button(tech, "addRank", PanelLayer, p + new Vector3(-2f, -1f, 0f));
+		Button(tech, "addMoney", PanelLayer, p + new Vector3(-1f, -1f, 0f));
+		Button(tech, "RESET_GAME", PanelLayer, p + new Vector3(0f, -1f, 0f));
+		Button(tech, "TECH DONE", PanelLayer, p + new Vector3(1f, -1f, 0f));
+		Button(tech, "FBLOGOUT", PanelLayer, p + new Vector3(2f, -1f, 0f));
+
+		// The helicopter cards: HelicsBar / card / four frames / the BUY_HELIC and EQUIP_HELIC
+		// buttons, which the graph climbs five parents up from. The first is equipped.
+		GameObject bar = new GameObject("HelicsBar");
+		Vector3 s = shop.transform.position + new Vector3(0f, 0f, 10f);
+		for (int i = 1; i <= 2; i++)
+		{
+			GameObject card = Child(bar, "H0" + i);
+			HELIC_BUTTON_Component data = card.AddComponent<HELIC_BUTTON_Component>();
+			data.PRICE = 1000 * i;
+			data.EQUIPED = i == 1;
+			GameObject frame = card;
+			for (int f = 0; f < 4; f++) frame = Child(frame, "frame");
+			Button(frame, "BUY_HELIC", ShopLayer, s + new Vector3(3f * i, 1f, 0f));
+			Button(frame, "EQUIP_HELIC", ShopLayer, s + new Vector3(3f * i, -1f, 0f));
+		}
+		foreach (string name in new[] { "Helics_ScrollArrows_L", "Helics_ScrollArrows_R", "HelicArrowL", "HelicArrowR", "AmmoLots", "MISS_SCROLL", "GUNS_SCROLL", "Chalanges", "CHALANGES_CONTAINER", "ChalangesButton", "CHAL_LOCKED", "BoostsUpgrade", "close_BU", "CLOSE_BOOSTUOGRADE", "IAP_SHOP", "GAME_CENTRE", "THUMZ", "next", "prev", "QUIT_WINDOW" })
+			new GameObject(name);
+		SettingsWindow(new Vector3(3000f, 0f, 0f));
+
+		master.AddComponent<MainMenu_Component>().MAP_Stages = stages;
+	}
+
+	/// <summary>SETTINGS_WINDOW: the settings panel with its own camera, the sound level buttons
+	/// "1" to "4" under "SOUND", the music on and off buttons with their marks, the control
+	/// scheme buttons with their marks, GOOGLE_plus and CLOSE.</summary>
+	static void SettingsWindow(Vector3 position)
+	{
+		var root = new GameObject("SETTINGS_WINDOW");
+		Vector3 p = position + new Vector3(0f, 0f, 10f);
+		GameObject sound = Child(root, "SOUND");
+		var levels = new GameObject[4];
+		for (int i = 0; i < levels.Length; i++)
+		{
+			levels[i] = Button(sound, (i + 1).ToString(), 0, p + new Vector3(i - 2f, 2f, 0f));
+			levels[i].AddComponent<UISprite>();
+		}
+		SETTINGS_WINDOW_Component settings = root.AddComponent<SETTINGS_WINDOW_Component>();
+		settings.CAMERA = Cam("SettingsCamera", position);
+		settings.SOUND = levels;
+		settings.MUSIC_ON = Button(root, "MUSIC_ON", 0, p + new Vector3(-2f, 0f, 0f));
+		settings.MUSIC_OFF = Button(root, "MUSIC_OFF", 0, p + new Vector3(-1f, 0f, 0f));
+		settings.MUSIC_1 = Child(root, "music_on_mark");
+		settings.MUSIC_0 = Child(root, "music_off_mark");
+		settings.touch_controls = Button(root, "touch_controls", 0, p + new Vector3(1f, 0f, 0f));
+		settings.relative_controls = Button(root, "relative_controls", 0, p + new Vector3(2f, 0f, 0f));
+		settings.touch_controls_ACT = Child(root, "touch_controls_ACT");
+		settings.relative_controls_ACT = Child(root, "relative_controls_ACT");
+		settings.GOOGLE_plus = Button(root, "GOOGLE_plus", 0, p + new Vector3(0f, -2f, 0f));
+		settings.CLOSE = Button(root, "CLOSE", 0, p + new Vector3(2f, -2f, 0f));
+	}
+
+	/// <summary>GUI/RateUS: the rate-us popup with its "showRate" slide, its own camera, its
+	/// description text and its OK and close buttons.</summary>
+	static partial void RateUsPopup(ref GameObject popup)
+	{
+		popup = new GameObject("RateUS");
+		Clips(popup, "showRate");
+		Camera camera = Cam("RateCamera", new Vector3(4000f, 0f, 0f));
+		camera.transform.parent = popup.transform;
+		camera.gameObject.SetActive(false);
+		Vector3 p = camera.transform.position + new Vector3(0f, 0f, 10f);
+		rateUS_Component rate = popup.AddComponent<rateUS_Component>();
+		rate.CAMERA = camera;
+		rate.DESCRIPTION = Child(popup, "DESCRIPTION");
+		rate.DESCRIPTION.AddComponent<TextMesh>();
+		rate.Z_OK = Button(popup, "OK", 0, p + new Vector3(-1f, -1f, 0f));
+		rate.Z_CLOSE = Button(popup, "CLOSE", 0, p + new Vector3(1f, -1f, 0f));
+	}
+}

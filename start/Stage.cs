@@ -1,0 +1,108 @@
+// The start's table for a stage: the level "1_1" with its uScript master, the player data, the
+// scrolling follower with the player's zones, the in-game HUD on Camera3dGUI and the tutorial,
+// and the Resources prefabs the stage's graphs spawn. Art is a blank placeholder (an animation
+// clip is a blank clip of one second).
+using UnityEngine;
+
+public static class Stage
+{
+	static GameObject Child(GameObject parent, string name)
+	{
+		var go = new GameObject(name);
+		go.transform.parent = parent.transform;
+		return go;
+	}
+
+	static void Clips(GameObject go, params string[] names)
+	{
+		Animation anim = go.AddComponent<Animation>();
+		foreach (string name in names) anim.AddClip(new AnimationClip { name = name, length = 1f }, name);
+	}
+
+	static GameObject Zone(GameObject parent, string name, float z)
+	{
+		GameObject zone = Child(parent, name);
+		zone.transform.localPosition = new Vector3(0f, 0f, z);
+		BoxCollider box = zone.AddComponent<BoxCollider>();
+		box.isTrigger = true;
+		box.size = new Vector3(2000f, 1000f, 100f);
+		return zone;
+	}
+
+	/// <summary>The level "1_1", the first stage. The uScript master holds the scroller; the
+	/// player's helicopter and its controls join it in their own part.</summary>
+	public static void Build()
+	{
+		var master = new GameObject("_uScript");
+		master.AddComponent<uScript_MasterComponent>();
+		_PlayerDATA_Component data = new GameObject("_PlayerDATA").AddComponent<_PlayerDATA_Component>();
+		data.STAGE_NUMBER = 1;
+		data.Z_MissionStatistic = master;
+		new GameObject("_PlayerControls");
+
+		// The follower the level scrolls; the player's zones ride ahead of it.
+		var follower = new GameObject("DEFAULT FOLOWER");
+		follower.transform.position = new Vector3(0f, 0f, 500f);
+		follower.AddComponent<DEFAULT_FOLOWER_Component>().ScrollSpeed = 65f;
+		GameObject zones = Child(follower, "ActionZONE");
+		zones.AddComponent<Rigidbody>().isKinematic = true;
+		Zone(zones, "ACTION_ZONE", 1500f);
+		Zone(zones, "STOP_ACTION_ZONE", 2500f);
+		Zone(zones, "ACTIVATION_ZONE", 3000f);
+		zones.AddComponent<ActionZone_Component>();
+
+		Hud();
+
+		var tutorial = new GameObject("TUTORIAL");
+		GameObject buy = Child(tutorial, "TUT_BUY");
+		buy.SetActive(false);
+		tutorial.AddComponent<tut_main_Component>().TUT_BUY = buy;
+	}
+
+	/// <summary>Camera3dGUI, the HUD: its screen layouts, the coin and score labels, the distance
+	/// panel, the buy bar with its background, the shop button, the pause menu with its buttons
+	/// bar, and the two control sets with their active parts.</summary>
+	static void Hud()
+	{
+		var hud = new GameObject("Camera3dGUI");
+		Clips(hud, "INGAME 4X3", "INGAME 16X10", "INGAME 16x9");
+		Child(hud, "PLAYERMONEY").AddComponent<UILabel>();
+		Child(hud, "PLAYERSCORES").AddComponent<UILabel>();
+		Child(hud, "distance").AddComponent<UIPanelAlpha>().alpha = 0f;
+		Child(hud, "boost_BACKGROUND").AddComponent<UISprite>();
+		foreach (string name in new[] { "BUY_DRONES", "BUY_SATELLITE", "BUY_AIRSTRIKE", "BUY_ARTSTRIKE", "BUY_FLAYERS", "BUY_HEAL" })
+		{
+			GameObject buy = Child(hud, name);
+			buy.AddComponent<UIPanelAlpha>();
+			buy.AddComponent<BoxCollider>();
+		}
+		Clips(Child(hud, "SHOP"), "BOOST_SHOP_FADE ANIM");
+		GameObject pause = Child(hud, "PAUSE_MENU");
+		pause.AddComponent<UIPanelAlpha>().alpha = 0f;
+		GameObject buttons = Child(hud, "P_BUTTONS_CONTAINER");
+		Child(buttons, "P_PLAY");
+		Child(buttons, "P_STOP");
+		Child(Child(hud, "touch_controls"), "joystick").tag = "active";
+		Child(Child(hud, "relative_controls"), "pad").tag = "active";
+	}
+
+	/// <summary>BOOSTS/REVIVE, which the player's graph spawns after a death: the revive offer
+	/// (REVIVE_Component) on a fading panel with its button collider, its "PRICE" label and its
+	/// "PROGRESS" bar.</summary>
+	public static GameObject Revive()
+	{
+		var root = new GameObject("REVIVE");
+		root.AddComponent<UIPanelAlpha>().alpha = 0f;
+		root.AddComponent<BoxCollider>().enabled = false;
+		Child(root, "PRICE").AddComponent<UILabel>();
+		Child(root, "PROGRESS");
+		root.AddComponent<REVIVE_Component>();
+		return root;
+	}
+
+	/// <summary>WarningSign, which the zones put over a kamikaze unit coming at the player.</summary>
+	public static GameObject WarningSign()
+	{
+		return new GameObject("WarningSign");
+	}
+}

@@ -1,0 +1,4 @@
+// Stand-in for NGUI's UISprite: a sprite widget, keeping its colour and drawing nothing.
+public class UISprite : UIWidget
+{
+}
