@@ -1052,7 +1052,5 @@ public partial class CHALANGES : uScriptLogic
 
 	private UnityEngine.GameObject[] property_MAP_Stages_Detox_ScriptEditor_Parameter_MAP_Stages_303 = new UnityEngine.GameObject[]{};
 
-	private System.String property_MISSION_TYPE_Detox_ScriptEditor_Parameter_MISSION_TYPE_312 = string.Empty;
-
 
 }

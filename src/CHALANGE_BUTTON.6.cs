@@ -1,9 +1,6 @@
 using System;
 using System.Collections.Generic;
 #pragma warning disable 219
-[System.Serializable]
-[NodePath("Graphs")]
-[FriendlyName("Untitled", "")]
 public partial class CHALANGE_BUTTON : uScriptLogic
 {
     /// <summary>

@@ -1,10 +1,6 @@
 using UnityEngine;
 using System.Collections.Generic;
 
-[NodePath("Graphs")]
-
-[FriendlyName("Untitled","")]
-[System.Serializable]
 public partial class CHALANGE_BUTTON : uScriptLogic
 {
 

@@ -467,7 +467,7 @@ public partial class FINAL_STATISTIC : uScriptLogic
 
         if (null == STAGE_WIN || !m_RegisteredForEvents)
         {
-            STAGE_WIN = GameObject.Find("LOSE");
+            STAGE_WIN = GameObject.Find("WIN");
         }
 
         if (STAGE_WIN_previous != STAGE_WIN || !m_RegisteredForEvents)
@@ -477,7 +477,7 @@ public partial class FINAL_STATISTIC : uScriptLogic
 
         if (null == STAGE_WIN_PANEL || !m_RegisteredForEvents)
         {
-            STAGE_WIN_PANEL = GameObject.Find("LOSE");
+            STAGE_WIN_PANEL = GameObject.Find("WIN_PANEL");
         }
 
         if (STAGE_WIN_PANEL_previous != STAGE_WIN_PANEL || !m_RegisteredForEvents)
@@ -487,7 +487,7 @@ public partial class FINAL_STATISTIC : uScriptLogic
 
         if (null == STAGE_LOSE_PANEL || !m_RegisteredForEvents)
         {
-            STAGE_LOSE_PANEL = GameObject.Find("LOSE");
+            STAGE_LOSE_PANEL = GameObject.Find("LOSE_PANEL");
         }
 
         if (STAGE_LOSE_PANEL_previous != STAGE_LOSE_PANEL || !m_RegisteredForEvents)

@@ -1,8 +1,5 @@
 using System;
 using UnityEngine;
-[System.Serializable]
-[FriendlyNameAttribute("Untitled", "")]
-[NodePath("Graphs")]
 public partial class IAP_SHOP : uScriptLogic
 {
 /// <summary>

@@ -1,8 +1,4 @@
 using System.Collections.Generic;
-[System.Serializable]
-[NodePath("Graphs")]
-
-[FriendlyName("Untitled","")]
 public partial class IAP_SHOP_Solmerex : uScriptLogic
 {
 

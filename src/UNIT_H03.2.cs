@@ -7,7 +7,6 @@ using ArrayList = System.Collections.ArrayList;
 using Component = UnityEngine.Component;
 using Debug = UnityEngine.Debug;
 using Object = UnityEngine.Object;
-using Void = System.Void;
 
 
 public partial class UNIT_H03 : uScriptLogic

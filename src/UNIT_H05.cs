@@ -1,9 +1,6 @@
 using System;
 using UnityEngine;
 
-[System.Serializable]
-[FriendlyNameAttribute("Untitled", "")]
-[NodePath("Graphs")]
 public partial class UNIT_H05 : uScriptLogic {
 	
 	private GameObject parentGameObject;

@@ -1,9 +1,6 @@
 using UnityEngine;
         using System;
 		
-[NodePath("Graphs")]
-[FriendlyName("Untitled","")]
-[System.Serializable]
 public partial class UNIT_VAGON_TURRET_HP : uScriptLogic
 {
     /// <summary>

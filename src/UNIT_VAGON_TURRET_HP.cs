@@ -1,9 +1,6 @@
 #pragma warning disable 114
 using System;
 using UnityEngine;
-[System.Serializable]
-[FriendlyName("Untitled", "")]
-[NodePath("Graphs")]
 public partial class UNIT_VAGON_TURRET_HP : uScriptLogic
 {
     private UnityEngine.GameObject parentGameObject;

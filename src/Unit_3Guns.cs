@@ -1,8 +1,5 @@
 using System;
 using UnityEngine;
-[System.Serializable]
-[NodePath("Graphs")]
-[FriendlyName("Untitled", "")]
 public partial class Unit_3Guns : uScriptLogic
 {
     /// <summary>

@@ -1,8 +1,5 @@
 using System;
 using UnityEngine;
-[Serializable]
-[FriendlyName("Untitled", "")]
-[NodePath("Graphs")]
 public partial class Unit_ForwardMove : uScriptLogic
 {
     private GameObject parentGameObject;

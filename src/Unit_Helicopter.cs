@@ -87,8 +87,6 @@ public partial class Unit_Helicopter : uScriptLogic
    UnityEngine.GameObject owner_Connection_119 = default(UnityEngine.GameObject);
    UnityEngine.GameObject owner_Connection_124 = default(UnityEngine.GameObject);
    UnityEngine.GameObject owner_Connection_140 = default(UnityEngine.GameObject);
-   //pointer to script instanced logic node
-   uScriptAct_SetComponentsVector3 logic_uScriptAct_SetComponentsVector3_uScriptAct_SetComponentsVector3_1 = new uScriptAct_SetComponentsVector3( );
    System.Single logic_uScriptAct_SetComponentsVector3_X_1;
    System.Single logic_uScriptAct_SetComponentsVector3_Y_1;
    System.Single logic_uScriptAct_SetComponentsVector3_Z_1;
@@ -98,44 +96,29 @@ public partial class Unit_Helicopter : uScriptLogic
    /// preset, so each starts at 0.
    /// </summary>
    bool logic_uScriptAct_SetComponentsVector3_AddComponents_1 = (bool)false;
-   //pointer to script instanced logic node
-   uScriptAct_SpawnPrefab logic_uScriptAct_SpawnPrefab_uScriptAct_SpawnPrefab_4 = new uScriptAct_SpawnPrefab( );
    UnityEngine.GameObject logic_uScriptAct_SpawnPrefab_SpawnPoint_4;
    UnityEngine.GameObject logic_uScriptAct_SpawnPrefab_SpawnedGameObject_4;
    System.Int32 logic_uScriptAct_SpawnPrefab_SpawnedInstancedID_4;
-   //pointer to script instanced logic node
-   uScriptAct_DivideInt logic_uScriptAct_DivideInt_uScriptAct_DivideInt_7 = new uScriptAct_DivideInt( );
    System.Int32 logic_uScriptAct_DivideInt_A_7;
    System.Int32 logic_uScriptAct_DivideInt_IntResult_7;
    System.Single logic_uScriptAct_DivideInt_FloatResult_7;
-   //pointer to script instanced logic node
-   uScriptAct_SetFloat logic_uScriptAct_SetFloat_uScriptAct_SetFloat_9 = new uScriptAct_SetFloat( );
    System.Single logic_uScriptAct_SetFloat_Value_9;
    System.Single logic_uScriptAct_SetFloat_Target_9;
    /// <summary>
    /// SetAsOffset is false, and this float node has no preset value.
    /// </summary>
    System.Boolean logic_uScriptAct_SetFloat_SetAsOffset_9 = (bool)false;
-   //pointer to script instanced logic node
-   uScriptAct_GetChildrenByTag logic_uScriptAct_GetChildrenByTag_uScriptAct_GetChildrenByTag_10 = new uScriptAct_GetChildrenByTag( );
    UnityEngine.GameObject logic_uScriptAct_GetChildrenByTag_Target_10;
    uScriptAct_GetChildrenByTag.SearchType logic_uScriptAct_GetChildrenByTag_SearchMethod_10;
    UnityEngine.GameObject logic_uScriptAct_GetChildrenByTag_FirstChild_10;
    UnityEngine.GameObject[] logic_uScriptAct_GetChildrenByTag_Children_10;
    System.Int32 logic_uScriptAct_GetChildrenByTag_ChildrenCount_10;
-   System.String logic_uScriptAct_GetChildrenByTag_Tag_10 = "helicopterdamage";
-   //pointer to script instanced logic node
-   uScriptAct_SpawnPrefab logic_uScriptAct_SpawnPrefab_uScriptAct_SpawnPrefab_11 = new uScriptAct_SpawnPrefab( );
    UnityEngine.GameObject logic_uScriptAct_SpawnPrefab_SpawnPoint_11;
    UnityEngine.GameObject logic_uScriptAct_SpawnPrefab_SpawnedGameObject_11;
    System.Int32 logic_uScriptAct_SpawnPrefab_SpawnedInstancedID_11;
-   //pointer to script instanced logic node
-   uScriptAct_SpawnPrefab logic_uScriptAct_SpawnPrefab_uScriptAct_SpawnPrefab_14 = new uScriptAct_SpawnPrefab( );
    UnityEngine.GameObject logic_uScriptAct_SpawnPrefab_SpawnPoint_14;
    UnityEngine.GameObject logic_uScriptAct_SpawnPrefab_SpawnedGameObject_14;
    System.Int32 logic_uScriptAct_SpawnPrefab_SpawnedInstancedID_14;
-   //pointer to script instanced logic node
-   uScriptAct_DivideInt logic_uScriptAct_DivideInt_uScriptAct_DivideInt_21 = new uScriptAct_DivideInt( );
    System.Int32 logic_uScriptAct_DivideInt_A_21;
    /// <summary>
    /// With A at the default Health of 300 the result is 150. Integer division truncates, so an odd
@@ -144,133 +127,77 @@ public partial class Unit_Helicopter : uScriptLogic
    System.Int32 logic_uScriptAct_DivideInt_B_21 = (System.Int32)2;
    System.Int32 logic_uScriptAct_DivideInt_IntResult_21;
    System.Single logic_uScriptAct_DivideInt_FloatResult_21;
-   //pointer to script instanced logic node
-   uScriptAct_Delay logic_uScriptAct_Delay_uScriptAct_Delay_23 = new uScriptAct_Delay( );
-   /// <summary>
-   /// This preset of 1 is independent of FX_Delay, even though the two start at the same value.
-   /// </summary>
-   System.Single logic_uScriptAct_Delay_Duration_23 = (float)1;
    System.Boolean logic_uScriptAct_Delay_SingleFrame_23;
    System.Boolean logic_uScriptAct_Delay_DrivenDelay_23;
-   //pointer to script instanced logic node
-   uScriptAct_SetParent logic_uScriptAct_SetParent_uScriptAct_SetParent_24 = new uScriptAct_SetParent( );
    UnityEngine.GameObject logic_uScriptAct_SetParent_Parent_24;
    /// <summary>
    /// WorldPositionStays set to true keeps the child's world position, rotation and scale across
    /// the reparent. Unity recomputes its local transform against the new parent instead.
    /// </summary>
    System.Boolean logic_uScriptAct_SetParent_WorldPositionStays_24 = (System.Boolean)true;
-   //pointer to script instanced logic node
-   uScriptAct_GetAnimations logic_uScriptAct_GetAnimations_uScriptAct_GetAnimations_32 = new uScriptAct_GetAnimations( );
    UnityEngine.GameObject logic_uScriptAct_GetAnimations_Target_32;
    System.String[] logic_uScriptAct_GetAnimations_Animations_32;
-   //pointer to script instanced logic node
-   uScriptAct_Destroy logic_uScriptAct_Destroy_uScriptAct_Destroy_36 = new uScriptAct_Destroy( );
    System.Single logic_uScriptAct_Destroy_DelayTime_36;
    /// <summary>
    /// WaitOneTick is false on every Destroy node in this graph.
    /// </summary>
    System.Boolean logic_uScriptAct_Destroy_WaitOneTick_36 = (System.Boolean)false;
-   //pointer to script instanced logic node
-   uScriptAct_SpawnPrefab logic_uScriptAct_SpawnPrefab_uScriptAct_SpawnPrefab_38 = new uScriptAct_SpawnPrefab( );
    UnityEngine.GameObject logic_uScriptAct_SpawnPrefab_SpawnPoint_38;
    UnityEngine.GameObject logic_uScriptAct_SpawnPrefab_SpawnedGameObject_38;
    System.Int32 logic_uScriptAct_SpawnPrefab_SpawnedInstancedID_38;
-   //pointer to script instanced logic node
-   uScriptCon_GameObjectHasTag logic_uScriptCon_GameObjectHasTag_uScriptCon_GameObjectHasTag_41 = new uScriptCon_GameObjectHasTag( );
    UnityEngine.GameObject logic_uScriptCon_GameObjectHasTag_GameObject_41;
-   System.String logic_uScriptCon_GameObjectHasTag_Tag_41 = "helicopter";
-   //pointer to script instanced logic node
-   uScriptAct_SpawnPrefab logic_uScriptAct_SpawnPrefab_uScriptAct_SpawnPrefab_43 = new uScriptAct_SpawnPrefab( );
    UnityEngine.GameObject logic_uScriptAct_SpawnPrefab_SpawnPoint_43;
    UnityEngine.GameObject logic_uScriptAct_SpawnPrefab_SpawnedGameObject_43;
    System.Int32 logic_uScriptAct_SpawnPrefab_SpawnedInstancedID_43;
-   //pointer to script instanced logic node
-   uScriptAct_GetChildrenByTag logic_uScriptAct_GetChildrenByTag_uScriptAct_GetChildrenByTag_46 = new uScriptAct_GetChildrenByTag( );
    UnityEngine.GameObject logic_uScriptAct_GetChildrenByTag_Target_46;
    uScriptAct_GetChildrenByTag.SearchType logic_uScriptAct_GetChildrenByTag_SearchMethod_46;
    UnityEngine.GameObject logic_uScriptAct_GetChildrenByTag_FirstChild_46;
    UnityEngine.GameObject[] logic_uScriptAct_GetChildrenByTag_Children_46;
    System.Int32 logic_uScriptAct_GetChildrenByTag_ChildrenCount_46;
-   /// <summary>
-   /// The same tag is searched again by a second GetChildrenByTag node. Changing the text here
-   /// without changing it there makes the two lookups return different sets.
-   /// </summary>
-   System.String logic_uScriptAct_GetChildrenByTag_Tag_46 = "HP_objects";
-   //pointer to script instanced logic node
-   uScriptAct_SetInt logic_uScriptAct_SetInt_uScriptAct_SetInt_47 = new uScriptAct_SetInt( );
    System.Int32 logic_uScriptAct_SetInt_Value_47;
    System.Int32 logic_uScriptAct_SetInt_Target_47;
    /// <summary>
    /// SetAsOffset is false on both SetInt nodes.
    /// </summary>
    System.Boolean logic_uScriptAct_SetInt_SetAsOffset_47 = (System.Boolean)false;
-   //pointer to script instanced logic node
-   uScriptAct_SetParent logic_uScriptAct_SetParent_uScriptAct_SetParent_51 = new uScriptAct_SetParent( );
    UnityEngine.GameObject logic_uScriptAct_SetParent_Parent_51;
    /// <summary>
    /// This works the same as the first SetParent node: world pose is kept and local values are
    /// recomputed.
    /// </summary>
    System.Boolean logic_uScriptAct_SetParent_WorldPositionStays_51 = (System.Boolean)true;
-   //pointer to script instanced logic node
-   uScriptCon_CompareInt logic_uScriptCon_CompareInt_uScriptCon_CompareInt_54 = new uScriptCon_CompareInt( );
    /// <summary>
    /// Both operands start at 0, so before any assignment they compare equal.
    /// </summary>
    System.Int32 logic_uScriptCon_CompareInt_A_54;
    System.Int32 logic_uScriptCon_CompareInt_B_54;
-   //pointer to script instanced logic node
-   uScriptAct_ForEachListGameObjectAuto logic_uScriptAct_ForEachListGameObjectAuto_uScriptAct_ForEachListGameObjectAuto_56 = new uScriptAct_ForEachListGameObjectAuto( );
    UnityEngine.GameObject logic_uScriptAct_ForEachListGameObjectAuto_go_56;
    System.Int32 logic_uScriptAct_ForEachListGameObjectAuto_currentIndex_56;
    System.Boolean logic_uScriptAct_ForEachListGameObjectAuto_Driven_56;
-   //pointer to script instanced logic node
-   uScriptCon_CompareInt logic_uScriptCon_CompareInt_uScriptCon_CompareInt_59 = new uScriptCon_CompareInt( );
    /// <summary>
    /// This comparison also starts with both operands at 0.
    /// </summary>
    System.Int32 logic_uScriptCon_CompareInt_A_59;
    System.Int32 logic_uScriptCon_CompareInt_B_59;
-   //pointer to script instanced logic node
-   uScriptAct_GetChildrenByTag logic_uScriptAct_GetChildrenByTag_uScriptAct_GetChildrenByTag_69 = new uScriptAct_GetChildrenByTag( );
    UnityEngine.GameObject logic_uScriptAct_GetChildrenByTag_Target_69;
    uScriptAct_GetChildrenByTag.SearchType logic_uScriptAct_GetChildrenByTag_SearchMethod_69;
    UnityEngine.GameObject logic_uScriptAct_GetChildrenByTag_FirstChild_69;
    UnityEngine.GameObject[] logic_uScriptAct_GetChildrenByTag_Children_69;
    System.Int32 logic_uScriptAct_GetChildrenByTag_ChildrenCount_69;
-   System.String logic_uScriptAct_GetChildrenByTag_Tag_69 = "HP_objects";
-   //pointer to script instanced logic node
-   uScriptCon_CompareBool logic_uScriptCon_CompareBool_uScriptCon_CompareBool_72 = new uScriptCon_CompareBool( );
    System.Boolean logic_uScriptCon_CompareBool_Bool_72;
-   System.Boolean logic_uScriptCon_CompareBool_True_72 = (bool)false;
-   //pointer to script instanced logic node
-   uScriptAct_SetFloat logic_uScriptAct_SetFloat_uScriptAct_SetFloat_73 = new uScriptAct_SetFloat( );
    System.Single logic_uScriptAct_SetFloat_Value_73;
    System.Single logic_uScriptAct_SetFloat_Target_73;
    /// <summary>
    /// The second SetFloat node likewise starts with SetAsOffset false.
    /// </summary>
    System.Boolean logic_uScriptAct_SetFloat_SetAsOffset_73 = (bool)false;
-   //pointer to script instanced logic node
-   uScriptAct_SpawnPrefab logic_uScriptAct_SpawnPrefab_uScriptAct_SpawnPrefab_75 = new uScriptAct_SpawnPrefab( );
    UnityEngine.GameObject logic_uScriptAct_SpawnPrefab_SpawnPoint_75;
    UnityEngine.GameObject logic_uScriptAct_SpawnPrefab_SpawnedGameObject_75;
    System.Int32 logic_uScriptAct_SpawnPrefab_SpawnedInstancedID_75;
-   //pointer to script instanced logic node
-   uScriptCon_CompareGameObjects logic_uScriptCon_CompareGameObjects_uScriptCon_CompareGameObjects_80 = new uScriptCon_CompareGameObjects( );
    UnityEngine.GameObject logic_uScriptCon_CompareGameObjects_A_80;
    UnityEngine.GameObject logic_uScriptCon_CompareGameObjects_B_80;
    System.Boolean logic_uScriptCon_CompareGameObjects_CompareByTag_80;
-   /// <summary>
-   /// Name matching is off. CompareByTag has no preset, so it is false until set.
-   /// </summary>
-   System.Boolean logic_uScriptCon_CompareGameObjects_CompareByName_80 = (System.Boolean)false;
-   //pointer to script instanced logic node
-   uScriptAct_SetBool logic_uScriptAct_SetBool_uScriptAct_SetBool_83 = new uScriptAct_SetBool( );
    System.Boolean logic_uScriptAct_SetBool_Target_83;
-   //pointer to script instanced logic node
-   uScriptAct_GetChildrenByTag logic_uScriptAct_GetChildrenByTag_uScriptAct_GetChildrenByTag_85 = new uScriptAct_GetChildrenByTag( );
    UnityEngine.GameObject logic_uScriptAct_GetChildrenByTag_Target_85;
    uScriptAct_GetChildrenByTag.SearchType logic_uScriptAct_GetChildrenByTag_SearchMethod_85;
    /// <summary>
@@ -281,155 +208,80 @@ public partial class Unit_Helicopter : uScriptLogic
    UnityEngine.GameObject logic_uScriptAct_GetChildrenByTag_FirstChild_85;
    UnityEngine.GameObject[] logic_uScriptAct_GetChildrenByTag_Children_85;
    System.Int32 logic_uScriptAct_GetChildrenByTag_ChildrenCount_85;
-   /// <summary>
-   /// This tag is shared with a second lookup further down. Both strings must stay identical for
-   /// the two searches to find the same children.
-   /// </summary>
-   System.String logic_uScriptAct_GetChildrenByTag_Tag_85 = "helicopter_move";
-   //pointer to script instanced logic node
-   uScriptAct_GetChildrenByTag logic_uScriptAct_GetChildrenByTag_uScriptAct_GetChildrenByTag_86 = new uScriptAct_GetChildrenByTag( );
    UnityEngine.GameObject logic_uScriptAct_GetChildrenByTag_Target_86;
    uScriptAct_GetChildrenByTag.SearchType logic_uScriptAct_GetChildrenByTag_SearchMethod_86;
    UnityEngine.GameObject logic_uScriptAct_GetChildrenByTag_FirstChild_86;
    UnityEngine.GameObject[] logic_uScriptAct_GetChildrenByTag_Children_86;
    System.Int32 logic_uScriptAct_GetChildrenByTag_ChildrenCount_86;
-   /// <summary>
-   /// Finish is one of Unity's built-in tags. The other tag strings in this graph, such as
-   /// "helicopterdamage", "helicopter", "HP_objects" and "helicopter_move", must be added to the
-   /// project's tag list before any object can carry them.
-   /// </summary>
-   System.String logic_uScriptAct_GetChildrenByTag_Tag_86 = "Finish";
-   //pointer to script instanced logic node
-   uScriptAct_Destroy logic_uScriptAct_Destroy_uScriptAct_Destroy_89 = new uScriptAct_Destroy( );
    System.Single logic_uScriptAct_Destroy_DelayTime_89;
    /// <summary>
    /// WaitOneTick is left false here as well.
    /// </summary>
    System.Boolean logic_uScriptAct_Destroy_WaitOneTick_89 = (System.Boolean)false;
-   //pointer to script instanced logic node
-   uScriptAct_GetChildrenByTag logic_uScriptAct_GetChildrenByTag_uScriptAct_GetChildrenByTag_90 = new uScriptAct_GetChildrenByTag( );
    UnityEngine.GameObject logic_uScriptAct_GetChildrenByTag_Target_90;
    uScriptAct_GetChildrenByTag.SearchType logic_uScriptAct_GetChildrenByTag_SearchMethod_90;
    System.Boolean logic_uScriptAct_GetChildrenByTag_recursive_90;
    UnityEngine.GameObject logic_uScriptAct_GetChildrenByTag_FirstChild_90;
    UnityEngine.GameObject[] logic_uScriptAct_GetChildrenByTag_Children_90;
    System.Int32 logic_uScriptAct_GetChildrenByTag_ChildrenCount_90;
-   System.String logic_uScriptAct_GetChildrenByTag_Tag_90 = "helicopter_move";
-   //pointer to script instanced logic node
-   uScriptAct_SetParent logic_uScriptAct_SetParent_uScriptAct_SetParent_96 = new uScriptAct_SetParent( );
    UnityEngine.GameObject logic_uScriptAct_SetParent_Parent_96;
    /// <summary>
    /// World pose is kept here too, so the reparented object does not jump on screen.
    /// </summary>
    System.Boolean logic_uScriptAct_SetParent_WorldPositionStays_96 = (System.Boolean)true;
-   //pointer to script instanced logic node
-   uScriptAct_IsometricCharacterController logic_uScriptAct_IsometricCharacterController_uScriptAct_IsometricCharacterController_100 = new uScriptAct_IsometricCharacterController( );
    UnityEngine.GameObject logic_uScriptAct_IsometricCharacterController_target_100;
    System.Single logic_uScriptAct_IsometricCharacterController_translation_100;
    System.Boolean logic_uScriptAct_IsometricCharacterController_filterTranslation_100;
    System.Boolean logic_uScriptAct_IsometricCharacterController_filterRotation_100;
-   //pointer to script instanced logic node
-   uScriptAct_Destroy logic_uScriptAct_Destroy_uScriptAct_Destroy_102 = new uScriptAct_Destroy( );
    System.Single logic_uScriptAct_Destroy_DelayTime_102;
    System.Boolean logic_uScriptAct_Destroy_WaitOneTick_102 = (System.Boolean)false;
-   //pointer to script instanced logic node
-   uScriptAct_SubtractInt logic_uScriptAct_SubtractInt_uScriptAct_SubtractInt_105 = new uScriptAct_SubtractInt( );
    System.Int32 logic_uScriptAct_SubtractInt_A_105;
    System.Int32 logic_uScriptAct_SubtractInt_B_105;
    System.Int32 logic_uScriptAct_SubtractInt_IntResult_105;
    System.Single logic_uScriptAct_SubtractInt_FloatResult_105;
-   //pointer to script instanced logic node
-   uScriptAct_SetParent logic_uScriptAct_SetParent_uScriptAct_SetParent_109 = new uScriptAct_SetParent( );
    UnityEngine.GameObject logic_uScriptAct_SetParent_Parent_109;
    /// <summary>
    /// This is the last SetParent node, also keeping the world pose.
    /// </summary>
    System.Boolean logic_uScriptAct_SetParent_WorldPositionStays_109 = (System.Boolean)true;
-   //pointer to script instanced logic node
-   uScriptAct_Destroy logic_uScriptAct_Destroy_uScriptAct_Destroy_111 = new uScriptAct_Destroy( );
    System.Single logic_uScriptAct_Destroy_DelayTime_111;
    System.Boolean logic_uScriptAct_Destroy_WaitOneTick_111 = (System.Boolean)false;
-   //pointer to script instanced logic node
-   uScriptAct_GetChildrenByName logic_uScriptAct_GetChildrenByName_uScriptAct_GetChildrenByName_115 = new uScriptAct_GetChildrenByName( );
    UnityEngine.GameObject logic_uScriptAct_GetChildrenByName_Target_115;
    uScriptAct_GetChildrenByName.SearchType logic_uScriptAct_GetChildrenByName_SearchMethod_115;
    UnityEngine.GameObject logic_uScriptAct_GetChildrenByName_FirstChild_115;
    UnityEngine.GameObject[] logic_uScriptAct_GetChildrenByName_Children_115;
    System.Int32 logic_uScriptAct_GetChildrenByName_ChildrenCount_115;
-   /// <summary>
-   /// This lookup matches by object name, not by tag, so the child must be named exactly "shadow".
-   /// Retagging it has no effect on this search.
-   /// </summary>
-   System.String logic_uScriptAct_GetChildrenByName_Name_115 = "shadow";
-   //pointer to script instanced logic node
-   uScriptAct_IsometricCharacterController logic_uScriptAct_IsometricCharacterController_uScriptAct_IsometricCharacterController_117 = new uScriptAct_IsometricCharacterController( );
    UnityEngine.GameObject logic_uScriptAct_IsometricCharacterController_target_117;
    System.Single logic_uScriptAct_IsometricCharacterController_translation_117;
    System.Boolean logic_uScriptAct_IsometricCharacterController_filterTranslation_117;
    System.Boolean logic_uScriptAct_IsometricCharacterController_filterRotation_117;
-   //pointer to script instanced logic node
-   uScriptAct_GetParent logic_uScriptAct_GetParent_uScriptAct_GetParent_121 = new uScriptAct_GetParent( );
    UnityEngine.GameObject logic_uScriptAct_GetParent_Target_121;
    UnityEngine.GameObject logic_uScriptAct_GetParent_Parent_121;
-   //pointer to script instanced logic node
-   uScriptAct_GetGameObjectName logic_uScriptAct_GetGameObjectName_uScriptAct_GetGameObjectName_123 = new uScriptAct_GetGameObjectName( );
    UnityEngine.GameObject logic_uScriptAct_GetGameObjectName_gameObject_123;
    System.String logic_uScriptAct_GetGameObjectName_name_123;
-   //pointer to script instanced logic node
-   uScriptAct_SetBool logic_uScriptAct_SetBool_uScriptAct_SetBool_127 = new uScriptAct_SetBool( );
    System.Boolean logic_uScriptAct_SetBool_Target_127;
    /// <summary>
    /// This SetBool node is preset to write false. The node declared just after it is preset to
    /// write true.
    /// </summary>
    System.Boolean logic_uScriptAct_SetBool_Value_127 = (bool)false;
-   //pointer to script instanced logic node
-   uScriptCon_CompareBool logic_uScriptCon_CompareBool_uScriptCon_CompareBool_130 = new uScriptCon_CompareBool( );
    System.Boolean logic_uScriptCon_CompareBool_Bool_130;
-   /// <summary>
-   /// The expected values differ across the CompareBool nodes. Those declared first expect false,
-   /// while later ones expect true, except for the final one.
-   /// </summary>
-   System.Boolean logic_uScriptCon_CompareBool_True_130 = (bool)true;
-   //pointer to script instanced logic node
-   uScriptAct_SetBool logic_uScriptAct_SetBool_uScriptAct_SetBool_131 = new uScriptAct_SetBool( );
    System.Boolean logic_uScriptAct_SetBool_Target_131;
    /// <summary>
    /// This is the only SetBool node preset to write true.
    /// </summary>
    System.Boolean logic_uScriptAct_SetBool_Value_131 = (bool)true;
-   //pointer to script instanced logic node
-   uScriptCon_CompareBool logic_uScriptCon_CompareBool_uScriptCon_CompareBool_134 = new uScriptCon_CompareBool( );
    System.Boolean logic_uScriptCon_CompareBool_Bool_134;
-   System.Boolean logic_uScriptCon_CompareBool_True_134 = (bool)false;
-   //pointer to script instanced logic node
-   uScriptAct_AddInt logic_uScriptAct_AddInt_uScriptAct_AddInt_137 = new uScriptAct_AddInt( );
-   System.Int32 logic_uScriptAct_AddInt_A_137 = (System.Int32)1;
-   /// <summary>
-   /// Both operands are preset to 1, giving 2 unless one is assigned before the node runs.
-   /// </summary>
-   System.Int32 logic_uScriptAct_AddInt_B_137 = (System.Int32)1;
    System.Int32 logic_uScriptAct_AddInt_IntResult_137;
    System.Single logic_uScriptAct_AddInt_FloatResult_137;
-   //pointer to script instanced logic node
-   uScriptAct_AddInt logic_uScriptAct_AddInt_uScriptAct_AddInt_138 = new uScriptAct_AddInt( );
-   System.Int32 logic_uScriptAct_AddInt_A_138;
-   /// <summary>
-   /// B is fixed at 1, so this node yields A + 1.
-   /// </summary>
-   System.Int32 logic_uScriptAct_AddInt_B_138 = (System.Int32)1;
    System.Int32 logic_uScriptAct_AddInt_IntResult_138;
    System.Single logic_uScriptAct_AddInt_FloatResult_138;
-   //pointer to script instanced logic node
-   uScriptAct_Delay logic_uScriptAct_Delay_uScriptAct_Delay_143 = new uScriptAct_Delay( );
    /// <summary>
    /// This duration has no preset, so it stays 0 unless assigned.
    /// </summary>
    System.Single logic_uScriptAct_Delay_Duration_143;
    System.Boolean logic_uScriptAct_Delay_SingleFrame_143;
    System.Boolean logic_uScriptAct_Delay_DrivenDelay_143;
-   //pointer to script instanced logic node
-   uScriptAct_SendSignal logic_uScriptAct_SendSignal_uScriptAct_SendSignal_145 = new uScriptAct_SendSignal( );
    /// <summary>
    /// The lookup runs once, while this instance's field initializers run, and GameObject.Find
    /// returns only active objects. A counter that is inactive at that moment, or created later,
@@ -441,22 +293,14 @@ public partial class Unit_Helicopter : uScriptLogic
    /// text.
    /// </summary>
    System.Object logic_uScriptAct_SendSignal_signal_145 = (object)"UNIT_DESTROYED";
-   //pointer to script instanced logic node
-   uScriptAct_PlayAnimation logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_148 = new uScriptAct_PlayAnimation( );
    System.Single logic_uScriptAct_PlayAnimation_SpeedFactor_148;
-   //pointer to script instanced logic node
-   uScriptAct_SendSignal logic_uScriptAct_SendSignal_uScriptAct_SendSignal_151 = new uScriptAct_SendSignal( );
    UnityEngine.GameObject logic_uScriptAct_SendSignal_objectToSignal_151;
    /// <summary>
    /// This is a second, separate signal string, with no target object preset.
    /// </summary>
    System.Object logic_uScriptAct_SendSignal_signal_151 = (object)"HELICOPTER_DESTROYED";
-   //pointer to script instanced logic node
-   uScriptAct_SetGameObject logic_uScriptAct_SetGameObject_uScriptAct_SetGameObject_152 = new uScriptAct_SetGameObject( );
    UnityEngine.GameObject logic_uScriptAct_SetGameObject_Value_152;
    UnityEngine.GameObject logic_uScriptAct_SetGameObject_TargetGameObject_152;
-   //pointer to script instanced logic node
-   uScriptCon_CompareGameObjects logic_uScriptCon_CompareGameObjects_uScriptCon_CompareGameObjects_154 = new uScriptCon_CompareGameObjects( );
    UnityEngine.GameObject logic_uScriptCon_CompareGameObjects_A_154;
    UnityEngine.GameObject logic_uScriptCon_CompareGameObjects_B_154;
    /// <summary>
@@ -465,23 +309,15 @@ public partial class Unit_Helicopter : uScriptLogic
    /// </summary>
    System.Boolean logic_uScriptCon_CompareGameObjects_CompareByTag_154;
    System.Boolean logic_uScriptCon_CompareGameObjects_CompareByName_154;
-   //pointer to script instanced logic node
-   uScriptAct_SendSignal logic_uScriptAct_SendSignal_uScriptAct_SendSignal_156 = new uScriptAct_SendSignal( );
    UnityEngine.GameObject logic_uScriptAct_SendSignal_objectToSignal_156;
    /// <summary>
    /// The text is sent exactly as written here.
    /// </summary>
    System.Object logic_uScriptAct_SendSignal_signal_156 = (object)"START_FLGHT";
-   //pointer to script instanced logic node
-   uScriptAct_SetInt logic_uScriptAct_SetInt_uScriptAct_SetInt_161 = new uScriptAct_SetInt( );
    System.Int32 logic_uScriptAct_SetInt_Value_161;
    System.Int32 logic_uScriptAct_SetInt_Target_161;
    System.Boolean logic_uScriptAct_SetInt_SetAsOffset_161 = (System.Boolean)false;
-   //pointer to script instanced logic node
-   uScriptAct_SetBool logic_uScriptAct_SetBool_uScriptAct_SetBool_162 = new uScriptAct_SetBool( );
    System.Boolean logic_uScriptAct_SetBool_Target_162;
-   //pointer to script instanced logic node
-   uScriptAct_InvertFloat logic_uScriptAct_InvertFloat_uScriptAct_InvertFloat_165 = new uScriptAct_InvertFloat( );
    /// <summary>
    /// Inverting flips only the sign: -1 becomes 1 and 2.5 becomes -2.5.
    /// </summary>
@@ -498,62 +334,20 @@ public partial class Unit_Helicopter : uScriptLogic
    System.Int32 logic_uScript_LerpFloat_loopCount_168;
    System.Single logic_uScript_LerpFloat_currentValue_168;
    bool logic_uScript_LerpFloat_Driven_168;
-   //pointer to script instanced logic node
-   uScriptCon_CompareBool logic_uScriptCon_CompareBool_uScriptCon_CompareBool_172 = new uScriptCon_CompareBool( );
    System.Boolean logic_uScriptCon_CompareBool_Bool_172;
-   System.Boolean logic_uScriptCon_CompareBool_True_172 = (bool)true;
-   //pointer to script instanced logic node
-   uScriptAct_MultiplyInt logic_uScriptAct_MultiplyInt_uScriptAct_MultiplyInt_175 = new uScriptAct_MultiplyInt( );
-   /// <summary>
-   /// With both factors preset, the product is 20 × 10 = 200, well inside int range.
-   /// </summary>
-   System.Int32 logic_uScriptAct_MultiplyInt_A_175 = (System.Int32)20;
-   System.Int32 logic_uScriptAct_MultiplyInt_B_175 = (System.Int32)10;
    System.Int32 logic_uScriptAct_MultiplyInt_IntResult_175;
    System.Single logic_uScriptAct_MultiplyInt_FloatResult_175;
-   //pointer to script instanced logic node
-   uScriptAct_AddInt logic_uScriptAct_AddInt_uScriptAct_AddInt_177 = new uScriptAct_AddInt( );
-   System.Int32 logic_uScriptAct_AddInt_A_177;
-   System.Int32 logic_uScriptAct_AddInt_B_177;
    System.Int32 logic_uScriptAct_AddInt_IntResult_177;
    System.Single logic_uScriptAct_AddInt_FloatResult_177;
-   //pointer to script instanced logic node
-   uScriptAct_AddInt logic_uScriptAct_AddInt_uScriptAct_AddInt_386 = new uScriptAct_AddInt( );
-   System.Int32 logic_uScriptAct_AddInt_A_386;
-   /// <summary>
-   /// B is fixed at 1, making this an increment by one. The same holds for the next AddInt node and
-   /// the one after it.
-   /// </summary>
-   System.Int32 logic_uScriptAct_AddInt_B_386 = (System.Int32)1;
    System.Int32 logic_uScriptAct_AddInt_IntResult_386;
    System.Single logic_uScriptAct_AddInt_FloatResult_386;
-   //pointer to script instanced logic node
-   uScriptAct_AddInt logic_uScriptAct_AddInt_uScriptAct_AddInt_387 = new uScriptAct_AddInt( );
-   System.Int32 logic_uScriptAct_AddInt_A_387;
-   System.Int32 logic_uScriptAct_AddInt_B_387 = (System.Int32)1;
    System.Int32 logic_uScriptAct_AddInt_IntResult_387;
    System.Single logic_uScriptAct_AddInt_FloatResult_387;
-   //pointer to script instanced logic node
-   uScriptCon_CompareBool logic_uScriptCon_CompareBool_uScriptCon_CompareBool_393 = new uScriptCon_CompareBool( );
    System.Boolean logic_uScriptCon_CompareBool_Bool_393;
-   /// <summary>
-   /// This expects true, like the next CompareBool node. The last one in the class expects false.
-   /// </summary>
-   System.Boolean logic_uScriptCon_CompareBool_True_393 = (bool)true;
-   //pointer to script instanced logic node
-   uScriptAct_AddInt logic_uScriptAct_AddInt_uScriptAct_AddInt_395 = new uScriptAct_AddInt( );
-   System.Int32 logic_uScriptAct_AddInt_A_395;
-   System.Int32 logic_uScriptAct_AddInt_B_395 = (System.Int32)1;
    System.Int32 logic_uScriptAct_AddInt_IntResult_395;
    System.Single logic_uScriptAct_AddInt_FloatResult_395;
-   //pointer to script instanced logic node
-   uScriptCon_CompareBool logic_uScriptCon_CompareBool_uScriptCon_CompareBool_396 = new uScriptCon_CompareBool( );
    System.Boolean logic_uScriptCon_CompareBool_Bool_396;
-   System.Boolean logic_uScriptCon_CompareBool_True_396 = (bool)true;
-   //pointer to script instanced logic node
-   uScriptCon_CompareBool logic_uScriptCon_CompareBool_uScriptCon_CompareBool_397 = new uScriptCon_CompareBool( );
    System.Boolean logic_uScriptCon_CompareBool_Bool_397;
-   System.Boolean logic_uScriptCon_CompareBool_True_397 = (bool)false;
    //event node cached fields
    UnityEngine.Rigidbody event_UnityEngine_GameObject_RigidBody_15;
    UnityEngine.Collider event_UnityEngine_GameObject_Collider_15;

@@ -21,6 +21,7 @@ public static class Levels
 	static readonly Dictionary<string, Func<GameObject>> s_Prefabs = new Dictionary<string, Func<GameObject>>
 	{
 		{ "GUI/loading_PANEL", LoadingPanel },
+		{ "LoadingLevel", LoadingPanel },
 		{ "GUI/RateUS", Menu.RateUs },
 		{ "BOOSTS/REVIVE", Stage.Revive },
 		{ "WarningSign", Stage.WarningSign },

@@ -79,7 +79,7 @@ public static partial class Menu
 	}
 
 	/// <summary>SETTINGS_WINDOW: the settings panel with its own camera, the sound level buttons
-	/// "1" to "4" under "SOUND", the music on and off buttons with their marks, the control
+	/// "0" (silent) to "3" under "SOUND", the music on and off buttons with their marks, the control
 	/// scheme buttons with their marks, GOOGLE_plus and CLOSE.</summary>
 	static void SettingsWindow(Vector3 position)
 	{
@@ -89,7 +89,7 @@ public static partial class Menu
 		var levels = new GameObject[4];
 		for (int i = 0; i < levels.Length; i++)
 		{
-			levels[i] = Button(sound, (i + 1).ToString(), 0, p + new Vector3(i - 2f, 2f, 0f));
+			levels[i] = Button(sound, i.ToString(), 0, p + new Vector3(i - 2f, 2f, 0f));
 			levels[i].AddComponent<UISprite>();
 		}
 		SETTINGS_WINDOW_Component settings = root.AddComponent<SETTINGS_WINDOW_Component>();
