@@ -104,10 +104,10 @@ public partial class BOOST_BUTTON_BUY : uScriptLogic
 	private int logic_uScriptAct_GetListSizeGameObject_ListSize_11 = (int)0;
 	private int logic_uScriptCon_CompareInt_A_13 = (int)0;
 	/// <summary>
-	/// This is also compared against 3, which matches the limit at 6. Change both together so the
-	/// two checks stay in step.
+	/// A free boost slot is taken only when the list holds one, as node 72 does for the instant
+	/// boosts.
 	/// </summary>
-	private int logic_uScriptCon_CompareInt_B_13 = (int)3;
+	private int logic_uScriptCon_CompareInt_B_13 = (int)0;
 	/// <summary>
 	/// Index 0 reads the first list entry. An empty list has no entry at that index.
 	/// </summary>

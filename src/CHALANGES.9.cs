@@ -274,7 +274,7 @@ public partial class CHALANGES : uScriptLogic
          {
             MISSIONS_LIST_previous = MISSIONS_LIST;
          }
-         logic_uScriptAct_IsNull_Target_224 = (UnityEngine.Object)MISSIONS_LIST;
+         logic_uScriptAct_IsNull_Target_224 = MISSIONS_LIST;
          logic_uScriptAct_IsNull_uScriptAct_IsNull_224.In(logic_uScriptAct_IsNull_Target_224);
          System.Boolean test_0 = (System.Boolean)logic_uScriptAct_IsNull_uScriptAct_IsNull_224.Null;
          System.Boolean test_1 = (System.Boolean)logic_uScriptAct_IsNull_uScriptAct_IsNull_224.Ok;
@@ -450,7 +450,7 @@ public partial class CHALANGES : uScriptLogic
          {
             local_CHALANGES_DATA_UnityEngine_GameObject_previous = local_CHALANGES_DATA_UnityEngine_GameObject;
          }
-         logic_uScriptAct_IsNull_Target_243 = (UnityEngine.Object)local_CHALANGES_DATA_UnityEngine_GameObject;
+         logic_uScriptAct_IsNull_Target_243 = local_CHALANGES_DATA_UnityEngine_GameObject;
          logic_uScriptAct_IsNull_uScriptAct_IsNull_243.In(logic_uScriptAct_IsNull_Target_243);
          System.Boolean test_0 = (System.Boolean)logic_uScriptAct_IsNull_uScriptAct_IsNull_243.Out;
          System.Boolean test_1 = (System.Boolean)logic_uScriptAct_IsNull_uScriptAct_IsNull_243.Null;

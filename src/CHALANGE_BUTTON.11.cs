@@ -260,7 +260,7 @@ public partial class CHALANGE_BUTTON : uScriptLogic
         }
         // IsNull takes a UnityEngine.Object. The double cast hands it that type, so the Unity null
         // test applies and a destroyed object also counts as null.
-        logic_uScriptAct_IsNull_Target_284 = (System.Object) local_CHALANGES_SETTINGS_UnityEngine_GameObject as UnityEngine.Object;
+        logic_uScriptAct_IsNull_Target_284 = (System.Object) local_CHALANGES_SETTINGS_UnityEngine_GameObject as GameObject;
         logic_uScriptAct_IsNull_uScriptAct_IsNull_284.In( logic_uScriptAct_IsNull_Target_284 );
         bool logic_uScriptAct_IsNull_uScriptAct_IsNull_284_Null = logic_uScriptAct_IsNull_uScriptAct_IsNull_284.Null;
         bool logic_uScriptAct_IsNull_uScriptAct_IsNull_284_Ok = logic_uScriptAct_IsNull_uScriptAct_IsNull_284.Ok;

@@ -249,11 +249,11 @@ public partial class INGAME_GUI_PREPARE : uScriptLogic
       {
          S4_previous = S4; 
       }
-      // The mission progress and task fields below all use the same name lookup. Each keeps its
-      // own _previous copy.
+      // The mission progress and task fields below are each looked up by their own name. Each
+      // keeps its own _previous copy.
       if (null == MISSION_PROGRESS_C || false == m_RegisteredForEvents)
       {
-         MISSION_PROGRESS_C = UnityEngine.GameObject.Find("MISSION TASK B") as UnityEngine.GameObject;
+         MISSION_PROGRESS_C = UnityEngine.GameObject.Find("MISSION PROGRESS C") as UnityEngine.GameObject;
       }
       if (MISSION_PROGRESS_C_previous != MISSION_PROGRESS_C || false == m_RegisteredForEvents)
       {
@@ -265,7 +265,7 @@ public partial class INGAME_GUI_PREPARE : uScriptLogic
       }
       if (null == MISSION_TASK_C || false == m_RegisteredForEvents)
       {
-         MISSION_TASK_C = UnityEngine.GameObject.Find("MISSION TASK B") as UnityEngine.GameObject;
+         MISSION_TASK_C = UnityEngine.GameObject.Find("MISSION TASK C") as UnityEngine.GameObject;
       }
       if (MISSION_TASK_C_previous != MISSION_TASK_C || false == m_RegisteredForEvents)
       {
@@ -277,7 +277,7 @@ public partial class INGAME_GUI_PREPARE : uScriptLogic
       }
       if (null == MISSION_PROGRESS_B || false == m_RegisteredForEvents)
       {
-         MISSION_PROGRESS_B = UnityEngine.GameObject.Find("MISSION TASK B") as UnityEngine.GameObject;
+         MISSION_PROGRESS_B = UnityEngine.GameObject.Find("MISSION PROGRESS B") as UnityEngine.GameObject;
       }
       if (MISSION_PROGRESS_B_previous != MISSION_PROGRESS_B || false == m_RegisteredForEvents)
       {
@@ -313,7 +313,7 @@ public partial class INGAME_GUI_PREPARE : uScriptLogic
       }
       if (null == MISSION_TASK_A || false == m_RegisteredForEvents)
       {
-         MISSION_TASK_A = UnityEngine.GameObject.Find("MISSION TASK B") as UnityEngine.GameObject;
+         MISSION_TASK_A = UnityEngine.GameObject.Find("MISSION TASK A") as UnityEngine.GameObject;
       }
       if (MISSION_TASK_A_previous != MISSION_TASK_A || false == m_RegisteredForEvents)
       {
@@ -329,7 +329,7 @@ public partial class INGAME_GUI_PREPARE : uScriptLogic
       }
       if (null == MISSION_PROGRESS_A || false == m_RegisteredForEvents)
       {
-         MISSION_PROGRESS_A = UnityEngine.GameObject.Find("MISSION TASK B") as UnityEngine.GameObject;
+         MISSION_PROGRESS_A = UnityEngine.GameObject.Find("MISSION PROGRESS A") as UnityEngine.GameObject;
       }
       if (MISSION_PROGRESS_A_previous != MISSION_PROGRESS_A || false == m_RegisteredForEvents)
       {

@@ -80,7 +80,7 @@ private string local_SIGNAL_System_String = System.String.Empty;
 /// start.
 /// </summary>
 private System.Int32 local_stage_number_System_Int32 = (int)1;
-private string local_STELLITE_System_String = "STELLITE";
+private string local_STELLITE_System_String = "SATELLITE";
 /// <summary>
 /// X2 is short. A contains test for it is true for any signal that includes those two characters
 /// anywhere.

@@ -1,7 +1,5 @@
 using UnityEngine;
 
-[FriendlyNameAttribute("Untitled", ""), NodePathAttribute("Graphs")]
-[System.SerializableAttribute()]
 public partial class PlayerControls : uScriptLogic
 {
    /// <summary>

@@ -326,7 +326,7 @@ public partial class PlayerControls : uScriptLogic
     /// </summary>
     private void Relay_SendSignal_590()
     {
-        logic_uScriptAct_SendSignal_objectToSignal_590 = (System.Object)property_Z_MissionStatistic_Detox_ScriptEditor_Parameter_Z_MissionStatistic_589_Get_Refresh();
+        logic_uScriptAct_SendSignal_objectToSignal_590 = (GameObject)property_Z_MissionStatistic_Detox_ScriptEditor_Parameter_Z_MissionStatistic_589_Get_Refresh();
         logic_uScriptAct_SendSignal_signalName_590 = (System.String)local_FINAL_STATISTIC_System_String;
         logic_uScriptAct_SendSignal_uScriptAct_SendSignal_590.SendSignal( logic_uScriptAct_SendSignal_objectToSignal_590, logic_uScriptAct_SendSignal_signalName_590 );
     }

@@ -845,23 +845,23 @@ public partial class PlayerControls : uScriptLogic
 	void Relay_In_699()
 	{
 		{
-			logic_rensalioApp_CameraWorldToScreenPoint_objectCamera_699 = local_GameCamera_UnityEngine_Camera;
+			logic_veldaNo_CameraWorldToScreenPoint_objectCamera_699 = local_GameCamera_UnityEngine_Camera;
 			if ( local_960_UnityEngine_GameObject_previous != local_960_UnityEngine_GameObject || m_RegisteredForEvents == false )
 			{
 				local_960_UnityEngine_GameObject_previous = local_960_UnityEngine_GameObject;
 			}
-			logic_rensalioApp_CameraWorldToScreenPoint_worldPosition_699 = local_960_UnityEngine_GameObject;
+			logic_veldaNo_CameraWorldToScreenPoint_worldPosition_699 = local_960_UnityEngine_GameObject;
 			
 			// Call the Execute() method on the node
-			logic_rensalioApp_CameraWorldToScreenPoint_rensalioApp_CameraWorldToScreenPoint_699.In(logic_rensalioApp_CameraWorldToScreenPoint_objectCamera_699, logic_rensalioApp_CameraWorldToScreenPoint_worldPosition_699, out logic_rensalioApp_CameraWorldToScreenPoint_screenPoint_699, out logic_rensalioApp_CameraWorldToScreenPoint_screenPosition_699, out logic_rensalioApp_CameraWorldToScreenPoint_screenDistance_699);
-			local_700_UnityEngine_Vector2 = logic_rensalioApp_CameraWorldToScreenPoint_screenPosition_699;
+			logic_veldaNo_CameraWorldToScreenPoint_veldaNo_CameraWorldToScreenPoint_699.In(logic_veldaNo_CameraWorldToScreenPoint_objectCamera_699, logic_veldaNo_CameraWorldToScreenPoint_worldPosition_699, out logic_veldaNo_CameraWorldToScreenPoint_screenPoint_699, out logic_veldaNo_CameraWorldToScreenPoint_screenPosition_699, out logic_veldaNo_CameraWorldToScreenPoint_screenDistance_699);
+			local_700_UnityEngine_Vector2 = logic_veldaNo_CameraWorldToScreenPoint_screenPosition_699;
 		}
 		
 
 	
 		{
 			// Declare bool Out parameter(s) 
-			bool test = logic_rensalioApp_CameraWorldToScreenPoint_rensalioApp_CameraWorldToScreenPoint_699.Out;
+			bool test = logic_veldaNo_CameraWorldToScreenPoint_veldaNo_CameraWorldToScreenPoint_699.Out;
 		
 			// Call the provided link(s)
 			if ( test )

@@ -340,9 +340,9 @@ public partial class PlayerControls : uScriptLogic
       logic_uScriptAct_SendSignal_uScriptAct_SendSignal_690.SetParent(g);
       logic_uScriptAct_GetScreenSize_uScriptAct_GetScreenSize_695.SetParent(g);
       logic_uScriptAct_SetComponentsVector2_uScriptAct_SetComponentsVector2_696.SetParent(g);
-      // Nodes whose type starts with rensalioApp get g exactly as the uScript nodes do; this
+      // Nodes whose type starts with veldaNo get g exactly as the uScript nodes do; this
       // method makes no distinction between node sources.
-      logic_rensalioApp_CameraWorldToScreenPoint_rensalioApp_CameraWorldToScreenPoint_699.SetParent(g);
+      logic_veldaNo_CameraWorldToScreenPoint_veldaNo_CameraWorldToScreenPoint_699.SetParent(g);
       logic_uScriptAct_GetComponentsVector2_uScriptAct_GetComponentsVector2_702.SetParent(g);
       logic_uScriptAct_SetComponentsVector2_uScriptAct_SetComponentsVector2_704.SetParent(g);
       logic_uScriptAct_ClampFloat_uScriptAct_ClampFloat_707.SetParent(g);
@@ -352,7 +352,7 @@ public partial class PlayerControls : uScriptLogic
       logic_uScriptAct_RaycastFromScreenPoint_uScriptAct_RaycastFromScreenPoint_718.SetParent(g);
       logic_uScriptAct_MultiplyFloat_uScriptAct_MultiplyFloat_722.SetParent(g);
       logic_uScriptAct_GetComponentsVector2_uScriptAct_GetComponentsVector2_724.SetParent(g);
-      logic_rensalioApp_CameraWorldToScreenPoint_rensalioApp_CameraWorldToScreenPoint_725.SetParent(g);
+      logic_veldaNo_CameraWorldToScreenPoint_veldaNo_CameraWorldToScreenPoint_725.SetParent(g);
       logic_uScriptCon_CompareFloat_uScriptCon_CompareFloat_730.SetParent(g);
       logic_uScriptCon_CompareBool_uScriptCon_CompareBool_732.SetParent(g);
       logic_uScriptAct_SendSignal_uScriptAct_SendSignal_733.SetParent(g);
@@ -411,7 +411,7 @@ public partial class PlayerControls : uScriptLogic
       logic_uScriptAct_GetPositionAndRotation_uScriptAct_GetPositionAndRotation_847.SetParent(g);
       logic_uScriptAct_SetGameObjectRotation_uScriptAct_SetGameObjectRotation_848.SetParent(g);
       logic_uScriptAct_Passthrough_uScriptAct_Passthrough_850.SetParent(g);
-      logic_rensalioApp_CameraWorldToScreenPoint_rensalioApp_CameraWorldToScreenPoint_853.SetParent(g);
+      logic_veldaNo_CameraWorldToScreenPoint_veldaNo_CameraWorldToScreenPoint_853.SetParent(g);
       logic_uScriptAct_RaycastFromScreenPoint_uScriptAct_RaycastFromScreenPoint_854.SetParent(g);
       logic_uScriptAct_GetComponentsVector2_uScriptAct_GetComponentsVector2_857.SetParent(g);
       logic_uScriptAct_SetComponentsVector2_uScriptAct_SetComponentsVector2_860.SetParent(g);
@@ -426,7 +426,7 @@ public partial class PlayerControls : uScriptLogic
       logic_uScriptAct_SetGameObjectRotation_uScriptAct_SetGameObjectRotation_883.SetParent(g);
       logic_uScriptAct_LookAt_uScriptAct_LookAt_885.SetParent(g);
       logic_uScriptAct_InvertFloat_uScriptAct_InvertFloat_887.SetParent(g);
-      logic_rensalioApp_LerpVector3_rensalioApp_LerpVector3_888.SetParent(g);
+      logic_veldaNo_LerpVector3_veldaNo_LerpVector3_888.SetParent(g);
       logic_uScriptAct_GetDeltaTime_uScriptAct_GetDeltaTime_889.SetParent(g);
       logic_uScriptAct_MultiplyFloat_uScriptAct_MultiplyFloat_891.SetParent(g);
       logic_uScriptCon_CompareBool_uScriptCon_CompareBool_894.SetParent(g);

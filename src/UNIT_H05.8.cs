@@ -477,7 +477,7 @@ public partial class UNIT_H05 : uScriptLogic
                 System.Collections.Generic.List<System.Int32> list = new System.Collections.Generic.List< System.Int32>();
                 // The total is read fresh through Get_Refresh, so the sum starts from the current
                 // shared value. Set_Refresh below writes the new total back.
-                list.Add(property_SCORES_Selvifen_ScriptEditor_Parameter_SCORES_206_Get_Refresh());
+                list.Add(property_SCORES_Detox_ScriptEditor_Parameter_SCORES_206_Get_Refresh());
                 this.logic_uScriptAct_AddInt_A_207 = list.ToArray();
             }
             {
@@ -492,10 +492,10 @@ public partial class UNIT_H05 : uScriptLogic
                 this.logic_uScriptAct_AddInt_IntResult_207 = intAssignmentOperationTempVar;
                 this.logic_uScriptAct_AddInt_FloatResult_207 = fltAssignmentOperationTempVar;
             }
-            this.property_SCORES_Selvifen_ScriptEditor_Parameter_SCORES_206 = logic_uScriptAct_AddInt_IntResult_207;
+            this.property_SCORES_Detox_ScriptEditor_Parameter_SCORES_206 = logic_uScriptAct_AddInt_IntResult_207;
             // The kill-type tally in Relay_In_497 runs only after the score is stored, so the
             // score is always added before any counter.
-            property_SCORES_Selvifen_ScriptEditor_Parameter_SCORES_206_Set_Refresh();
+            property_SCORES_Detox_ScriptEditor_Parameter_SCORES_206_Set_Refresh();
             if (this.logic_uScriptAct_AddInt_uScriptAct_AddInt_207.Out == true)
             {
                 Relay_In_497();
@@ -571,7 +571,7 @@ public partial class UNIT_H05 : uScriptLogic
                 System.Collections.Generic.List<System.Int32> list = new System.Collections.Generic.List< System.Int32>();
                 // The increment is logic_uScriptAct_AddInt_B_487, which is not set here. With it
                 // at 1, a count of 4 becomes 5.
-                list.Add(property_zUNITSKILLED_AIR_Selvifen_ScriptEditor_Parameter_zUNITSKILLED_AIR_491_Get_Refresh());
+                list.Add(property_zUNITSKILLED_AIR_Detox_ScriptEditor_Parameter_zUNITSKILLED_AIR_491_Get_Refresh());
                 this.logic_uScriptAct_AddInt_A_487 = list.ToArray();
             }
             { // scope the outs
@@ -581,9 +581,9 @@ public partial class UNIT_H05 : uScriptLogic
                 this.logic_uScriptAct_AddInt_IntResult_487 = intAssignmentOperationTempVar;
                 this.logic_uScriptAct_AddInt_FloatResult_487 = fltAssignmentOperationTempVar;
             }
-            this.property_zUNITSKILLED_AIR_Selvifen_ScriptEditor_Parameter_zUNITSKILLED_AIR_491 = logic_uScriptAct_AddInt_IntResult_487;
+            this.property_zUNITSKILLED_AIR_Detox_ScriptEditor_Parameter_zUNITSKILLED_AIR_491 = logic_uScriptAct_AddInt_IntResult_487;
             // All three counters end in Relay_In_493, so they share one exit.
-            property_zUNITSKILLED_AIR_Selvifen_ScriptEditor_Parameter_zUNITSKILLED_AIR_491_Set_Refresh();
+            property_zUNITSKILLED_AIR_Detox_ScriptEditor_Parameter_zUNITSKILLED_AIR_491_Set_Refresh();
             if (this.logic_uScriptAct_AddInt_uScriptAct_AddInt_487.Out == true)
             {
                 Relay_In_493();
@@ -598,7 +598,7 @@ public partial class UNIT_H05 : uScriptLogic
                 System.Collections.Generic.List<System.Int32> list = new System.Collections.Generic.List< System.Int32>();
                 // Same pattern as the air counter: read fresh, add B_488, write back with
                 // Set_Refresh.
-                list.Add(property_zUNITSKILLED_GROUND_Selvifen_ScriptEditor_Parameter_zUNITSKILLED_GROUND_495_Get_Refresh());
+                list.Add(property_zUNITSKILLED_GROUND_Detox_ScriptEditor_Parameter_zUNITSKILLED_GROUND_495_Get_Refresh());
                 this.logic_uScriptAct_AddInt_A_488 = list.ToArray();
             }
             { // scope the outs
@@ -608,8 +608,8 @@ public partial class UNIT_H05 : uScriptLogic
                 this.logic_uScriptAct_AddInt_IntResult_488 = intAssignmentOperationTempVar;
                 this.logic_uScriptAct_AddInt_FloatResult_488 = fltAssignmentOperationTempVar;
             }
-            this.property_zUNITSKILLED_GROUND_Selvifen_ScriptEditor_Parameter_zUNITSKILLED_GROUND_495 = logic_uScriptAct_AddInt_IntResult_488;
-            property_zUNITSKILLED_GROUND_Selvifen_ScriptEditor_Parameter_zUNITSKILLED_GROUND_495_Set_Refresh();
+            this.property_zUNITSKILLED_GROUND_Detox_ScriptEditor_Parameter_zUNITSKILLED_GROUND_495 = logic_uScriptAct_AddInt_IntResult_488;
+            property_zUNITSKILLED_GROUND_Detox_ScriptEditor_Parameter_zUNITSKILLED_GROUND_495_Set_Refresh();
             if (this.logic_uScriptAct_AddInt_uScriptAct_AddInt_488.Out == true)
             {
                 Relay_In_493();
@@ -652,7 +652,7 @@ public partial class UNIT_H05 : uScriptLogic
             {
                 System.Collections.Generic.List<System.Int32> list = new System.Collections.Generic.List< System.Int32>();
                 // Same pattern again, adding B_496 to the water counter.
-                list.Add(property_zUNITSKILLED_WATER_Selvifen_ScriptEditor_Parameter_zUNITSKILLED_WATER_492_Get_Refresh());
+                list.Add(property_zUNITSKILLED_WATER_Detox_ScriptEditor_Parameter_zUNITSKILLED_WATER_492_Get_Refresh());
                 this.logic_uScriptAct_AddInt_A_496 = list.ToArray();
             }
             { // scope the outs
@@ -662,8 +662,8 @@ public partial class UNIT_H05 : uScriptLogic
                 this.logic_uScriptAct_AddInt_IntResult_496 = intAssignmentOperationTempVar;
                 this.logic_uScriptAct_AddInt_FloatResult_496 = fltAssignmentOperationTempVar;
             }
-            this.property_zUNITSKILLED_WATER_Selvifen_ScriptEditor_Parameter_zUNITSKILLED_WATER_492 = logic_uScriptAct_AddInt_IntResult_496;
-            property_zUNITSKILLED_WATER_Selvifen_ScriptEditor_Parameter_zUNITSKILLED_WATER_492_Set_Refresh();
+            this.property_zUNITSKILLED_WATER_Detox_ScriptEditor_Parameter_zUNITSKILLED_WATER_492 = logic_uScriptAct_AddInt_IntResult_496;
+            property_zUNITSKILLED_WATER_Detox_ScriptEditor_Parameter_zUNITSKILLED_WATER_492_Set_Refresh();
             if (this.logic_uScriptAct_AddInt_uScriptAct_AddInt_496.Out == true)
             {
                 Relay_In_493();

@@ -198,7 +198,7 @@ public class Unit_Building : uScriptLogic
    System.Boolean logic_uScriptAct_Delay_AfterDelay_28 = (bool)true;
    System.Boolean logic_uScriptAct_Delay_Stopped_28 = (bool)true;
    UnityEngine.GameObject[] logic_uScriptAct_SetLayer_Target_29 = new GameObject[] {};
-   UnityEngine.LayerMask logic_uScriptAct_SetLayer_Layer_29 = (LayerMask)(1 << 20);
+   UnityEngine.LayerMask logic_uScriptAct_SetLayer_Layer_29 = (LayerMask)(1 << 0);
    System.Boolean logic_uScriptAct_SetLayer_ApplyToChildren_29 = (bool)false;
    uScriptAct_SetLayer logic_uScriptAct_SetLayer_uScriptAct_SetLayer_29 = new uScriptAct_SetLayer( );
    System.Boolean logic_uScriptAct_SetLayer_Out_29 = (bool)true;

@@ -105,7 +105,7 @@ public partial class Unit_With2PlusGuns : uScriptLogic
    /// The component is found by its type name as a string. The same name appears in all three
    /// toggle nodes, and they must stay in step with the class name.
    /// </summary>
-   System.String[] logic_uScriptAct_ToggleComponent_ComponentName_31 = new System.String[]{"Unit_ForwardMove_Component"};
+   System.String[] logic_uScriptAct_ToggleComponent_ComponentName_31 = new System.String[]{"Unit_With2PlusGuns_Component"};
    System.Boolean logic_uScriptAct_ToggleComponent_Out_31 = true;
    uScriptAct_GetChildrenByTag logic_uScriptAct_GetChildrenByTag_uScriptAct_GetChildrenByTag_32 = new uScriptAct_GetChildrenByTag( );
    /// <summary>
@@ -250,14 +250,14 @@ public partial class Unit_With2PlusGuns : uScriptLogic
    System.Boolean logic_uScriptCon_CompareBool_False_74 = (bool) true;
    uScriptAct_ToggleComponent logic_uScriptAct_ToggleComponent_uScriptAct_ToggleComponent_76 = new uScriptAct_ToggleComponent( );
    UnityEngine.GameObject[] logic_uScriptAct_ToggleComponent_Target_76 = new GameObject[]{};
-   System.String[] logic_uScriptAct_ToggleComponent_ComponentName_76 = new System.String[]{"Unit_ForwardMove_Component"};
+   System.String[] logic_uScriptAct_ToggleComponent_ComponentName_76 = new System.String[]{"Unit_With2PlusGuns_Component"};
    System.Boolean logic_uScriptAct_ToggleComponent_Out_76 = true;
    uScriptCon_CompareBool logic_uScriptCon_CompareBool_uScriptCon_CompareBool_78 = new uScriptCon_CompareBool( );
    System.Boolean logic_uScriptCon_CompareBool_True_78 = (bool) true;
    System.Boolean logic_uScriptCon_CompareBool_False_78 = (bool) true;
    uScriptAct_ToggleComponent logic_uScriptAct_ToggleComponent_uScriptAct_ToggleComponent_81 = new uScriptAct_ToggleComponent( );
    UnityEngine.GameObject[] logic_uScriptAct_ToggleComponent_Target_81 = new GameObject[]{};
-   System.String[] logic_uScriptAct_ToggleComponent_ComponentName_81 = new System.String[]{"Unit_ForwardMove_Component"};
+   System.String[] logic_uScriptAct_ToggleComponent_ComponentName_81 = new System.String[]{"Unit_With2PlusGuns_Component"};
    System.Boolean logic_uScriptAct_ToggleComponent_Out_81 = true;
    uScriptCon_CompareBool logic_uScriptCon_CompareBool_uScriptCon_CompareBool_85 = new uScriptCon_CompareBool( );
    System.Boolean logic_uScriptCon_CompareBool_True_85 = (bool) true;

@@ -4,6 +4,9 @@ using UnityEngine;
 
 public class VungleButton : MonoBehaviour
 {
+	/// <summary>The video's background, up while the video plays (the results graph waits for it to close).</summary>
+	public GameObject v_fon_name;
+
 	public bool isVungleShow()
 	{
 		return Vungle.isAdvertAvailable();

@@ -75,7 +75,7 @@ public partial class android_INTEGRATION : uScriptLogic
     /// </summary>
     private int local_stage_number_System_Int32 = (int)1;
 
-    private string local_STELLITE_System_String = "STELLITE";
+    private string local_STELLITE_System_String = "SATELLITE";
 
     private string local_X2_System_String = "X2";
 

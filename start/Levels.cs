@@ -25,6 +25,13 @@ public static class Levels
 		{ "GUI/RateUS", Menu.RateUs },
 		{ "BOOSTS/REVIVE", Stage.Revive },
 		{ "WarningSign", Stage.WarningSign },
+		{ "GroundUnitCollider", Units.GroundCollider },
+		{ "UnitHP", Units.HealthBar },
+		{ "UnitDamagedFX", Units.DamagedFX },
+		{ "_explosions/ExplosionBig", () => Units.Blank("ExplosionBig") },
+		{ "Points", () => Units.Blank("Points") },
+		{ "_explosions/d13_carier_death", () => Units.Blank("d13_carier_death") },
+		{ "UNLOCK_CONTENT", Shop.UnlockContent },
 	};
 
 	/// <summary>Hands the table to the engine stand-in.</summary>

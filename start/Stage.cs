@@ -1,10 +1,10 @@
 // The start's table for a stage: the level "1_1" with its uScript master, the player data, the
-// scrolling follower with the player's zones, the in-game HUD on Camera3dGUI and the tutorial,
-// and the Resources prefabs the stage's graphs spawn. Art is a blank placeholder (an animation
-// clip is a blank clip of one second).
+// scrolling follower with the player's zones, the in-game HUD on Camera3dGUI, the results screen and
+// the tutorial, and the Resources prefabs the stage's graphs spawn. Art is a blank placeholder (an
+// animation clip is a blank clip of one second).
 using UnityEngine;
 
-public static class Stage
+public static partial class Stage
 {
 	static GameObject Child(GameObject parent, string name)
 	{
@@ -38,6 +38,7 @@ public static class Stage
 		_PlayerDATA_Component data = new GameObject("_PlayerDATA").AddComponent<_PlayerDATA_Component>();
 		data.STAGE_NUMBER = 1;
 		data.Z_MissionStatistic = master;
+		data.DISTANCE_STAGE_COEF = new[] { 1f, 1f };
 		new GameObject("_PlayerControls");
 
 		// The follower the level scrolls; the player's zones ride ahead of it.
@@ -51,7 +52,10 @@ public static class Stage
 		Zone(zones, "ACTIVATION_ZONE", 3000f);
 		zones.AddComponent<ActionZone_Component>();
 
-		Hud();
+		Gui(master, Hud());
+
+		new GameObject("_ActivatedUnits");
+		Results(master);
 
 		var tutorial = new GameObject("TUTORIAL");
 		GameObject buy = Child(tutorial, "TUT_BUY");
@@ -59,10 +63,14 @@ public static class Stage
 		tutorial.AddComponent<tut_main_Component>().TUT_BUY = buy;
 	}
 
+	/// <summary>The graphs that wait for the player's controls: the scroller on the master and the
+	/// HUD's graph with its boost slots (StageGui.cs).</summary>
+	static partial void Gui(GameObject master, GameObject hud);
+
 	/// <summary>Camera3dGUI, the HUD: its screen layouts, the coin and score labels, the distance
 	/// panel, the buy bar with its background, the shop button, the pause menu with its buttons
 	/// bar, and the two control sets with their active parts.</summary>
-	static void Hud()
+	static GameObject Hud()
 	{
 		var hud = new GameObject("Camera3dGUI");
 		Clips(hud, "INGAME 4X3", "INGAME 16X10", "INGAME 16x9");
@@ -84,6 +92,38 @@ public static class Stage
 		Child(buttons, "P_STOP");
 		Child(Child(hud, "touch_controls"), "joystick").tag = "active";
 		Child(Child(hud, "relative_controls"), "pad").tag = "active";
+		return hud;
+	}
+
+	/// <summary>The results screen (FINAL_STATISTIC on the master): its camera, which goes off
+	/// with all it holds at the start; the score and coin labels and the buttons on the buttons'
+	/// layer (10) in front of it (to the map, to the hangar, on to the next stage), which come
+	/// back with the camera when the stage ends (HIDED); the win and lose panels and the
+	/// double-coins button, which come up on their own.</summary>
+	static void Results(GameObject master)
+	{
+		var camera = new GameObject("CAMERA");
+		camera.transform.position = new Vector3(0f, 1000f, 0f);
+		camera.AddComponent<Camera>();
+		var hided = new System.Collections.Generic.List<GameObject>();
+		foreach (string name in new[] { "SCORES_EARNED", "SCORES_TOTAL", "MONEY_EARNED", "MONEY_TOTAL" })
+		{
+			GameObject label = Child(camera, name);
+			label.AddComponent<UILabel>();
+			hided.Add(label);
+		}
+		foreach (string name in new[] { "WIN", "WIN_PANEL", "LOSE", "LOSE_PANEL" }) Child(camera, name);
+		string[] buttons = { "TO_MAP", "TO_HANGAR", "QUICK_START", "moneyX2" };
+		for (int i = 0; i < buttons.Length; i++)
+		{
+			GameObject button = Child(camera, buttons[i]);
+			button.layer = 10;
+			button.transform.localPosition = new Vector3(i * 3f - 4.5f, 0f, 20f);
+			button.AddComponent<BoxCollider>();
+			if (i < 3) hided.Add(button);
+			else button.AddComponent<VungleButton>();
+		}
+		master.AddComponent<FINAL_STATISTIC_Component>().ExposedVariables.HIDED = hided.ToArray();
 	}
 
 	/// <summary>BOOSTS/REVIVE, which the player's graph spawns after a death: the revive offer

@@ -12,8 +12,6 @@ public partial class REVIVE_Component : uScriptCode
    public REVIVE ExposedVariables = new REVIVE( ); 
    #pragma warning restore 414
    
-   public System.Int32 Free_Revive_Count { get { return ExposedVariables.Free_Revive_Count; } set { ExposedVariables.Free_Revive_Count = value; } } 
-   
    void Awake( )
    {
       useGUILayout = false;

@@ -1,0 +1,45 @@
+// The start's table for the enemy units: the Resources prefabs their graphs spawn (collider, HP
+// bar, damage smoke, explosions, bonus) and the units the stage places, each asleep with its
+// graph component off until the activation zone switches it on by name. Art is a blank
+// placeholder.
+using UnityEngine;
+
+public static class Units
+{
+	static GameObject Child(GameObject parent, string name, string tag)
+	{
+		var go = new GameObject(name) { tag = tag };
+		go.transform.parent = parent.transform;
+		return go;
+	}
+
+	/// <summary>GroundUnitCollider: the box a ground unit is hit on.</summary>
+	public static GameObject GroundCollider()
+	{
+		var root = new GameObject("GroundUnitCollider");
+		root.AddComponent<BoxCollider>().size = new Vector3(20f, 20f, 20f);
+		return root;
+	}
+
+	/// <summary>UnitHP: the health bar over a unit; its "hp" child is scaled to the health left.</summary>
+	public static GameObject HealthBar()
+	{
+		var root = new GameObject("UnitHP");
+		Child(root, "bar", "hp");
+		return root;
+	}
+
+	/// <summary>UnitDamagedFX: the smoke of a badly hit unit, its emitters tagged "FX".</summary>
+	public static GameObject DamagedFX()
+	{
+		var root = new GameObject("UnitDamagedFX");
+		Child(root, "smoke", "FX").AddComponent<ParticleSystem>();
+		return root;
+	}
+
+	/// <summary>A plain effect or bonus prefab of the given name.</summary>
+	public static GameObject Blank(string name)
+	{
+		return new GameObject(name);
+	}
+}

@@ -1,0 +1,68 @@
+using System.Collections.Generic;
+using System.IO;
+using IniZone;
+using UnityEngine;
+using Xunit;
+
+/// <summary>Achievements on the menu's _GlobalDATA: a signal has the dispatcher check and set an
+/// achievement through ABM, which reports it through GiFiManager (to Google Play when signed in,
+/// queued in achievement.ini otherwise) and marks it done in abm.ini.</summary>
+public class AchievementTests : Scene
+{
+	readonly List<string> m_Log = new List<string>();
+
+	public AchievementTests()
+	{
+		Host.LogWriter = m_Log.Add;
+		Directory.CreateDirectory(DataPath);
+		ABM.loadedDataDictonary.Clear();
+		GooglePlayConnection.SignOut();
+		Host.LoadFirstLevel("MainMenu");
+		Run(0.1f);
+	}
+
+	static void Signal(string name) { GameObject.Find("_GlobalDATA").SendMessage("ReceiveSignal", name); }
+	int Reports(string achievement) { return m_Log.FindAll(l => l.Contains("Fuse event ACHIEVEMENT: achievement=" + achievement + ",")).Count; }
+
+	[Fact]
+	public void FirstBloodIsReportedMarkedDoneAndNotReportedAgain()
+	{
+		IniFile.Save("abm.ini", new Dictionary<string, string> { { "achievement_veteran", "1" } });
+		Assert.True(ABM.isAchVeteran());
+		GooglePlayConnection.SignIn();
+		Signal("FIRST_BLOOD");
+		Assert.Contains("achievement_first_blood", GooglePlayManager.instance.reportedAchievements);
+		Assert.Equal("1", IniFile.Load("abm.ini")["achievement_first_blood"]);
+		Assert.Equal(1, Reports("achievement_first_blood"));
+		Assert.True(ABM.isAchFistBlood());
+
+		Signal("FIRST_BLOOD");
+		Assert.Equal(1, Reports("achievement_first_blood"));
+		GooglePlayConnection.SignOut();
+	}
+
+	[Fact]
+	public void SignedOutTheReportWaitsInAchievementIniUntilSignIn()
+	{
+		Signal("FIRST_BLOOD");
+		Assert.Empty(GooglePlayManager.instance.reportedAchievements);
+		Assert.Equal("100", IniFile.Load("achievement.ini")["achievement_first_blood"]);
+
+		GooglePlayConnection.SignIn();
+		GiFiManager.initAchievements();
+		Assert.Contains("achievement_first_blood", GooglePlayManager.instance.reportedAchievements);
+		Assert.False(File.Exists(IniFile.GetFullPath("achievement.ini")));
+		GooglePlayConnection.SignOut();
+	}
+
+	[Fact]
+	public void PartOfScroogeMcDuckIsReportedAsItsPercentAndLeavesNoMark()
+	{
+		GameObject.Find("_PlayerDATA").GetComponent<_PlayerDATA_Component>().EARNED_MONEY = 50000;
+		Signal("SCROOGE");
+		Assert.Equal(50000, PlayerPrefs.GetInt("MONEY_ALLTIME"));
+		Assert.Equal("10", IniFile.Load("achievement.ini")["achievement_scrooge_mcduck"]);
+		Assert.False(ABM.isAchScroogeMcDuck());
+		Assert.Equal(0, Reports("achievement_scrooge_mcduck"));
+	}
+}

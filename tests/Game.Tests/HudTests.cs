@@ -1,0 +1,99 @@
+using UnityEngine;
+using Xunit;
+
+public class HudTests : Scene
+{
+	PlayerControls_Component m_Controls;
+
+	/// <summary>Loads the first stage on a screen of the given size, with the player's controls on
+	/// its master.</summary>
+	void Stage(int width, int height)
+	{
+		Host.SetScreen(width, height);
+		Host.LoadFirstLevel("1_1");
+		m_Controls = uScript_MasterComponent.LatestMaster.AddComponent<PlayerControls_Component>();
+		Run(0.2f);
+	}
+
+	static GameObject Hud(string name) { return GameObject.Find("Camera3dGUI/" + name); }
+
+	static float Shown(string layout) { return GameObject.Find("Camera3dGUI").GetComponent<Animation>()[layout].time; }
+
+	static void RunReal(float seconds)
+	{
+		float end = Time.unscaledTime + seconds;
+		while (Time.unscaledTime < end) Host.Frame(1f / 60f);
+	}
+
+	[Fact]
+	public void PicksTheLayoutForTheScreenAndShowsTheCoinsAndTheScore()
+	{
+		SKConst.saveMoneyCript(250);
+		PlayerPrefs.SetInt("SCORES", 1200);
+		Stage(1024, 768);
+		Assert.Equal(1f, Shown("INGAME 4X3"));
+		Assert.Equal(0f, Shown("INGAME 16x9"));
+		Assert.Equal("@250", Hud("PLAYERMONEY").GetComponent<UILabel>().text);
+		Assert.Equal("1200", Hud("PLAYERSCORES").GetComponent<UILabel>().text);
+		Assert.Equal(1200, GameObject.Find("_PlayerDATA").GetComponent<_PlayerDATA_Component>().SCORES);
+		Run(1.5f);
+		Assert.Equal(1f, Hud("distance").GetComponent<UIPanelAlpha>().alpha, 2);
+	}
+
+	[Theory]
+	[InlineData(960, 640, "INGAME 16X10")]
+	[InlineData(1920, 1080, "INGAME 16x9")]
+	public void WiderScreensGetTheWiderLayouts(int width, int height, string layout)
+	{
+		Stage(width, height);
+		Assert.Equal(1f, Shown(layout));
+	}
+
+	[Fact]
+	public void AFirstRunStoresTheScoreItHas()
+	{
+		Stage(1024, 768);
+		Assert.Equal(0, PlayerPrefs.GetInt("SCORES", -1));
+		Assert.Equal("0", Hud("PLAYERSCORES").GetComponent<UILabel>().text);
+	}
+
+	[Fact]
+	public void PausesOnItsSignalAndResumesAtTheSpeedItHad()
+	{
+		Stage(1024, 768);
+		GameObject menu = Hud("PAUSE_MENU");
+		Time.timeScale = 0.5f;
+		GameObject.Find("Camera3dGUI").SendMessage("ReceiveSignal", "SET PAUSE");
+		RunReal(0.5f);
+		Assert.True(Time.timeScale < 0.001f);
+		Assert.True(m_Controls.GamePaused);
+		Assert.Equal(1f, menu.GetComponent<UIPanelAlpha>().alpha, 2);
+
+		GameObject.Find("Camera3dGUI").SendMessage("ReceiveSignal", "UNPAUSE");
+		RunReal(0.5f);
+		Assert.Equal(0.5f, Time.timeScale, 3);
+		Assert.False(m_Controls.GamePaused);
+		Assert.False(menu.activeSelf);
+	}
+
+	[Fact]
+	public void LosingFocusPauses()
+	{
+		Stage(1024, 768);
+		uScript_MasterComponent.LatestMaster.SendMessage("OnApplicationFocus", false);
+		RunReal(0.5f);
+		Assert.True(m_Controls.GamePaused);
+		Assert.True(Time.timeScale < 0.001f);
+	}
+
+	[Fact]
+	public void NoSecondPauseWhileAlreadyPaused()
+	{
+		Stage(1024, 768);
+		Run(2f);
+		m_Controls.GamePaused = true;
+		uScript_MasterComponent.LatestMaster.SendMessage("OnApplicationFocus", false);
+		RunReal(0.5f);
+		Assert.Equal(1f, Time.timeScale);
+	}
+}

@@ -1,0 +1,99 @@
+using UnityEngine;
+using Xunit;
+
+public class ResultsTests : Scene
+{
+	_PlayerDATA_Component m_Data;
+
+	void Load(int coins, int scores)
+	{
+		SKConst.saveMoneyCript(coins);
+		PlayerPrefs.SetInt("SCORES", scores);
+		Host.LoadFirstLevel("1_1");
+		Run(0.1f);
+		m_Data = GameObject.Find("_PlayerDATA").GetComponent<_PlayerDATA_Component>();
+	}
+
+	/// <summary>Ends the run: the player at Z 2000 (100 m), with kills, stars and a score of 90,
+	/// then "FS".</summary>
+	void Finish(bool won)
+	{
+		m_Data.STAGE_COMPLETE = won;
+		GameObject.Find("_PlayerControls").transform.position = new Vector3(0f, 0f, 2000f);
+		m_Data.UNITS_KILLED = 3;
+		m_Data.STARS_COLLECTED = 5;
+		m_Data.SCORES = 90;
+		m_Data.Z_MissionStatistic.SendMessage("ReceiveSignal", "FS");
+	}
+
+	static string Label(string name)
+	{
+		return GameObject.Find(name).GetComponent<UILabel>().text;
+	}
+
+	static void Press(string button)
+	{
+		Camera camera = GameObject.Find("CAMERA").GetComponent<Camera>();
+		Host.SetMousePosition(camera.WorldToScreenPoint(GameObject.Find(button).transform.position));
+		Host.SetKey(KeyCode.Mouse0, true);
+		Run(0.1f);
+		Host.SetKey(KeyCode.Mouse0, false);
+		Run(0.1f);
+	}
+
+	[Fact]
+	public void TheResultsCountUpTheRunsCoinsAndScoreAndKeepThem()
+	{
+		Load(100, 50);
+		Assert.Null(GameObject.Find("CAMERA"));
+		Finish(true);
+
+		Run(0.5f);
+		Assert.NotNull(GameObject.Find("WIN"));
+		Assert.Null(GameObject.Find("LOSE"));
+		Run(8f);
+		// 100 m at 1 a metre, 3 kills at 10 and 5 stars at 2: 140 coins.
+		Assert.Equal(140, m_Data.EARNED_MONEY);
+		Assert.Equal("140", Label("MONEY_EARNED"));
+		Assert.Equal("@240", Label("MONEY_TOTAL"));
+		Assert.Equal(240, SKConst.loadMoneyCript());
+		Assert.Equal("40", Label("SCORES_EARNED"));
+		Assert.Equal(90, PlayerPrefs.GetInt("SCORES"));
+		Assert.Equal(100, m_Data.zTotalDistance);
+	}
+
+	[Fact]
+	public void ALostRunShowsTheLosePanel()
+	{
+		Load(0, 0);
+		Finish(false);
+		Run(1f);
+		Assert.NotNull(GameObject.Find("LOSE"));
+		Assert.Null(GameObject.Find("WIN"));
+	}
+
+	[Fact]
+	public void ToMapLeavesForTheMenuAtTheMap()
+	{
+		Load(0, 0);
+		Finish(true);
+		Run(10f);
+		Press("TO_MAP");
+		Assert.Equal("TO MAP", PlayerPrefs.GetString("GO_TO"));
+		Run(5f);
+		Assert.Equal("MainMenu", Application.loadedLevelName);
+	}
+
+	[Fact]
+	public void QuickStartGoesOnToTheNextStage()
+	{
+		Load(0, 0);
+		PlayerPrefs.SetString("LAST STAGE", "1_1");
+		Finish(true);
+		Run(10f);
+		Press("QUICK_START");
+		Run(0.5f);
+		Assert.Equal("1_2", PlayerPrefs.GetString("LAST STAGE"));
+		Assert.Equal("1_2", Object.FindObjectOfType<LOADING_PANEL_Component>().LevelName);
+	}
+}

@@ -1,0 +1,50 @@
+using UnityEngine;
+using Xunit;
+
+/// <summary>The stage map of the main menu: a tap on a stage selects it (saved as STAGE, marked on
+/// its button), and PLAY loads its next part through the loading panel.</summary>
+public class StageMapTests : Scene
+{
+	public StageMapTests()
+	{
+		PlayerPrefs.SetInt("RATED", 1);
+		Host.LoadFirstLevel("MainMenu");
+		GameObject.Find("_PlayerDATA").GetComponent<_PlayerDATA_Component>().RANK_CURENT = 1;
+		Run(2f);
+	}
+
+	static bool Shows(int stage, string mark) { return GameObject.Find("Stages/" + stage).transform.Find(mark).gameObject.activeSelf; }
+
+	[Fact]
+	public void ATappedStageIsSelectedAndPlayLoadsItThroughTheLoadingPanel()
+	{
+		Assert.True(Shows(1, "mark_selected") && Shows(2, "mark_unlocked") && Shows(3, "mark_locked"));
+
+		Tap.On("MapCamera", GameObject.Find("Stages/2/hit"));
+		Run(0.5f);
+		Assert.Equal("2", PlayerPrefs.GetString("STAGE"));
+		Assert.True(Shows(2, "mark_selected"));
+		Assert.False(Shows(2, "mark_unlocked"));
+		Assert.True(Shows(1, "mark_unlocked"));
+		Assert.False(Shows(1, "mark_selected"));
+
+		Tap.On("MapCamera", GameObject.Find("Stages/1/hit"));
+		Tap.On("TopPanel_Camera", GameObject.Find("PLAY"));
+		Assert.Equal("1_1", PlayerPrefs.GetString("LAST STAGE"));
+		Run(0.5f);
+		Assert.Equal("1_1", Application.loadedLevelName);
+	}
+
+	[Theory]
+	[InlineData("1_2", "1_3")]
+	[InlineData("1_3", "1_1")]
+	[InlineData("2_2", "1_1")]
+	public void PlayGoesOnFromTheLastPartPlayedOfTheStage(string last, string next)
+	{
+		PlayerPrefs.SetString("LAST STAGE", last);
+		Tap.On("MapCamera", GameObject.Find("Stages/1/hit"));
+		Tap.On("TopPanel_Camera", GameObject.Find("PLAY"));
+		Assert.Equal(next, PlayerPrefs.GetString("LAST STAGE"));
+		Assert.Equal(next, Object.FindObjectOfType<LOADING_PANEL_Component>().LevelName);
+	}
+}
