@@ -140,12 +140,11 @@ public partial class BIG_BOSS_CAR_PART : uScriptLogic
     private System.Single logic_uScriptAct_SetGameObjectRotation_YDegrees_18 = (float)0;
     private System.Single logic_uScriptAct_SetGameObjectRotation_ZDegrees_18 = (float)0;
     /// <summary>
-    /// Nodes 18 and 30 both apply their rotation as an offset in local (Self) space with Z ignored.
-    /// Each call adds to the current rotation instead of replacing it.
+    /// Nodes 18 and 30 both set the Z rotation in local (Self) space, replacing the current value.
     /// </summary>
-    private System.Boolean logic_uScriptAct_SetGameObjectRotation_IgnoreZ_18 = (bool)true;
+    private System.Boolean logic_uScriptAct_SetGameObjectRotation_IgnoreZ_18 = (bool)false;
     private UnityEngine.Space logic_uScriptAct_SetGameObjectRotation_CoordinateSystem_18 = UnityEngine.Space.Self;
-    private System.Boolean logic_uScriptAct_SetGameObjectRotation_AsOffset_18 = (bool)true;
+    private System.Boolean logic_uScriptAct_SetGameObjectRotation_AsOffset_18 = (bool)false;
     private System.Single logic_uScriptAct_InterpolateFloatLinearSmooth_startValue_19 = (float)0;
     private System.Single logic_uScriptAct_InterpolateFloatLinearSmooth_endValue_19 = (float)0;
     private System.Single logic_uScriptAct_InterpolateFloatLinearSmooth_time_19 = (float)1;
@@ -171,9 +170,9 @@ public partial class BIG_BOSS_CAR_PART : uScriptLogic
     private System.Single logic_uScriptAct_SetGameObjectRotation_XDegrees_30 = (float)0;
     private System.Single logic_uScriptAct_SetGameObjectRotation_YDegrees_30 = (float)0;
     private System.Single logic_uScriptAct_SetGameObjectRotation_ZDegrees_30 = (float)0;
-    private System.Boolean logic_uScriptAct_SetGameObjectRotation_IgnoreZ_30 = (bool)true;
+    private System.Boolean logic_uScriptAct_SetGameObjectRotation_IgnoreZ_30 = (bool)false;
     private UnityEngine.Space logic_uScriptAct_SetGameObjectRotation_CoordinateSystem_30 = UnityEngine.Space.Self;
-    private System.Boolean logic_uScriptAct_SetGameObjectRotation_AsOffset_30 = (bool)true;
+    private System.Boolean logic_uScriptAct_SetGameObjectRotation_AsOffset_30 = (bool)false;
     private UnityEngine.GameObject owner_Connection_51 = null;
     private UnityEngine.GameObject logic_uScriptAct_SendSignal_objectToSignal_33 = default(UnityEngine.GameObject);
     private System.Single logic_uScriptAct_MultiplyFloat_FloatResult_37 = (float)0;
@@ -214,7 +213,7 @@ public partial class BIG_BOSS_CAR_PART : uScriptLogic
     /// delay.
     /// </summary>
     private System.Single logic_uScriptAct_Destroy_DelayTime_50 = 1.0f;
-    private bool logic_uScriptAct_Destroy_WaitOneTick_50 = (bool)true;
+    private bool logic_uScriptAct_Destroy_WaitOneTick_50 = (bool)false;
     private System.Single logic_uScriptAct_InterpolateFloatLinearSmooth_startValue_54 = (float)0;
     private System.Single logic_uScriptAct_InterpolateFloatLinearSmooth_endValue_54 = (float)0.5f;
     private System.Single logic_uScriptAct_InterpolateFloatLinearSmooth_time_54 = (float)0.3f;
@@ -328,7 +327,7 @@ public partial class BIG_BOSS_CAR_PART : uScriptLogic
     private System.Single logic_uScriptAct_SetComponentsVector3_Y_133 = (float)0;
     private System.Single logic_uScriptAct_SetComponentsVector3_Z_133 = (float)0;
     private UnityEngine.Vector3 logic_uScriptAct_SetComponentsVector3_OutputVector3_133 = default(UnityEngine.Vector3);
-    private System.Boolean logic_uScriptAct_SetGameObjectPosition_AsOffset_135 = (bool)true;
+    private System.Boolean logic_uScriptAct_SetGameObjectPosition_AsOffset_135 = (bool)false;
     private UnityEngine.GameObject logic_uScriptAct_SetParent_Parent_137 = default(UnityEngine.GameObject);
     private System.Int32 logic_uScriptAct_MultiplyInt_IntResult_140 = (int)0;
     private System.Single logic_uScriptAct_MultiplyInt_FloatResult_140 = (float)0;
@@ -382,10 +381,10 @@ public partial class BIG_BOSS_CAR_PART : uScriptLogic
     private System.Single logic_uScriptAct_SetGameObjectRotation_XDegrees_191 = (float)0;
     private System.Single logic_uScriptAct_SetGameObjectRotation_ZDegrees_191 = (float)0;
     /// <summary>
-    /// Node 191 sets IgnoreX, IgnoreY and IgnoreZ all to true, and AsOffset to false.
+    /// Node 191 sets IgnoreX and IgnoreZ to true, and IgnoreY and AsOffset to false.
     /// </summary>
     private System.Boolean logic_uScriptAct_SetGameObjectRotation_IgnoreX_191 = (bool)true;
-    private System.Boolean logic_uScriptAct_SetGameObjectRotation_IgnoreY_191 = (bool)true;
+    private System.Boolean logic_uScriptAct_SetGameObjectRotation_IgnoreY_191 = (bool)false;
     private System.Boolean logic_uScriptAct_SetGameObjectRotation_IgnoreZ_191 = (bool)true;
     private UnityEngine.Space logic_uScriptAct_SetGameObjectRotation_CoordinateSystem_191 = UnityEngine.Space.Self;
     private System.Boolean logic_uScriptAct_SetGameObjectRotation_AsOffset_191 = (bool)false;
@@ -434,19 +433,19 @@ public partial class BIG_BOSS_CAR_PART : uScriptLogic
     private System.Int32 logic_uScriptAct_ModifyListGameObject_ListCount_279 = (int)0;
     private System.Boolean logic_uScriptAct_SetBool_Target_286 = (bool)false;
     private System.Int32 logic_uScriptCon_CompareInt_A_287 = (int)0;
-    private System.Int32 logic_uScriptCon_CompareInt_B_287 = (int)1;
+    private System.Int32 logic_uScriptCon_CompareInt_B_287 = (int)0;
     private System.Boolean logic_uScriptAct_SetBool_Target_291 = (bool)false;
     private System.Int32 logic_uScriptCon_CompareInt_A_292 = (int)0;
-    private System.Int32 logic_uScriptCon_CompareInt_B_292 = (int)2;
+    private System.Int32 logic_uScriptCon_CompareInt_B_292 = (int)0;
     private System.Boolean logic_uScriptAct_SetBool_Target_294 = (bool)false;
     private System.Int32 logic_uScriptCon_CompareInt_A_296 = (int)0;
-    private System.Int32 logic_uScriptCon_CompareInt_B_296 = (int)3;
+    private System.Int32 logic_uScriptCon_CompareInt_B_296 = (int)0;
     private System.Int32 logic_uScriptCon_CompareInt_A_300 = (int)0;
-    private System.Int32 logic_uScriptCon_CompareInt_B_300 = (int)4;
+    private System.Int32 logic_uScriptCon_CompareInt_B_300 = (int)0;
     private System.Boolean logic_uScriptAct_SetBool_Target_301 = (bool)false;
     private System.Boolean logic_uScriptAct_SetBool_Target_302 = (bool)false;
     private System.Int32 logic_uScriptCon_CompareInt_A_305 = (int)0;
-    private System.Int32 logic_uScriptCon_CompareInt_B_305 = (int)5;
+    private System.Int32 logic_uScriptCon_CompareInt_B_305 = (int)0;
     private UnityEngine.GameObject owner_Connection_323 = null;
     private System.Boolean logic_uScriptCon_CompareBool_Bool_306 = (bool)true;
     private System.Boolean logic_uScriptCon_CompareBool_Bool_312 = (bool)true;

@@ -24,13 +24,14 @@ public static class Levels
 		{ "LoadingLevel", LoadingPanel },
 		{ "GUI/RateUS", Menu.RateUs },
 		{ "BOOSTS/REVIVE", Stage.Revive },
+		{ "BOOSTS/AIR_STRIKE", Boosts.AirStrike },
+		{ "BOOSTS/FLAYERS", Boosts.Flayers },
 		{ "WarningSign", Stage.WarningSign },
 		{ "GroundUnitCollider", Units.GroundCollider },
 		{ "UnitHP", Units.HealthBar },
 		{ "UnitDamagedFX", Units.DamagedFX },
-		{ "_explosions/ExplosionBig", () => Units.Blank("ExplosionBig") },
-		{ "Points", () => Units.Blank("Points") },
 		{ "_explosions/d13_carier_death", () => Units.Blank("d13_carier_death") },
+		{ "_explosions/CARIER_explosion", () => Units.Blank("CARIER_explosion") },
 		{ "UNLOCK_CONTENT", Shop.UnlockContent },
 	};
 

@@ -1,7 +1,5 @@
-// The start's table for the enemy units: the Resources prefabs their graphs spawn (collider, HP
-// bar, damage smoke, explosions, bonus) and the units the stage places, each asleep with its
-// graph component off until the activation zone switches it on by name. Art is a blank
-// placeholder.
+// The start's table for the enemy units: the Resources prefabs their graphs spawn and look into
+// (hit collider, HP bar, damage smoke). Other art (explosions, bonuses) is a blank placeholder.
 using UnityEngine;
 
 public static class Units

@@ -68,6 +68,25 @@ public class BossTests : Scene
 		Assert.Equal(45f, GameObject.Find("GameCamera").GetComponent<Camera>().fieldOfView, 1);
 	}
 
+	[Fact]
+	public void ABossThatIsNotTheLastSwitchesItselfOffInsteadOfCompletingTheStage()
+	{
+		var boss = new GameObject("BOSS");
+		GameObject slow = Child(boss, "SlowDown");
+		GameObject unit = Child(boss, "unit", "unit");
+		BossLogic_Component logic = boss.AddComponent<BossLogic_Component>();
+		logic.BOSS_UNITS = new[] { unit };
+		Run(1f);
+		UnityEngine.Object.Destroy(slow);
+		UnityEngine.Object.Destroy(unit);
+		Run(6f);
+		Assert.False(logic.enabled);
+		Assert.False(m_Data.STAGE_COMPLETE);
+		Assert.Empty(m_Statistic);
+		Assert.Empty(m_Spawned);
+		Assert.Equal(65f, GameObject.Find("DEFAULT FOLOWER").GetComponent<DEFAULT_FOLOWER_Component>().ScrollSpeed, 1);
+	}
+
 	/// <summary>A shot that carries its damage, dropped onto a point.</summary>
 	static GameObject Shot(Vector3 at, int damage)
 	{

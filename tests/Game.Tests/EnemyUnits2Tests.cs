@@ -1,17 +1,13 @@
-using System.Collections.Generic;
 using UnityEngine;
 using Xunit;
 
-/// <summary>The enemy units of the second half: each woken, hit and destroyed through its component.</summary>
+/// <summary>The enemy units of the second half, each through its component with frames advanced.</summary>
 public class EnemyUnits2Tests : Scene
 {
 	readonly _PlayerDATA_Component m_Data;
-	readonly List<string> m_Spawned = new List<string>();
 
 	public EnemyUnits2Tests()
 	{
-		System.Func<string, GameObject> table = Host.PrefabBuilder;
-		Host.PrefabBuilder = path => { m_Spawned.Add(path); return table(path); };
 		Host.LoadFirstLevel("fb_logout");
 		m_Data = new GameObject("_PlayerDATA").AddComponent<_PlayerDATA_Component>();
 	}
@@ -24,56 +20,89 @@ public class EnemyUnits2Tests : Scene
 		return child;
 	}
 
-	static GameObject Body(GameObject parent, string name, string tag = "enemy")
+	static GameObject Body(GameObject parent, string name)
 	{
-		GameObject body = Child(parent, name, tag);
+		GameObject body = Child(parent, name, "enemy");
 		body.AddComponent<BoxCollider>();
 		return body;
 	}
 
-	/// <summary>A bullet of the given damage dropped on the point.</summary>
-	static GameObject Hit(Vector3 at, int damage)
+	static int Count(string name)
 	{
-		var bullet = new GameObject("bullet");
-		bullet.transform.position = at;
-		bullet.AddComponent<BoxCollider>();
-		bullet.AddComponent<Rigidbody>().useGravity = false;
-		bullet.AddComponent<GlobalVariables_Component>().Damage = damage;
-		Run(0.1f);
-		Object.Destroy(bullet);
-		Run(0.1f);
-		return bullet;
+		return System.Array.FindAll(Object.FindObjectsOfType<Transform>(), t => t.name == name).Length;
 	}
 
-	[Fact]
-	public void Uh1()
+	/// <summary>A shot that carries its damage, dropped onto a point and gone again.</summary>
+	static void Hit(Vector3 at, int damage)
+	{
+		var shot = new GameObject("bullet");
+		shot.transform.position = at;
+		shot.AddComponent<BoxCollider>();
+		shot.AddComponent<Rigidbody>().useGravity = false;
+		shot.AddComponent<GlobalVariables_Component>().Damage = damage;
+		Run(0.1f);
+		Object.Destroy(shot);
+		Run(0.1f);
+	}
+
+	/// <summary>A UH1 entering from the right, with its mesh, shoot locators and hit box.</summary>
+	static UNIT_UH1_Component Uh1()
 	{
 		var unit = new GameObject("UH1");
 		unit.transform.position = new Vector3(10f, 0f, 0f);
 		GameObject mesh = Child(unit, "mesh", "mesh");
 		Child(mesh, "ShootLocatorL");
 		Child(mesh, "ShootLocatorR");
-		Child(unit, "hp", "hp");
 		Body(unit, "collider");
 		UNIT_UH1_Component uh1 = unit.AddComponent<UNIT_UH1_Component>();
 		uh1.Health = 30;
 		uh1.uAir = true;
-		Run(0.5f);
-		System.Console.WriteLine("D enabled " + uh1.enabled);
-		uh1.enabled = true;
-		Run(0.1f);
-		unit.SendMessage("ReceiveSignal", "A");
-		Run(2f);
-		System.Console.WriteLine("D col " + uh1.UnitCollider + " pos " + unit.transform.position + " spawned " + string.Join(",", m_Spawned));
-		Hit(unit.transform.position, 10);
-		System.Console.WriteLine("H " + uh1.Health + " spawned " + string.Join(",", m_Spawned));
-		Hit(unit.transform.position, 25);
-		Run(1f);
-		System.Console.WriteLine("H " + uh1.Health + " score " + m_Data.SCORES + " k " + m_Data.UNITS_KILLED + " air " + m_Data.zUNITSKILLED_AIR + " spawned " + string.Join(",", m_Spawned) + " alive " + (unit != null));
+		return uh1;
 	}
 
 	[Fact]
-	public void H05()
+	public void AHelicopterWokenByTheZoneFliesInFiresAndAtZeroExplodesDropsItsBonusAndScoresOnce()
+	{
+		UNIT_UH1_Component uh1 = Uh1();
+		GameObject unit = uh1.gameObject;
+		Run(0.5f);
+		Assert.False(uh1.enabled, "the unit sleeps until the zone wakes it");
+		uh1.enabled = true;
+		unit.SendMessage("ReceiveSignal", "A");
+		Run(2f);
+		Assert.True(unit.transform.position.x > 100f, "it flies in");
+		Assert.True(Count("Bullet01_X1RED(Clone)") > 0, "it fires its bursts");
+
+		Hit(unit.transform.position, 10);
+		Assert.Equal(20, uh1.Health);
+		Hit(unit.transform.position, 25);
+		Run(1f);
+		Assert.True(unit == null, "the unit is gone");
+		Assert.Equal(1, Count("ExplosionBig(Clone)"));
+		Assert.Equal(3, Count("Points(Clone)"));
+		Assert.Equal(300, m_Data.SCORES);
+		Assert.Equal(1, m_Data.UNITS_KILLED);
+		Assert.Equal(1, m_Data.zUNITSKILLED_AIR);
+	}
+
+	[Fact]
+	public void AUnitNotCountedScoresNothingButStillExplodesAndDropsItsBonus()
+	{
+		UNIT_UH1_Component uh1 = Uh1();
+		uh1.COUNT_UNIT = false;
+		Run(0.5f);
+		uh1.enabled = true;
+		Run(0.5f);
+		Hit(uh1.gameObject.transform.position, 30);
+		Run(1f);
+		Assert.Equal(1, Count("ExplosionBig(Clone)"));
+		Assert.Equal(3, Count("Points(Clone)"));
+		Assert.Equal(0, m_Data.SCORES);
+		Assert.Equal(0, m_Data.UNITS_KILLED);
+	}
+
+	[Fact]
+	public void AMineLayerLosesTheHittersDamageAndAtZeroExplodesAndScores()
 	{
 		var unit = new GameObject("H05");
 		unit.transform.position = new Vector3(0f, 0f, 100f);
@@ -81,29 +110,26 @@ public class EnemyUnits2Tests : Scene
 		h05.Z_MESH = Child(unit, "mesh", "mesh");
 		h05.Z_GUN = Child(h05.Z_MESH, "gun");
 		h05.Z_COLLIDER = Body(unit, "collider");
-		h05.MINE_TYPE = "Mine";
 		h05.HEALTH = 20;
 		h05.uAir = true;
-		for (int i = 0; i < 10; i++)
-		{
-			Run(1f);
-			System.Console.WriteLine("D t " + Time.time + " en " + h05.enabled + " pos " + unit.transform.position + " mesh " + h05.Z_MESH.transform.localPosition + " spawned " + string.Join(",", m_Spawned));
-		}
+		Run(1f);
 		Hit(h05.Z_COLLIDER.transform.position, 5);
-		System.Console.WriteLine("H " + h05.HEALTH);
+		Assert.Equal(15, h05.HEALTH);
 		Hit(h05.Z_COLLIDER.transform.position, 25);
 		Run(1f);
-		System.Console.WriteLine("H " + h05.HEALTH + " score " + m_Data.SCORES + " k " + m_Data.UNITS_KILLED + " air " + m_Data.zUNITSKILLED_AIR + " spawned " + string.Join(",", m_Spawned) + " alive " + (unit != null));
+		Assert.True(unit == null, "the unit is gone");
+		Assert.Equal(1, Count("ExplosionBig(Clone)"));
+		Assert.Equal(200, m_Data.SCORES);
+		Assert.Equal(1, m_Data.zUNITSKILLED_AIR);
 	}
 
-	static int Loads(List<string> spawned, string path) { return spawned.FindAll(p => p == path).Count; }
-
-	GameObject Turret(string name, out GameObject gun)
+	/// <summary>A wagon turret with its gun and shoot locator; the camera and the aiming point
+	/// behind it.</summary>
+	static GameObject Turret(out GameObject gun)
 	{
 		new GameObject("GameCamera");
-		var aim = new GameObject("aiming point");
-		aim.transform.position = new Vector3(0f, 0f, 50f);
-		var turret = new GameObject(name);
+		new GameObject("aiming point").transform.position = new Vector3(0f, 0f, 50f);
+		var turret = new GameObject("turret");
 		turret.transform.position = new Vector3(0f, 0f, 100f);
 		gun = Child(turret, "gun");
 		Child(gun, "locator", "shootlocator");
@@ -111,48 +137,65 @@ public class EnemyUnits2Tests : Scene
 	}
 
 	[Fact]
-	public void VagonTurret()
+	public void AWagonTurretAimsAtTheAimingPointAndFiresABurst()
 	{
-		GameObject turret = Turret("turret", out GameObject gun);
+		GameObject turret = Turret(out GameObject gun);
 		UNIT_VAGON_TURRET_Component graph = turret.AddComponent<UNIT_VAGON_TURRET_Component>();
 		graph.z_GUN = gun;
 		graph.Bullet_Type = "Bullet01";
-		for (int i = 0; i < 8; i++) { Run(0.5f); System.Console.WriteLine("D t " + Time.time + " fwd " + gun.transform.forward + " n " + Loads(m_Spawned, "Bullets/Bullet01") + " " + string.Join(",", m_Spawned)); }
+		Run(2f);
+		Assert.True(Vector3.Distance(new Vector3(0f, 0f, -1f), gun.transform.forward) < 0.01f, "the gun faces the aiming point");
+		Assert.Equal(graph.BilletsPerShoot, Count("Bullet01(Clone)"));
 	}
 
 	[Fact]
-	public void VagonTurretHp()
+	public void AWagonTurretWithHealthFiresAndAtZeroLeavesItsWreckExplodesAndScores()
 	{
-		GameObject turret = Turret("turret", out GameObject gun);
+		GameObject turret = Turret(out GameObject gun);
 		UNIT_VAGON_TURRET_HP_Component graph = turret.AddComponent<UNIT_VAGON_TURRET_HP_Component>();
 		graph.z_GUN = gun;
 		graph.Bullet_Type = "Bullet01";
 		graph.Health = 20;
 		graph.UnitCollider = Body(turret, "collider");
 		graph.COLLIDER = graph.UnitCollider;
-		graph.DESTROYED = Child(turret, "wreck");
-		graph.DESTROYED.SetActive(false);
-		for (int i = 0; i < 8; i++) { Run(0.5f); System.Console.WriteLine("D t " + Time.time + " fwd " + gun.transform.forward + " n " + Loads(m_Spawned, "Bullets/Bullet01") + " " + string.Join(",", m_Spawned)); }
+		GameObject wreck = Child(turret, "wreck");
+		wreck.SetActive(false);
+		graph.DESTROYED = wreck;
+		Run(2f);
+		Assert.Equal(graph.BilletsPerShoot, Count("Bullet01(Clone)"));
+
 		Hit(turret.transform.position, 5);
-		System.Console.WriteLine("H " + graph.Health);
+		Assert.Equal(15, graph.Health);
 		Hit(turret.transform.position, 25);
 		Run(1f);
-		System.Console.WriteLine("H " + graph.Health + " score " + m_Data.SCORES + " k " + m_Data.UNITS_KILLED + " g " + m_Data.zUNITSKILLED_GROUND + " spawned " + string.Join(",", m_Spawned) + " alive " + (turret != null) + " wreck " + graph.DESTROYED + " " + (graph.DESTROYED != null && graph.DESTROYED.activeSelf));
+		Assert.True(turret == null, "the turret is gone");
+		Assert.True(wreck != null && wreck.activeSelf, "its wreck stays, shown");
+		Assert.Equal(1, Count("ExplosionBig(Clone)"));
+		Assert.Equal(20, m_Data.SCORES);
+		Assert.Equal(1, m_Data.UNITS_KILLED);
 	}
 
 	[Fact]
-	public void FlameTowers()
+	public void FlameTowersArmTheirDamagerAndSwitchItOffAndOnWhileSomethingStandsInTheFlame()
 	{
 		var towers = new GameObject("towers");
-		GameObject damager = Body(towers, "electrDamager", "Untagged");
-		GlobalVariables_Component hit = damager.AddComponent<GlobalVariables_Component>();
+		GameObject damager = Child(towers, "electrDamager");
+		damager.AddComponent<BoxCollider>();
+		GlobalVariables_Component damage = damager.AddComponent<GlobalVariables_Component>();
 		unit_FlameTowers_Component graph = towers.AddComponent<unit_FlameTowers_Component>();
 		graph.DAMAGE = 7;
+		graph.damageFX = "Fire";
 		Run(0.2f);
-		System.Console.WriteLine("D dmg " + hit.Damage + " act " + damager.activeSelf);
+		Assert.Equal(7, damage.Damage);
+		Assert.True(damager.activeSelf);
+
 		var victim = new GameObject("victim");
 		victim.AddComponent<BoxCollider>();
 		victim.AddComponent<Rigidbody>().useGravity = false;
-		for (int i = 0; i < 10; i++) { Run(0.1f); System.Console.WriteLine("D t " + Time.time + " act " + damager.activeSelf + " " + string.Join(",", m_Spawned)); }
+		Run(0.1f);
+		Assert.False(damager.activeSelf, "a contact switches the damager off");
+		Assert.Equal(1, Count("Fire(Clone)"));
+		Run(1f);
+		Assert.True(Count("Fire(Clone)") >= 3, "it re-arms every damageRateTime and strikes again");
 	}
 }

@@ -109,6 +109,11 @@ public class PlayerWeaponsTests : Scene
 		return go;
 	}
 
+	static GameObject Boost(string name)
+	{
+		return (GameObject)Object.Instantiate(Resources.Load("BOOSTS/" + name));
+	}
+
 	// Job 5: the airstrike takes its damage from the upgrade level, slows time while it aims and
 	// strikes, then restores time and removes itself.
 	[Fact]
@@ -116,16 +121,9 @@ public class PlayerWeaponsTests : Scene
 	{
 		PlayerPrefs.SetInt("AIR_STRIKE", 2);
 		new GameObject("Helic");
-		var strike = new GameObject("AIRSTRIKE");
-		GameObject damager = Child(strike, "DAMAGER");
-		GlobalVariables_Component hit = damager.AddComponent<GlobalVariables_Component>();
-		BOOST_AIRSTRIKE_Component graph = strike.AddComponent<BOOST_AIRSTRIKE_Component>();
-		graph.AIM_LINE = Child(strike, "AIM LINE");
-		graph.BOMBER = Child(strike, "BOMBER");
-		graph.EXPLfx = Child(strike, "EXPLfx");
-		graph.DAMAGER = damager;
+		GameObject strike = Boost("AIR_STRIKE");
 		Run(0.1f);
-		Assert.Equal(150, hit.Damage);
+		Assert.Equal(150, strike.transform.Find("DAMAGER").GetComponent<GlobalVariables_Component>().Damage);
 		Assert.True(Time.timeScale < 1f, "time slows while the strike aims");
 
 		Run(15f);
@@ -137,24 +135,121 @@ public class PlayerWeaponsTests : Scene
 	[Fact]
 	public void FlaresDestroyAnIncomingRocketWithItsParentAndThenGo()
 	{
-		var flares = new GameObject("FLAYERS");
-		GameObject trigger = Child(flares, "triger");
-		trigger.AddComponent<BoxCollider>().size = new Vector3(4f, 4f, 4f);
-		BOOST_FLAYERS_Component graph = flares.AddComponent<BOOST_FLAYERS_Component>();
-		graph.UPGRADE_DATA = new float[] { 3f, 5f, 8f };
-		graph.triger = trigger;
+		GameObject flares = Boost("FLAYERS");
+		ParticleSystem particles = flares.GetComponentInChildren<ParticleSystem>();
 		var rocketRoot = new GameObject("rocket root");
 		GameObject rocket = Child(rocketRoot, "rocket");
-		rocketRoot.transform.position = new Vector3(0f, 0f, 10f);
+		rocketRoot.transform.position = new Vector3(0f, 0f, 20f);
 		rocket.AddComponent<BoxCollider>();
 		Rigidbody body = rocket.AddComponent<Rigidbody>();
 		body.useGravity = false;
 		body.velocity = new Vector3(0f, 0f, -20f);
 		Run(1f);
 		Assert.True(rocketRoot == null, "the rocket and its parent are gone");
-		Assert.True(flares != null);
+		Assert.True(particles.isPlaying);
 
+		Run(4.5f);
+		Assert.False(particles.isPlaying, "the flares stop after their life time");
 		Run(2.5f);
-		Assert.True(flares == null, "the flares go after their life time");
+		Assert.True(flares == null, "then they remove themselves");
+	}
+
+	// Job 7: a soft shell leaves a copy of itself behind, shrinks as it flies and removes itself
+	// near an obstacle.
+	[Fact]
+	public void ASoftShellShrinksAndRemovesItselfNearAnObstacle()
+	{
+		var copy = new GameObject("soft copy");
+		copy.AddComponent<Rigidbody>().useGravity = false;
+		var shell = new GameObject("shell");
+		shell.AddComponent<Rigidbody>().useGravity = false;
+		SoftShell soft = shell.AddComponent<SoftShell>();
+		soft.shellRange = 2f;
+		soft.offsetSoftness = 1f;
+		soft.softShell = copy.transform;
+		GameObject wall = Wall(5f);
+		Run(0.1f);
+		Assert.True(shell != null);
+		Assert.True(shell.transform.localScale.x < 1f);
+		Assert.Equal(2, Object.FindObjectsOfType<Rigidbody>().Length - 1);
+
+		wall.transform.position = new Vector3(0f, 0f, 1.5f);
+		Run(0.1f);
+		Assert.True(shell == null);
+	}
+
+	static RocketsScript_Component Rocket(Vector3 position)
+	{
+		var rocket = new GameObject("rocket") { tag = "EnemyRocket" };
+		rocket.transform.position = position;
+		rocket.AddComponent<BoxCollider>();
+		rocket.AddComponent<Rigidbody>().useGravity = false;
+		RocketsScript_Component graph = rocket.AddComponent<RocketsScript_Component>();
+		graph.Speed = 20f;
+		graph.DestroyDelay = 20f;
+		return graph;
+	}
+
+	// Job 6: a homing rocket takes the helicopter as its target and turns to it.
+	[Fact]
+	public void AHomingRocketTurnsToTheHelicopter()
+	{
+		GameObject helic = new GameObject("Helic");
+		helic.transform.position = new Vector3(30f, 0f, 0f);
+		new GameObject("_ActivatedUnits");
+		RocketsScript_Component rocket = Rocket(Vector3.zero);
+		Run(3f);
+		Assert.Same(helic, rocket.LookAtObj);
+		Assert.True(rocket.transform.forward.x > 0.7f, "facing " + rocket.transform.forward);
+	}
+
+	// Job 6: a decoy system redirects a rocket that enters it to one of its decoys.
+	[Fact]
+	public void ADecoyRedirectsAnEnteringRocket()
+	{
+		new GameObject("Helic").transform.position = new Vector3(0f, 0f, 60f);
+		new GameObject("_ActivatedUnits");
+		var defence = new GameObject("DefSYS");
+		defence.AddComponent<BoxCollider>().isTrigger = true;
+		defence.GetComponent<BoxCollider>().size = new Vector3(10f, 10f, 10f);
+		GameObject decoy = Child(defence, "decoy");
+		decoy.transform.localPosition = new Vector3(-20f, 0f, 0f);
+		defence.AddComponent<DefSYS_Component>();
+		RocketsScript_Component rocket = Rocket(new Vector3(0f, 0f, -20f));
+		Run(2.5f);
+		Assert.Same(decoy, rocket.LookAtObj);
+	}
+
+	static void Shot(Vector3 at, int damage)
+	{
+		var shot = new GameObject("shot");
+		shot.transform.position = at;
+		shot.AddComponent<BoxCollider>();
+		shot.AddComponent<Rigidbody>().useGravity = false;
+		shot.AddComponent<GlobalVariables_Component>().Damage = damage;
+		Run(0.1f);
+		Object.Destroy(shot);
+		Run(0.3f);
+	}
+
+	// Job 6: a bomb loses the hitter's damage with each hit and is gone once its health is spent.
+	[Fact]
+	public void ABombIsShotDownByHitsThatSpendItsHealth()
+	{
+		var bomb = new GameObject("bomb");
+		bomb.transform.position = new Vector3(0f, 50f, 0f);
+		GameObject hull = Child(bomb, "collider");
+		hull.AddComponent<BoxCollider>().size = new Vector3(2f, 2f, 2f);
+		AIR_BOMB_SIMPLE_Component graph = bomb.AddComponent<AIR_BOMB_SIMPLE_Component>();
+		graph.Z_COLLIDER = hull;
+		graph.Z_MESH = Child(bomb, "mesh");
+		graph.HEALTH = 5;
+		Run(0.1f);
+
+		Shot(hull.transform.position, 3);
+		Assert.Equal(2, graph.HEALTH);
+		Assert.True(bomb != null);
+		Shot(hull.transform.position, 3);
+		Assert.True(bomb == null, "the bomb is shot down");
 	}
 }

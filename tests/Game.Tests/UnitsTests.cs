@@ -35,13 +35,8 @@ public class UnitsTests : Scene
 		building.transform.position = new Vector3(0f, 0f, 100f);
 		var wreck = new GameObject("wreck") { tag = "DeathBody" };
 		wreck.transform.parent = building.transform;
-		Unit_Building_Component graph = building.AddComponent<Unit_Building_Component>();
-		graph.Health = 30;
-		graph.Bonus_COUNT = 3;
-		Run(0.2f);
-		Assert.False(graph.enabled, "the building sleeps until the zone wakes it");
+		Unit_Building_Component graph = Awake<Unit_Building_Component>(building, g => { g.Health = 30; g.Bonus_COUNT = 3; });
 		Assert.NotNull(graph.UnitCollider);
-		graph.enabled = true; // as the activation zone does
 
 		GameObject shot = Shot(building.transform.position, 10);
 		Run(0.05f);
@@ -59,17 +54,23 @@ public class UnitsTests : Scene
 		Assert.True(wreck != null, "the wreck stays where the building stood");
 	}
 
+	static GameObject Child(GameObject parent, string name, Vector3 local)
+	{
+		var child = new GameObject(name);
+		child.transform.parent = parent.transform;
+		child.transform.localPosition = local;
+		return child;
+	}
+
 	/// <summary>A unit with its hit box (tagged "enemy") and its body (tagged "mesh").</summary>
 	static GameObject Unit(string name, Vector3 at)
 	{
 		var unit = new GameObject(name);
 		unit.transform.position = at;
-		var box = new GameObject("hitbox") { tag = "enemy" };
-		box.transform.parent = unit.transform;
-		box.transform.localPosition = Vector3.zero;
+		GameObject box = Child(unit, "hitbox", Vector3.zero);
+		box.tag = "enemy";
 		box.AddComponent<BoxCollider>().size = new Vector3(10f, 10f, 10f);
-		var body = new GameObject("body") { tag = "mesh" };
-		body.transform.parent = unit.transform;
+		Child(unit, "body", Vector3.zero).tag = "mesh";
 		return unit;
 	}
 
@@ -125,31 +126,78 @@ public class UnitsTests : Scene
 	}
 
 	[Fact]
-	public void AGunUnitDBG()
+	public void AGunUnitSleepsUntilWokenAndItsDeathFlashesTheSceneExplosionOnItAndDropsItsCollider()
 	{
-		Host.LogWriter = l => System.Console.WriteLine("DBG log " + l);
-		foreach (string n in new[] { "ExplosionRing", "ExplosionBig", "Iskry", "Explosion", "Parts" }) new GameObject(n).AddComponent<ParticleSystem>();
+		foreach (string name in new[] { "ExplosionRing", "ExplosionBig", "Iskry", "Explosion", "Parts" })
+			new GameObject(name).AddComponent<ParticleSystem>();
+		GameObject explosion = GameObject.Find("ExplosionBig");
 		GameObject tank = Unit("Tank", new Vector3(0f, 0f, 100f));
-		var gun = new GameObject("gun") { tag = "gun" };
-		gun.transform.parent = tank.transform;
-		Unit_With2PlusGuns_Component graph = tank.AddComponent<Unit_With2PlusGuns_Component>();
-		graph.Health = 30;
-		graph.is_ground = true;
-		Run(0.2f);
-		System.Console.WriteLine("DBG enabled " + graph.enabled + " collider " + graph.UnitCollider);
-		graph.enabled = true;
+		Unit_With2PlusGuns_Component graph = Awake<Unit_With2PlusGuns_Component>(tank, g => { g.Health = 30; g.is_ground = true; });
+		GameObject collider = graph.UnitCollider;
+		Assert.Equal("GroundUnitCollider(Clone)", collider.name);
+
 		GameObject shot = Shot(tank.transform.position, 10);
 		Run(0.05f);
-		System.Console.WriteLine("DBG health " + graph.Health);
+		Assert.Equal(20, graph.Health);
 		Object.Destroy(shot);
 		Run(0.2f);
-		Shot(tank.transform.position, 25);
-		Run(1f);
-		System.Console.WriteLine("DBG big " + GameObject.Find("ExplosionBig").transform.position + " " + GameObject.Find("ExplosionBig").GetComponent<ParticleSystem>().emissionRate);
-		System.Console.WriteLine("DBG after " + (tank == null) + " h " + graph.Health + " s " + Data.SCORES + " k " + Data.UNITS_KILLED + " ex " + Count("ExplosionBig(Clone)") + " pts " + Count("Points(Clone)"));
-		Run(4f);
-		System.Console.WriteLine("DBG big " + GameObject.Find("ExplosionBig").transform.position + " " + GameObject.Find("ExplosionBig").GetComponent<ParticleSystem>().emissionRate);
-		System.Console.WriteLine("DBG after " + (tank == null) + " s " + Data.SCORES + " k " + Data.UNITS_KILLED + " ex " + Count("ExplosionBig(Clone)") + " pts " + Count("Points(Clone)"));
 
+		Shot(tank.transform.position, 25);
+		Run(0.02f);
+		Assert.Equal(-5, graph.Health);
+		Assert.Equal(tank.transform.position, explosion.transform.position);
+		Run(3.5f);
+		Assert.Equal(new Vector3(10000f, 0f, 0f), explosion.transform.position);
+		Assert.True(collider == null, "the unit's collider is gone");
+	}
+
+	[Fact]
+	public void AProjectorTurnsItsGunToTheHelicopterAndWhenKilledExplodesDropsItsBonusAndGoes()
+	{
+		new GameObject("Helic").transform.position = new Vector3(50f, 0f, 150f);
+		new GameObject("GameCamera").AddComponent<Camera>();
+		GameObject unit = Unit("Projector", new Vector3(0f, 0f, 100f));
+		GameObject gun = Child(unit, "Prog", Vector3.zero);
+		Child(gun, "RayCastDir", Vector3.forward);
+		Child(unit, "AimSpot", Vector3.zero);
+		Unit_Projector_Component graph = Awake<Unit_Projector_Component>(unit, g => g.Health = 30);
+
+		Run(1f);
+		Assert.True(gun.transform.forward.x > 0.5f, "the gun turns towards the helicopter");
+
+		GameObject shot = Shot(unit.transform.position, 10);
+		Run(0.05f);
+		Assert.Equal(20, graph.Health);
+		Object.Destroy(shot);
+		Run(0.2f);
+		Shot(unit.transform.position, 25);
+		Run(1f);
+		Assert.True(unit == null, "the projector is gone");
+		Assert.Equal(1, Count("ExplosionBig(Clone)"));
+		Assert.Equal(1, Count("Points(Clone)"));
+	}
+
+	[Fact]
+	public void AFlameTowerArmsItsDamagerAndAfterABurnRestsForItsRateTime()
+	{
+		var damager = new GameObject("electrDamager");
+		damager.AddComponent<BoxCollider>().size = new Vector3(10f, 10f, 10f);
+		damager.AddComponent<GlobalVariables_Component>();
+		unit_FlameTowers_Component graph = new GameObject("Towers").AddComponent<unit_FlameTowers_Component>();
+		graph.DAMAGE = 7;
+		graph.damageRateTime = 1f;
+		graph.damageFX = "FlameHit";
+		Run(0.2f);
+		Assert.Equal(7, damager.GetComponent<GlobalVariables_Component>().Damage);
+
+		GameObject helicopter = Shot(Vector3.zero, 0);
+		Run(0.05f);
+		Assert.False(damager.activeSelf, "the flame rests after a burn");
+		Assert.Equal(1, Count("FlameHit(Clone)"));
+		Object.Destroy(helicopter);
+		Run(0.5f);
+		Assert.False(damager.activeSelf);
+		Run(0.6f);
+		Assert.True(damager.activeSelf, "the flame is back after damageRateTime");
 	}
 }

@@ -1,0 +1,81 @@
+using System;
+using UnityEngine;
+
+// The graph's first field file, which is missing: the fields its other files use, as its sibling
+// BOSS_STAGE6.cs declares them (BOSS_STAGE9 adds ANIM_CONT; its stage-end parameters are nodes
+// 373 and 374).
+public partial class BOSS_STAGE9 : uScriptLogic
+{
+    private UnityEngine.GameObject parentGameObject;
+    bool m_RegisteredForEvents = false;
+    UnityEngine.GameObject local_154_UnityEngine_GameObject = default(UnityEngine.GameObject);
+    UnityEngine.GameObject local_154_UnityEngine_GameObject_previous = null;
+    UnityEngine.GameObject local_164_UnityEngine_GameObject = default(UnityEngine.GameObject);
+    UnityEngine.GameObject local_164_UnityEngine_GameObject_previous = null;
+    UnityEngine.GameObject local_170_UnityEngine_GameObject = default(UnityEngine.GameObject);
+    UnityEngine.GameObject local_170_UnityEngine_GameObject_previous = null;
+    UnityEngine.GameObject local_CUR_UnityEngine_GameObject = default(UnityEngine.GameObject);
+    UnityEngine.GameObject local_CUR_UnityEngine_GameObject_previous = null;
+    UnityEngine.GameObject local_CURENT_TURET_UnityEngine_GameObject = default(UnityEngine.GameObject);
+    UnityEngine.GameObject local_CURENT_TURET_UnityEngine_GameObject_previous = null;
+    bool local_UNIT_DESTROYED_System_Boolean = true;
+    public UnityEngine.GameObject SPAWN_CONTAINER = default(UnityEngine.GameObject);
+    UnityEngine.GameObject SPAWN_CONTAINER_previous = null;
+    public UnityEngine.GameObject Z_Actor = default(UnityEngine.GameObject);
+    UnityEngine.GameObject Z_Actor_previous = null;
+    public UnityEngine.GameObject Z_MESH = default(UnityEngine.GameObject);
+    UnityEngine.GameObject Z_MESH_previous = null;
+    UnityEngine.GameObject owner_Connection_1 = null;
+    UnityEngine.GameObject owner_Connection_130 = null;
+    UnityEngine.GameObject logic_uScriptAct_ForEachListGameObjectAuto_go_13 = default(UnityEngine.GameObject);
+    int logic_uScriptAct_ForEachListGameObjectAuto_currentIndex_13 = 0;
+    bool logic_uScriptAct_ForEachListGameObjectAuto_Driven_13 = false;
+    UnityEngine.GameObject logic_uScriptAct_IsNull_Target_14 = default(UnityEngine.GameObject);
+    float logic_uScriptAct_Delay_Duration_15 = (float)0.05;
+    bool logic_uScriptAct_Delay_SingleFrame_15 = (bool)false;
+    bool logic_uScriptAct_Delay_DrivenDelay_15 = false;
+    UnityEngine.GameObject logic_uScriptAct_SendSignal_objectToSignal_17 = default(UnityEngine.GameObject);
+    float logic_uScriptAct_Delay_Duration_19 = (float)3;
+    bool logic_uScriptAct_Delay_SingleFrame_19 = (bool)false;
+    bool logic_uScriptAct_Delay_DrivenDelay_19 = false;
+    UnityEngine.GameObject logic_uScriptAct_SendSignal_objectToSignal_20 = default(UnityEngine.GameObject);
+    float logic_uScriptAct_Delay_Duration_23 = (float)0.5;
+    bool logic_uScriptAct_Delay_SingleFrame_23 = (bool)false;
+    bool logic_uScriptAct_Delay_DrivenDelay_23 = false;
+    UnityEngine.GameObject logic_uScriptAct_SendSignal_objectToSignal_24 = default(UnityEngine.GameObject);
+    UnityEngine.GameObject logic_uScriptAct_ForEachListGameObjectAuto_go_27 = default(UnityEngine.GameObject);
+    int logic_uScriptAct_ForEachListGameObjectAuto_currentIndex_27 = 0;
+    bool logic_uScriptAct_ForEachListGameObjectAuto_Driven_27 = false;
+    UnityEngine.GameObject logic_uScriptAct_IsNull_Target_29 = default(UnityEngine.GameObject);
+    UnityEngine.GameObject logic_uScriptAct_ForEachListGameObjectAuto_go_32 = default(UnityEngine.GameObject);
+    int logic_uScriptAct_ForEachListGameObjectAuto_currentIndex_32 = 0;
+    bool logic_uScriptAct_ForEachListGameObjectAuto_Driven_32 = false;
+    UnityEngine.GameObject logic_uScriptAct_IsNull_Target_35 = default(UnityEngine.GameObject);
+    UnityEngine.GameObject logic_uScriptAct_SendSignal_objectToSignal_37 = default(UnityEngine.GameObject);
+    UnityEngine.GameObject logic_uScriptAct_SendSignal_objectToSignal_44 = default(UnityEngine.GameObject);
+    float logic_uScriptAct_Delay_Duration_45 = (float)2;
+    bool logic_uScriptAct_Delay_SingleFrame_45 = (bool)false;
+    bool logic_uScriptAct_Delay_DrivenDelay_45 = false;
+    UnityEngine.GameObject logic_uScriptAct_ForEachListGameObjectAuto_go_49 = default(UnityEngine.GameObject);
+    int logic_uScriptAct_ForEachListGameObjectAuto_currentIndex_49 = 0;
+    bool logic_uScriptAct_ForEachListGameObjectAuto_Driven_49 = false;
+    UnityEngine.GameObject logic_uScriptAct_SendSignal_objectToSignal_53 = default(UnityEngine.GameObject);
+    UnityEngine.GameObject logic_uScriptAct_IsNull_Target_54 = default(UnityEngine.GameObject);
+    bool logic_uScriptCon_CompareBool_Bool_56 = (bool)true;
+    UnityEngine.GameObject logic_uScriptAct_ForEachListGameObjectAuto_go_69 = default(UnityEngine.GameObject);
+    int logic_uScriptAct_ForEachListGameObjectAuto_currentIndex_69 = 0;
+    bool logic_uScriptAct_ForEachListGameObjectAuto_Driven_69 = false;
+    bool logic_uScriptAct_Delay_DrivenDelay_72 = false;
+    bool logic_uScriptAct_Delay_DrivenDelay_138 = false;
+    bool logic_uScriptAct_ForEachListGameObjectAuto_Driven_142 = false;
+    bool logic_uScriptAct_ForEachListGameObjectAuto_Driven_157 = false;
+    bool logic_uScriptAct_Delay_DrivenDelay_161 = false;
+    bool logic_uScriptAct_InterpolateVector3LinearSmooth_Driven_165 = false;
+    bool logic_uScriptAct_InterpolateVector3LinearSmooth_Driven_168 = false;
+    public UnityEngine.GameObject ANIM_CONT = default(UnityEngine.GameObject);
+    UnityEngine.GameObject ANIM_CONT_previous = null;
+    UnityEngine.GameObject property_STAGE_COMPLETE_Detox_ScriptEditor_Parameter_Instance_373 = default(UnityEngine.GameObject);
+    bool property_STAGE_COMPLETE_Detox_ScriptEditor_Parameter_STAGE_COMPLETE_373 = (bool)false;
+    UnityEngine.GameObject property_Z_MissionStatistic_Detox_ScriptEditor_Parameter_Instance_374 = default(UnityEngine.GameObject);
+    UnityEngine.GameObject property_Z_MissionStatistic_Detox_ScriptEditor_Parameter_Z_MissionStatistic_374 = default(UnityEngine.GameObject);
+}
