@@ -45,7 +45,11 @@ namespace UnityEngine
 		/// <summary>Empties the scene and the engine's state, and points the data folder at a path.</summary>
 		public static void Reset(string dataPath)
 		{
+			Action<string> log = LogWriter;
+			LogWriter = null;
+			foreach (GameObject go in s_Objects.ToArray()) if (go.transform.parent == null) DestroyNow(go);
 			foreach (GameObject go in s_Objects.ToArray()) go.m_Destroyed = true;
+			LogWriter = log;
 			s_Objects.Clear(); s_DestroyQueue.Clear(); s_Coroutines.Clear(); s_Invokes.Clear(); s_PrefabCache.Clear();
 			s_Levels = new List<string>(); s_LevelName = ""; s_PendingLoad = null; s_LevelLoadTime = 0f;
 			s_FixedAccumulator = 0f; QuitRequested = false;

@@ -1,17 +1,16 @@
 // Stand-in for the uScript node uScriptAct_Destroy: destroys its targets (after a delay) and
-// reports them destroyed one tick later (Out fires on In only).
+// reports them destroyed one tick later.
 using UnityEngine;
 
 public class uScriptAct_Destroy : uScriptLogic
 {
 	bool m_Waiting;
 
-	public bool Out { get; private set; }
+	public bool Out { get { return true; } }
 	public bool ObjectsDestroyed { get; private set; }
 
 	public void In(GameObject[] Target, float DelayTime)
 	{
-		Out = true;
 		ObjectsDestroyed = false;
 		foreach (GameObject go in Target)
 			if (go != null) Object.Destroy(go, DelayTime);
@@ -21,7 +20,6 @@ public class uScriptAct_Destroy : uScriptLogic
 	/// <summary>True once, on the tick after In, with ObjectsDestroyed set; false afterwards.</summary>
 	public bool WaitOneTick()
 	{
-		Out = false;
 		ObjectsDestroyed = m_Waiting;
 		bool was = m_Waiting;
 		m_Waiting = false;

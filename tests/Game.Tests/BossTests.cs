@@ -59,6 +59,7 @@ public class BossTests : Scene
 		Run(8f);
 		Assert.Contains("Wave_01", m_Spawned);
 
+		// The end step goes on from the bonuses on the field (only their "found" output is wired).
 		new GameObject("coin") { tag = "bonus" };
 		UnityEngine.Object.Destroy(left);
 		UnityEngine.Object.Destroy(right);

@@ -104,6 +104,7 @@ public class CarierTests : Scene
 		CARIER_st12_Component carier = Carier12();
 		Run(0.5f);
 		carier.transform.position = new Vector3(0f, 0f, 500f);
+		// The end step goes on from the bonuses on the field (only their "found" output is wired).
 		new GameObject("coin") { tag = "bonus" };
 		Run(10f);
 		Assert.True(m_Data.STAGE_COMPLETE);

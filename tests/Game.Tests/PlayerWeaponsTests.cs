@@ -171,11 +171,33 @@ public class PlayerWeaponsTests : Scene
 		Run(0.1f);
 		Assert.True(shell != null);
 		Assert.True(shell.transform.localScale.x < 1f);
-		Assert.Equal(2, Object.FindObjectsOfType<Rigidbody>().Length - 1);
+		Assert.Equal(3, Object.FindObjectsOfType<Rigidbody>().Length); // the shell, the copy prefab and the copy left behind
 
 		wall.transform.position = new Vector3(0f, 0f, 1.5f);
 		Run(0.1f);
 		Assert.True(shell == null);
+	}
+
+	// Job 6: the player's rocket flies until it hits, then hands its damage to the explosion it
+	// spawns there and removes itself.
+	[Fact]
+	public void ThePlayersRocketPassesItsDamageToItsExplosion()
+	{
+		new GameObject("RshootFX").AddComponent<ParticleSystem>();
+		var rocket = new GameObject("rocket");
+		rocket.AddComponent<BoxCollider>();
+		rocket.AddComponent<Rigidbody>().useGravity = false;
+		_AirGoundRocketSimple_Component graph = rocket.AddComponent<_AirGoundRocketSimple_Component>();
+		graph.Speed = 20f;
+		graph.DestroyDelay = 5f;
+		graph.ROCKET_DAMAGE = 7;
+		Wall(10f);
+		Run(1f);
+		Assert.True(rocket == null, "the rocket removed itself");
+		GameObject explosion = GameObject.Find("Explosion(Clone)") ?? GameObject.Find("Explosion");
+		Assert.NotNull(explosion);
+		Assert.Equal(7, explosion.GetComponentInChildren<GlobalVariables_Component>().Damage);
+		Assert.InRange(explosion.transform.position.z, 8f, 12f);
 	}
 
 	static RocketsScript_Component Rocket(Vector3 position)

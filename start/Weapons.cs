@@ -1,9 +1,10 @@
-// The start's table for the boosts the in-run boost button spawns from Resources "BOOSTS/<name>"
-// (the name is the button's BOOST_PREFAB): each boost's graph on the prefab with the parts it
-// names. Art is a blank placeholder.
+// The start's table for the player's weapons: the boosts the in-run boost button spawns from
+// Resources "BOOSTS/<name>" (the name is the button's BOOST_PREFAB), each boost's graph on the
+// prefab with the parts it names, and the explosion the player's rockets spawn. Art is a blank
+// placeholder.
 using UnityEngine;
 
-public static class Boosts
+public static class Weapons
 {
 	static GameObject Child(GameObject parent, string name)
 	{
@@ -39,6 +40,19 @@ public static class Boosts
 		graph.PARTICLES = new[] { particles };
 		graph.triger = Child(root, "triger");
 		graph.triger.AddComponent<SphereCollider>().radius = 5f;
+		return root;
+	}
+
+	/// <summary>_explosions/Explosion, which the player's air-to-ground rocket spawns where it hits:
+	/// the blast, with its damage trigger (the child tagged "range") that takes the rocket's
+	/// damage.</summary>
+	public static GameObject Explosion()
+	{
+		var root = new GameObject("Explosion");
+		GameObject range = Child(root, "range");
+		range.tag = "range";
+		range.AddComponent<GlobalVariables_Component>();
+		range.AddComponent<SphereCollider>().isTrigger = true;
 		return root;
 	}
 }
