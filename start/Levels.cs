@@ -61,18 +61,20 @@ public static class Levels
 		return anim;
 	}
 
-	/// <summary>The splash scene: its master survives the loads it starts, as the splash runs on
-	/// until it hides and destroys itself.</summary>
+	/// <summary>The splash scene: its master, and "splash_screen" (where the menu looks for the
+	/// splash's FIRST_START), which survives the loads it starts, as the splash runs on until it
+	/// hides and destroys itself.</summary>
 	static void Splash()
 	{
-		GameObject master = Master();
-		UnityEngine.Object.DontDestroyOnLoad(master);
+		Master();
+		var screen = new GameObject("splash_screen");
+		UnityEngine.Object.DontDestroyOnLoad(screen);
 		var splash = new GameObject("splash");
-		splash.transform.parent = master.transform;
+		splash.transform.parent = screen.transform;
 		Clips(splash, "fade inn", "prog1", "loading_finished");
 		var background = new GameObject("background");
-		background.transform.parent = master.transform;
-		Splash_Screen_Component graph = master.AddComponent<Splash_Screen_Component>();
+		background.transform.parent = screen.transform;
+		Splash_Screen_Component graph = screen.AddComponent<Splash_Screen_Component>();
 		graph.hideObjects = new[] { background };
 	}
 

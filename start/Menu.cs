@@ -1,7 +1,7 @@
 // The start's table for the main menu: the level "MainMenu" with its uScript master and the
 // objects the menu shares with the stages (_PlayerDATA, _GlobalDATA, _FuseBoxx), and the map's
-// stage buttons. The menu graph's own screens (cameras, hangar, top panel, settings window) and
-// the Resources prefab GUI/RateUS are in MenuScreens.cs. Art is a blank placeholder. Each camera
+// stage buttons. The menu graph's screens (cameras, hangar, top panel, settings window) and the
+// Resources prefab GUI/RateUS are in MenuScreens.cs. Art is a blank placeholder. Each camera
 // looks along +z from its own spot; the buttons it sees stand a few units in front of it, with a
 // collider on the layer its raycast reads.
 using UnityEngine;
@@ -66,13 +66,10 @@ public static partial class Menu
 		Screens(master, map);
 	}
 
-	/// <summary>The menu graph's screens and its component on the master.</summary>
-	static partial void Screens(GameObject master, GameObject[] stages);
-
 	/// <summary>A stage on the map: the stage button graph on "1", "2"... with its locked,
 	/// unlocked and selected marks, the stage's card (the rank it needs: its number minus one) and
 	/// the collider child that the map's raycast hits.</summary>
-	public static GameObject StageButton(GameObject stages, int number, Vector3 position)
+	static GameObject StageButton(GameObject stages, int number, Vector3 position)
 	{
 		GameObject button = Child(stages, number.ToString());
 		button.transform.position = position;
@@ -85,14 +82,4 @@ public static partial class Menu
 		Button(button, "hit", PanelLayer, position);
 		return button;
 	}
-
-	/// <summary>GUI/RateUS, which the achievement dispatcher spawns (MenuScreens.cs), or nothing.</summary>
-	public static GameObject RateUs()
-	{
-		GameObject popup = null;
-		RateUsPopup(ref popup);
-		return popup;
-	}
-
-	static partial void RateUsPopup(ref GameObject popup);
 }

@@ -18,7 +18,8 @@ public static partial class Menu
 		foreach (string name in names) anim.AddClip(new AnimationClip { name = name, length = 1f }, name);
 	}
 
-	static partial void Screens(GameObject master, GameObject[] stages)
+	/// <summary>The menu graph's screens and its component on the master.</summary>
+	static void Screens(GameObject master, GameObject[] stages)
 	{
 		// The map: the level select menu in front of the map's stages, the top panel apart.
 		Cam("LevelSelectMenu", Vector3.zero);
@@ -109,9 +110,9 @@ public static partial class Menu
 
 	/// <summary>GUI/RateUS: the rate-us popup with its "showRate" slide, its own camera, its
 	/// description text and its OK and close buttons.</summary>
-	static partial void RateUsPopup(ref GameObject popup)
+	public static GameObject RateUs()
 	{
-		popup = new GameObject("RateUS");
+		var popup = new GameObject("RateUS");
 		Clips(popup, "showRate");
 		Camera camera = Cam("RateCamera", new Vector3(4000f, 0f, 0f));
 		camera.transform.parent = popup.transform;
@@ -123,5 +124,6 @@ public static partial class Menu
 		rate.DESCRIPTION.AddComponent<TextMesh>();
 		rate.Z_OK = Button(popup, "OK", 0, p + new Vector3(-1f, -1f, 0f));
 		rate.Z_CLOSE = Button(popup, "CLOSE", 0, p + new Vector3(1f, -1f, 0f));
+		return popup;
 	}
 }

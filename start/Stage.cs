@@ -52,7 +52,8 @@ public static partial class Stage
 		Zone(zones, "ACTIVATION_ZONE", 3000f);
 		zones.AddComponent<ActionZone_Component>();
 
-		Gui(master, Hud());
+		master.AddComponent<_Scrolling_Component>();
+		Gui(Hud());
 
 		new GameObject("_ActivatedUnits");
 		Results(master);
@@ -63,9 +64,8 @@ public static partial class Stage
 		tutorial.AddComponent<tut_main_Component>().TUT_BUY = buy;
 	}
 
-	/// <summary>The graphs that wait for the player's controls: the scroller on the master and the
-	/// HUD's graph with its boost slots (StageGui.cs).</summary>
-	static partial void Gui(GameObject master, GameObject hud);
+	/// <summary>The HUD's graph with its boost slots (StageGui.cs).</summary>
+	static partial void Gui(GameObject hud);
 
 	/// <summary>Camera3dGUI, the HUD: its screen layouts, the coin and score labels, the distance
 	/// panel, the buy bar with its background, the shop button, the pause menu with its buttons

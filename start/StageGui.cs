@@ -1,13 +1,11 @@
-// The stage's graphs that wait for the player's controls (PlayerControls_Component): the scroller
-// (_Scrolling) on the level's master and the HUD's graph (INGAME_GUI_PREPARE) on Camera3dGUI, with
-// its three boost slots, each with its "LOCKED" and "ACTIVE" parts.
+// The stage's HUD graph (INGAME_GUI_PREPARE), which waits for the missions' CHALANGE_BUTTON_Component,
+// on Camera3dGUI with its three boost slots, each with its "LOCKED" and "ACTIVE" parts.
 using UnityEngine;
 
 public static partial class Stage
 {
-	static partial void Gui(GameObject master, GameObject hud)
+	static partial void Gui(GameObject hud)
 	{
-		master.AddComponent<_Scrolling_Component>();
 		var slots = new GameObject[3];
 		for (int i = 0; i < slots.Length; i++)
 		{

@@ -57,6 +57,7 @@ namespace UnityEngine
 			Time.deltaTime = 0f; Time.unscaledDeltaTime = 0f; Time.maximumDeltaTime = 1f / 3f;
 			AudioListener.volume = 1f;
 			DataPath = dataPath;
+			Directory.CreateDirectory(dataPath);
 			PlayerPrefs.Forget();
 			LevelBuilder = null; PrefabBuilder = null;
 			Physics.Reset();

@@ -9,7 +9,7 @@ public class SplashTests : Scene
 		PlayerPrefs.SetInt("SCORES", 120);
 		Host.LoadFirstLevel("Splash");
 		Splash_Screen_Component splash = Object.FindObjectOfType<Splash_Screen_Component>();
-		GameObject background = GameObject.Find("_uScript/background");
+		GameObject background = GameObject.Find("splash_screen/background");
 
 		Run(6f);
 		Assert.Equal("MainMenu", Application.loadedLevelName);
