@@ -4,7 +4,7 @@
 // animation clip is a blank clip of one second).
 using UnityEngine;
 
-public static partial class Stage
+public static class Stage
 {
 	static GameObject Child(GameObject parent, string name)
 	{
@@ -53,7 +53,7 @@ public static partial class Stage
 		zones.AddComponent<ActionZone_Component>();
 
 		master.AddComponent<_Scrolling_Component>();
-		Gui(Hud());
+		Hud();
 
 		new GameObject("_ActivatedUnits");
 		Results(master);
@@ -64,13 +64,11 @@ public static partial class Stage
 		tutorial.AddComponent<tut_main_Component>().TUT_BUY = buy;
 	}
 
-	/// <summary>The HUD's graph with its boost slots (StageGui.cs).</summary>
-	static partial void Gui(GameObject hud);
-
-	/// <summary>Camera3dGUI, the HUD: its screen layouts, the coin and score labels, the distance
-	/// panel, the buy bar with its background, the shop button, the pause menu with its buttons
-	/// bar, and the two control sets with their active parts.</summary>
-	static GameObject Hud()
+	/// <summary>Camera3dGUI, the HUD and its graph (INGAME_GUI_PREPARE_Component): its screen
+	/// layouts, the coin and score labels, the distance panel, the buy bar with its background,
+	/// the shop button, the pause menu with its buttons bar, the two control sets with their
+	/// active parts, and the three boost slots, each with its "LOCKED" and "ACTIVE" parts.</summary>
+	static void Hud()
 	{
 		var hud = new GameObject("Camera3dGUI");
 		Clips(hud, "INGAME 4X3", "INGAME 16X10", "INGAME 16x9");
@@ -92,7 +90,16 @@ public static partial class Stage
 		Child(buttons, "P_STOP");
 		Child(Child(hud, "touch_controls"), "joystick").tag = "active";
 		Child(Child(hud, "relative_controls"), "pad").tag = "active";
-		return hud;
+		var slots = new GameObject[3];
+		for (int i = 0; i < slots.Length; i++)
+		{
+			slots[i] = Child(hud, "SLOT" + (i + 1));
+			Child(slots[i], "LOCKED");
+			Child(slots[i], "ACTIVE");
+		}
+		INGAME_GUI_PREPARE_Component gui = hud.AddComponent<INGAME_GUI_PREPARE_Component>();
+		gui.HELICOPTERS_LIST = new[] { "H01", "H02", "H03" };
+		gui.BOOST_SLOTS = slots;
 	}
 
 	/// <summary>The results screen (FINAL_STATISTIC on the master): its camera, which goes off
