@@ -2,54 +2,7 @@
 // to an end value over a time, polled by the graph through Driven.
 using UnityEngine;
 
-public class uScriptAct_InterpolateFloatLinearSmooth : uScriptLogic
+public class uScriptAct_InterpolateFloatLinearSmooth : uScript_LinearSmooth<float>
 {
-	readonly uScript_Lerper m_Lerper = new uScript_Lerper();
-	float m_Start, m_End;
-	bool m_Active;
-
-	public bool Started { get; private set; }
-	public bool Stopped { get; private set; }
-	public bool Interpolating { get; private set; }
-	public bool Finished { get; private set; }
-
-	public void Begin(float startValue, float endValue, float time, uScript_Lerper.LoopType loopType, float loopDelay, bool smooth, int loopCount, out float currentValue)
-	{
-		m_Start = startValue; m_End = endValue;
-		m_Lerper.Set(time, loopType, loopDelay, smooth, loopCount);
-		m_Active = true;
-		Started = true; Stopped = false; Interpolating = false; Finished = false;
-		currentValue = Current;
-	}
-
-	public void Stop(float startValue, float endValue, float time, uScript_Lerper.LoopType loopType, float loopDelay, bool smooth, int loopCount, out float currentValue)
-	{
-		m_Lerper.Stop();
-		m_Active = false;
-		Started = false; Stopped = true; Interpolating = false; Finished = false;
-		currentValue = Current;
-	}
-
-	public void Resume(float startValue, float endValue, float time, uScript_Lerper.LoopType loopType, float loopDelay, bool smooth, int loopCount, out float currentValue)
-	{
-		m_Lerper.Resume();
-		m_Active = true;
-		Started = false; Stopped = false; Interpolating = true; Finished = false;
-		currentValue = Current;
-	}
-
-	/// <summary>True while the run lasts, and on the call at which it ends (Finished set).</summary>
-	public bool Driven(out float currentValue)
-	{
-		Started = false; Stopped = false; Interpolating = false; Finished = false;
-		currentValue = Current;
-		if (!m_Active) return false;
-		Finished = m_Lerper.Advance(Time.deltaTime);
-		Interpolating = !Finished;
-		if (Finished) m_Active = false;
-		currentValue = Current;
-		return true;
-	}
-
-	float Current { get { return Mathf.LerpUnclamped(m_Start, m_End, m_Lerper.Fraction); } }
+	protected override float Lerp(float start, float end, float fraction) { return Mathf.LerpUnclamped(start, end, fraction); }
 }

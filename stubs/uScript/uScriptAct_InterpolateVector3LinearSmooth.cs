@@ -1,55 +1,8 @@
-// Stand-in for the uScript node uScriptAct_InterpolateVector3LinearSmooth: runs a vector from a
-// start to an end value over a time, polled by the graph through Driven.
+// Stand-in for the uScript node uScriptAct_InterpolateVector3LinearSmooth: runs a vector from a start
+// to an end value over a time, polled by the graph through Driven.
 using UnityEngine;
 
-public class uScriptAct_InterpolateVector3LinearSmooth : uScriptLogic
+public class uScriptAct_InterpolateVector3LinearSmooth : uScript_LinearSmooth<Vector3>
 {
-	readonly uScript_Lerper m_Lerper = new uScript_Lerper();
-	Vector3 m_Start, m_End;
-	bool m_Active;
-
-	public bool Started { get; private set; }
-	public bool Stopped { get; private set; }
-	public bool Interpolating { get; private set; }
-	public bool Finished { get; private set; }
-
-	public void Begin(Vector3 startValue, Vector3 endValue, float time, uScript_Lerper.LoopType loopType, float loopDelay, bool smooth, int loopCount, out Vector3 currentValue)
-	{
-		m_Start = startValue; m_End = endValue;
-		m_Lerper.Set(time, loopType, loopDelay, smooth, loopCount);
-		m_Active = true;
-		Started = true; Stopped = false; Interpolating = false; Finished = false;
-		currentValue = Current;
-	}
-
-	public void Stop(Vector3 startValue, Vector3 endValue, float time, uScript_Lerper.LoopType loopType, float loopDelay, bool smooth, int loopCount, out Vector3 currentValue)
-	{
-		m_Lerper.Stop();
-		m_Active = false;
-		Started = false; Stopped = true; Interpolating = false; Finished = false;
-		currentValue = Current;
-	}
-
-	public void Resume(Vector3 startValue, Vector3 endValue, float time, uScript_Lerper.LoopType loopType, float loopDelay, bool smooth, int loopCount, out Vector3 currentValue)
-	{
-		m_Lerper.Resume();
-		m_Active = true;
-		Started = false; Stopped = false; Interpolating = true; Finished = false;
-		currentValue = Current;
-	}
-
-	/// <summary>True while the run lasts, and on the call at which it ends (Finished set).</summary>
-	public bool Driven(out Vector3 currentValue)
-	{
-		Started = false; Stopped = false; Interpolating = false; Finished = false;
-		currentValue = Current;
-		if (!m_Active) return false;
-		Finished = m_Lerper.Advance(Time.deltaTime);
-		Interpolating = !Finished;
-		if (Finished) m_Active = false;
-		currentValue = Current;
-		return true;
-	}
-
-	Vector3 Current { get { return m_Start + (m_End - m_Start) * m_Lerper.Fraction; } }
+	protected override Vector3 Lerp(Vector3 start, Vector3 end, float fraction) { return start + (end - start) * fraction; }
 }
