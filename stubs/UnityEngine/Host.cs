@@ -54,7 +54,7 @@ namespace UnityEngine
 			s_Levels = new List<string>(); s_LevelName = ""; s_PendingLoad = null; s_LevelLoadTime = 0f;
 			s_FixedAccumulator = 0f; QuitRequested = false;
 			Time.time = 0f; Time.unscaledTime = 0f; Time.fixedTime = 0f; Time.frameCount = 0; Time.timeScale = 1f;
-			Time.deltaTime = 0f; Time.unscaledDeltaTime = 0f; Time.maximumDeltaTime = 1f / 3f;
+			Time.deltaTime = 0f; Time.unscaledDeltaTime = 0f; Time.maximumDeltaTime = 1f / 3f; Time.fixedDeltaTime = 0.02f;
 			AudioListener.volume = 1f;
 			DataPath = dataPath;
 			Directory.CreateDirectory(dataPath);
