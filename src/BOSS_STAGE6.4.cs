@@ -102,7 +102,7 @@ public partial class BOSS_STAGE6 : uScriptLogic
       {
          Relay_In_118();
       }
-      if ( logic_uScriptCon_CompareString_uScriptCon_CompareString_16.Different == true )
+      else if ( logic_uScriptCon_CompareString_uScriptCon_CompareString_16.Different == true )
       {
          Relay_In_10();
       }

@@ -48,11 +48,7 @@ public partial class BOSS_STAGE6 : uScriptLogic
     bool local_SKIP_P3_System_Boolean = (bool)false;
     bool local_SKIP_P4_System_Boolean = (bool)false;
     bool local_SKIP_P5_System_Boolean = (bool)false;
-    /// <summary>
-    /// Unlike the other flags in this class, this one starts true, so the unit counts as destroyed
-    /// before anything has been assigned to it.
-    /// </summary>
-    bool local_UNIT_DESTROYED_System_Boolean = true;
+    bool local_UNIT_DESTROYED_System_Boolean = false;
     public UnityEngine.GameObject SPAWN_CONTAINER = default(UnityEngine.GameObject);
     UnityEngine.GameObject SPAWN_CONTAINER_previous = null;
     public UnityEngine.GameObject Z_Actor = default(UnityEngine.GameObject);
@@ -129,23 +125,19 @@ public partial class BOSS_STAGE6 : uScriptLogic
     /// </summary>
     bool logic_uScriptAct_SetBool_Target_98 = (bool)true;
     int logic_uScriptCon_CompareInt_A_99 = 0;
-    /// <summary>
-    /// Fixed threshold for this comparison, like the B values at 103, 106, 108, 112 and 124. Each
-    /// paired A starts at 0, so none of these thresholds is met until A is given a value.
-    /// </summary>
-    int logic_uScriptCon_CompareInt_B_99 = (int)20;
+    int logic_uScriptCon_CompareInt_B_99 = (int)0;
     bool logic_uScriptAct_SetBool_Target_103 = (bool)true;
     int logic_uScriptCon_CompareInt_A_104 = 0;
-    int logic_uScriptCon_CompareInt_B_104 = (int)10;
+    int logic_uScriptCon_CompareInt_B_104 = (int)0;
     bool logic_uScriptAct_SetBool_Target_106 = (bool)true;
     int logic_uScriptCon_CompareInt_A_108 = 0;
-    int logic_uScriptCon_CompareInt_B_108 = (int)29;
+    int logic_uScriptCon_CompareInt_B_108 = (int)0;
     int logic_uScriptCon_CompareInt_A_112 = 0;
-    int logic_uScriptCon_CompareInt_B_112 = (int)35;
+    int logic_uScriptCon_CompareInt_B_112 = (int)0;
     bool logic_uScriptAct_SetBool_Target_113 = (bool)true;
     bool logic_uScriptAct_SetBool_Target_114 = (bool)true;
     int logic_uScriptCon_CompareInt_A_117 = 0;
-    int logic_uScriptCon_CompareInt_B_117 = (int)55;
+    int logic_uScriptCon_CompareInt_B_117 = (int)0;
     bool logic_uScriptCon_CompareBool_Bool_118 = (bool)true;
     bool logic_uScriptCon_CompareBool_Bool_124 = (bool)true;
     bool logic_uScriptCon_CompareBool_Bool_125 = (bool)true;
@@ -157,7 +149,7 @@ public partial class BOSS_STAGE6 : uScriptLogic
     bool logic_uScriptAct_Delay_DrivenDelay_138 = false;
     int logic_uScriptAct_ModifyListGameObject_ListCount_139 = 0;
     int logic_uScriptCon_CompareInt_A_141 = 0;
-    int logic_uScriptCon_CompareInt_B_141 = (int)15;
+    int logic_uScriptCon_CompareInt_B_141 = (int)0;
     UnityEngine.GameObject logic_uScriptAct_ForEachListGameObjectAuto_go_142 = default(UnityEngine.GameObject);
     int logic_uScriptAct_ForEachListGameObjectAuto_currentIndex_142 = 0;
     bool logic_uScriptAct_ForEachListGameObjectAuto_Driven_142 = false;

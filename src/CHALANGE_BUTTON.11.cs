@@ -258,7 +258,7 @@ public partial class CHALANGE_BUTTON : uScriptLogic
         {
             local_CHALANGES_SETTINGS_UnityEngine_GameObject_previous = local_CHALANGES_SETTINGS_UnityEngine_GameObject;
         }
-        // IsNull takes a UnityEngine.Object. The double cast hands it that type, so the Unity null
+        // IsNull takes a GameObject. The double cast hands it that type, so the Unity null
         // test applies and a destroyed object also counts as null.
         logic_uScriptAct_IsNull_Target_284 = (System.Object) local_CHALANGES_SETTINGS_UnityEngine_GameObject as GameObject;
         logic_uScriptAct_IsNull_uScriptAct_IsNull_284.In( logic_uScriptAct_IsNull_Target_284 );

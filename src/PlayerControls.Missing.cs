@@ -1,7 +1,9 @@
 //uScript Generated Code - Build 1.0
 // The members of the PlayerControls graph that its files call and none holds: lifecycle, event
-// handlers and the relays of nodes 1-65, 199-344, 785-976 and 980. Where a node's wiring is not
-// in the files, its relay does the node's own work on its fields and stops there.
+// handlers and the relays of nodes 1-65, 199-344, 785-976 and 980. No file holds these nodes'
+// wiring: it is worked out from their fields, the locals they read and write and the relays
+// around them for the loadout, flight, fire and death chains; the other relays do their node's
+// own work on its fields and stop there.
 using UnityEngine;
 using System.Collections.Generic;
 
@@ -55,6 +57,9 @@ public partial class PlayerControls : uScriptLogic
       logic_uScriptAct_PlaySoundRandom_uScriptAct_PlaySoundRandom_499.Update();
       logic_uScriptAct_PlaySoundRandom_uScriptAct_PlaySoundRandom_544.Update();
       logic_uScriptAct_PlaySoundRandom_uScriptAct_PlaySoundRandom_547.Update();
+      if (logic_uScriptAct_Delay_DrivenDelay_36) { Relay_DrivenDelay_36(); }
+      if (logic_uScriptAct_Delay_DrivenDelay_48) { Relay_DrivenDelay_48(); }
+      if (logic_uScriptAct_Delay_DrivenDelay_59) { Relay_DrivenDelay_59(); }
       if (logic_uScriptAct_Delay_DrivenDelay_89) { Relay_DrivenDelay_89(); }
       if (logic_uScriptAct_Delay_DrivenDelay_101) { Relay_DrivenDelay_101(); }
       if (logic_uScriptAct_Delay_DrivenDelay_366) { Relay_DrivenDelay_366(); }
@@ -80,6 +85,7 @@ public partial class PlayerControls : uScriptLogic
 
    void Instance_KeyEvent_0(object o, System.EventArgs e)
    {
+      Relay_KeyEvent_0();
    }
 
    void Instance_KeyEvent_317(object o, System.EventArgs e)
@@ -97,6 +103,7 @@ public partial class PlayerControls : uScriptLogic
 
    void Instance_OnUpdate_6(object o, System.EventArgs e)
    {
+      Relay_OnUpdate_6();
    }
 
    void Instance_OnLateUpdate_6(object o, System.EventArgs e)
@@ -159,6 +166,33 @@ public partial class PlayerControls : uScriptLogic
    void Instance_OnReceiveSignal_232(object o, uScript_ReceiveSignal.ReceiveSignalEventArgs e)
    {
       event_UnityEngine_GameObject_Signal_232 = e.Signal;
+      Relay_OnReceiveSignal_232();
+   }
+
+   /// <summary>
+   /// The touch input, every frame: once the start checks are done and while not paused
+   /// (Relay_In_133, Relay_In_130), the touch filter (Relay_In_1) runs.
+   /// </summary>
+   private void Relay_KeyEvent_0()
+   {
+      Relay_In_133();
+   }
+
+   /// <summary>
+   /// Every frame the helicopter flies to its move point (Relay_In_10).
+   /// </summary>
+   private void Relay_OnUpdate_6()
+   {
+      Relay_In_10();
+   }
+
+   /// <summary>
+   /// The second receiver on the owner: the revive offer's answers (NOT REVIVED, then REVIVED).
+   /// </summary>
+   private void Relay_OnReceiveSignal_232()
+   {
+      local_SIGNAL_System_String = event_UnityEngine_GameObject_Signal_232;
+      Relay_In_613();
    }
 
    /// <summary>
@@ -193,6 +227,10 @@ public partial class PlayerControls : uScriptLogic
    private void Relay_In_926()
    {
       logic_uScriptAct_SubtractFloat_uScriptAct_SubtractFloat_926.In(logic_uScriptAct_SubtractFloat_A_926, logic_uScriptAct_SubtractFloat_B_926, out logic_uScriptAct_SubtractFloat_FloatResult_926, out logic_uScriptAct_SubtractFloat_IntResult_926);
+      if (logic_uScriptAct_SubtractFloat_uScriptAct_SubtractFloat_926.Out == true)
+      {
+         Relay_In_644();
+      }
    }
 
    /// <summary>
@@ -213,14 +251,165 @@ public partial class PlayerControls : uScriptLogic
       logic_uScriptAct_SetBool_uScriptAct_SetBool_325.False(out logic_uScriptAct_SetBool_Target_325);
    }
 
+   /// <summary>
+   /// The touch: going down checks the GUI buttons under it (Relay_In_382) and frees the relative
+   /// offset (Relay_False_638); held, it steers (Relay_In_393); coming up ends the touch.
+   /// </summary>
    private void Relay_In_1()
    {
       logic_uScriptAct_OnInputEventFilter_uScriptAct_OnInputEventFilter_1.In(logic_uScriptAct_OnInputEventFilter_KeyCode_1);
+      if (logic_uScriptAct_OnInputEventFilter_uScriptAct_OnInputEventFilter_1.KeyDown == true)
+      {
+         Relay_In_382();
+         Relay_False_638();
+      }
+      if (logic_uScriptAct_OnInputEventFilter_uScriptAct_OnInputEventFilter_1.KeyHeld == true)
+      {
+         Relay_In_393();
+      }
+      if (logic_uScriptAct_OnInputEventFilter_uScriptAct_OnInputEventFilter_1.KeyUp == true)
+      {
+         Relay_False_396();
+      }
    }
 
+   /// <summary>
+   /// Touch controls: the ray through the finger from GameCamera onto the air plane (layer 8);
+   /// where it meets it becomes the move point (Relay_In_8).
+   /// </summary>
    private void Relay_In_2()
    {
+      logic_uScriptAct_RaycastFromCursor_Camera_2 = local_3_UnityEngine_Camera;
       logic_uScriptAct_RaycastFromCursor_uScriptAct_RaycastFromCursor_2.In(logic_uScriptAct_RaycastFromCursor_Camera_2, logic_uScriptAct_RaycastFromCursor_Distance_2, logic_uScriptAct_RaycastFromCursor_layerMask_2, logic_uScriptAct_RaycastFromCursor_include_2, logic_uScriptAct_RaycastFromCursor_showRay_2, out logic_uScriptAct_RaycastFromCursor_HitObject_2, out logic_uScriptAct_RaycastFromCursor_HitDistance_2, out logic_uScriptAct_RaycastFromCursor_HitLocation_2, out logic_uScriptAct_RaycastFromCursor_HitNormal_2);
+      local_TOUCHED_POS_UnityEngine_Vector3 = logic_uScriptAct_RaycastFromCursor_HitLocation_2;
+      if (logic_uScriptAct_RaycastFromCursor_uScriptAct_RaycastFromCursor_2.Obstructed == true)
+      {
+         Relay_In_8();
+      }
+   }
+
+   private void Relay_In_8()
+   {
+      if (local_HelicMovePos_UnityEngine_GameObject_previous != local_HelicMovePos_UnityEngine_GameObject || (m_RegisteredForEvents == false))
+      {
+         local_HelicMovePos_UnityEngine_GameObject_previous = local_HelicMovePos_UnityEngine_GameObject;
+      }
+      logic_uScriptAct_SetGameObjectPosition_Target_8 = new GameObject[] { local_HelicMovePos_UnityEngine_GameObject };
+      logic_uScriptAct_SetGameObjectPosition_Position_8 = local_TOUCHED_POS_UnityEngine_Vector3;
+      logic_uScriptAct_SetGameObjectPosition_uScriptAct_SetGameObjectPosition_8.In(logic_uScriptAct_SetGameObjectPosition_Target_8, logic_uScriptAct_SetGameObjectPosition_Position_8, logic_uScriptAct_SetGameObjectPosition_AsOffset_8, logic_uScriptAct_SetGameObjectPosition_AsLocal_8);
+   }
+
+   /// <summary>
+   /// The flight, every frame: the move point in the world (HelicMovePosition, which the camera
+   /// and the shoot lock read) and in the player's space, held to X -40..40 (Relay_In_20) and Z
+   /// -25..25 (Relay_In_22) there; the helicopter closes on it at MoveLerpDelta (Relay_In_888), so
+   /// it rides along as the player's object scrolls.
+   /// </summary>
+   private void Relay_In_10()
+   {
+      logic_uScriptAct_GetPositionAndRotation_Target_10 = local_HelicMovePos_UnityEngine_GameObject;
+      logic_uScriptAct_GetPositionAndRotation_uScriptAct_GetPositionAndRotation_10.In(logic_uScriptAct_GetPositionAndRotation_Target_10, logic_uScriptAct_GetPositionAndRotation_GetLocal_10, out logic_uScriptAct_GetPositionAndRotation_Position_10, out logic_uScriptAct_GetPositionAndRotation_Rotation_10, out logic_uScriptAct_GetPositionAndRotation_EulerAngles_10, out logic_uScriptAct_GetPositionAndRotation_Forward_10, out logic_uScriptAct_GetPositionAndRotation_Up_10, out logic_uScriptAct_GetPositionAndRotation_Right_10);
+      local_HelicMovePosition_UnityEngine_Vector3 = logic_uScriptAct_GetPositionAndRotation_Position_10;
+      if (logic_uScriptAct_GetPositionAndRotation_uScriptAct_GetPositionAndRotation_10.Out == true)
+      {
+         Relay_In_912();
+      }
+   }
+
+   private void Relay_In_912()
+   {
+      if (local_915_UnityEngine_GameObject_previous != local_915_UnityEngine_GameObject || (m_RegisteredForEvents == false))
+      {
+         local_915_UnityEngine_GameObject_previous = local_915_UnityEngine_GameObject;
+      }
+      logic_uScriptAct_GetPositionAndRotation_Target_912 = local_915_UnityEngine_GameObject;
+      logic_uScriptAct_GetPositionAndRotation_uScriptAct_GetPositionAndRotation_912.In(logic_uScriptAct_GetPositionAndRotation_Target_912, logic_uScriptAct_GetPositionAndRotation_GetLocal_912, out logic_uScriptAct_GetPositionAndRotation_Position_912, out logic_uScriptAct_GetPositionAndRotation_Rotation_912, out logic_uScriptAct_GetPositionAndRotation_EulerAngles_912, out logic_uScriptAct_GetPositionAndRotation_Forward_912, out logic_uScriptAct_GetPositionAndRotation_Up_912, out logic_uScriptAct_GetPositionAndRotation_Right_912);
+      local_HelicMovePosition_LOCAL_UnityEngine_Vector3 = logic_uScriptAct_GetPositionAndRotation_Position_912;
+      if (logic_uScriptAct_GetPositionAndRotation_uScriptAct_GetPositionAndRotation_912.Out == true)
+      {
+         Relay_In_15();
+      }
+   }
+
+   private void Relay_In_15()
+   {
+      logic_uScriptAct_GetComponentsVector3_InputVector3_15 = local_HelicMovePosition_LOCAL_UnityEngine_Vector3;
+      logic_uScriptAct_GetComponentsVector3_uScriptAct_GetComponentsVector3_15.In(logic_uScriptAct_GetComponentsVector3_InputVector3_15, out logic_uScriptAct_GetComponentsVector3_X_15, out logic_uScriptAct_GetComponentsVector3_Y_15, out logic_uScriptAct_GetComponentsVector3_Z_15);
+      if (logic_uScriptAct_GetComponentsVector3_uScriptAct_GetComponentsVector3_15.Out == true)
+      {
+         Relay_In_20();
+      }
+   }
+
+   private void Relay_In_20()
+   {
+      logic_uScriptAct_ClampFloat_Target_20 = logic_uScriptAct_GetComponentsVector3_X_15;
+      logic_uScriptAct_ClampFloat_uScriptAct_ClampFloat_20.In(logic_uScriptAct_ClampFloat_Target_20, logic_uScriptAct_ClampFloat_Min_20, logic_uScriptAct_ClampFloat_Max_20, out logic_uScriptAct_ClampFloat_FloatResult_20, out logic_uScriptAct_ClampFloat_IntResult_20);
+      if (logic_uScriptAct_ClampFloat_uScriptAct_ClampFloat_20.Out == true)
+      {
+         Relay_In_22();
+      }
+   }
+
+   private void Relay_In_22()
+   {
+      logic_uScriptAct_ClampFloat_Target_22 = logic_uScriptAct_GetComponentsVector3_Z_15;
+      logic_uScriptAct_ClampFloat_uScriptAct_ClampFloat_22.In(logic_uScriptAct_ClampFloat_Target_22, logic_uScriptAct_ClampFloat_Min_22, logic_uScriptAct_ClampFloat_Max_22, out logic_uScriptAct_ClampFloat_FloatResult_22, out logic_uScriptAct_ClampFloat_IntResult_22);
+      if (logic_uScriptAct_ClampFloat_uScriptAct_ClampFloat_22.Out == true)
+      {
+         Relay_In_967();
+      }
+   }
+
+   private void Relay_In_967()
+   {
+      logic_uScriptAct_SetComponentsVector3_X_967 = logic_uScriptAct_ClampFloat_FloatResult_20;
+      logic_uScriptAct_SetComponentsVector3_Y_967 = logic_uScriptAct_GetComponentsVector3_Y_15;
+      logic_uScriptAct_SetComponentsVector3_Z_967 = logic_uScriptAct_ClampFloat_FloatResult_22;
+      logic_uScriptAct_SetComponentsVector3_uScriptAct_SetComponentsVector3_967.In(logic_uScriptAct_SetComponentsVector3_X_967, logic_uScriptAct_SetComponentsVector3_Y_967, logic_uScriptAct_SetComponentsVector3_Z_967, out logic_uScriptAct_SetComponentsVector3_OutputVector3_967);
+      local_966_UnityEngine_Vector3 = logic_uScriptAct_SetComponentsVector3_OutputVector3_967;
+      if (logic_uScriptAct_SetComponentsVector3_uScriptAct_SetComponentsVector3_967.Out == true)
+      {
+         Relay_In_908();
+      }
+   }
+
+   private void Relay_In_908()
+   {
+      if (local_909_UnityEngine_GameObject_previous != local_909_UnityEngine_GameObject || (m_RegisteredForEvents == false))
+      {
+         local_909_UnityEngine_GameObject_previous = local_909_UnityEngine_GameObject;
+      }
+      logic_uScriptAct_GetPositionAndRotation_Target_908 = local_909_UnityEngine_GameObject;
+      logic_uScriptAct_GetPositionAndRotation_uScriptAct_GetPositionAndRotation_908.In(logic_uScriptAct_GetPositionAndRotation_Target_908, logic_uScriptAct_GetPositionAndRotation_GetLocal_908, out logic_uScriptAct_GetPositionAndRotation_Position_908, out logic_uScriptAct_GetPositionAndRotation_Rotation_908, out logic_uScriptAct_GetPositionAndRotation_EulerAngles_908, out logic_uScriptAct_GetPositionAndRotation_Forward_908, out logic_uScriptAct_GetPositionAndRotation_Up_908, out logic_uScriptAct_GetPositionAndRotation_Right_908);
+      if (logic_uScriptAct_GetPositionAndRotation_uScriptAct_GetPositionAndRotation_908.Out == true)
+      {
+         Relay_In_888();
+      }
+   }
+
+   private void Relay_In_888()
+   {
+      logic_veldaNo_LerpVector3_start_888 = logic_uScriptAct_GetPositionAndRotation_Position_908;
+      logic_veldaNo_LerpVector3_end_888 = local_966_UnityEngine_Vector3;
+      logic_veldaNo_LerpVector3_time_888 = MoveLerpDelta;
+      logic_veldaNo_LerpVector3_veldaNo_LerpVector3_888.In(logic_veldaNo_LerpVector3_start_888, logic_veldaNo_LerpVector3_end_888, logic_veldaNo_LerpVector3_time_888, out logic_veldaNo_LerpVector3_result_888);
+      local_AfterLerpPosition_UnityEngine_Vector3 = logic_veldaNo_LerpVector3_result_888;
+      if (logic_veldaNo_LerpVector3_veldaNo_LerpVector3_888.Out == true)
+      {
+         Relay_In_871();
+      }
+   }
+
+   private void Relay_In_871()
+   {
+      if (local_917_UnityEngine_GameObject_previous != local_917_UnityEngine_GameObject || (m_RegisteredForEvents == false))
+      {
+         local_917_UnityEngine_GameObject_previous = local_917_UnityEngine_GameObject;
+      }
+      logic_uScriptAct_SetGameObjectPosition_Target_871 = new GameObject[] { local_917_UnityEngine_GameObject };
+      logic_uScriptAct_SetGameObjectPosition_Position_871 = local_AfterLerpPosition_UnityEngine_Vector3;
+      logic_uScriptAct_SetGameObjectPosition_uScriptAct_SetGameObjectPosition_871.In(logic_uScriptAct_SetGameObjectPosition_Target_871, logic_uScriptAct_SetGameObjectPosition_Position_871, logic_uScriptAct_SetGameObjectPosition_AsOffset_871, logic_uScriptAct_SetGameObjectPosition_AsLocal_871);
    }
 
    private void Relay_In_202()
@@ -228,19 +417,327 @@ public partial class PlayerControls : uScriptLogic
       logic_uScriptAct_Log_uScriptAct_Log_202.In(logic_uScriptAct_Log_Prefix_202, logic_uScriptAct_Log_Target_202, logic_uScriptAct_Log_Postfix_202);
    }
 
+   /// <summary>
+   /// The dispatch test after GUI_prepare: SetingGameData (sent by Relay_SendSignal_205 once the
+   /// GUI is prepared) reads the equipped gun's and missile's stats.
+   /// </summary>
    private void Relay_In_207()
    {
+      logic_uScriptCon_CompareString_A_207 = local_SIGNAL_System_String;
+      logic_uScriptCon_CompareString_B_207 = local_SetingGameData_System_String;
       logic_uScriptCon_CompareString_uScriptCon_CompareString_207.In(logic_uScriptCon_CompareString_A_207, logic_uScriptCon_CompareString_B_207);
+      if (logic_uScriptCon_CompareString_uScriptCon_CompareString_207.Same == true)
+      {
+         Relay_In_241();
+      }
+      if (logic_uScriptCon_CompareString_uScriptCon_CompareString_207.Different == true)
+      {
+         Relay_In_208();
+      }
    }
 
+   /// <summary>
+   /// LoadSOUNDS: the gun's and the missile's sounds by their kind (Relay_True_504).
+   /// </summary>
+   private void Relay_In_208()
+   {
+      logic_uScriptCon_CompareString_A_208 = local_SIGNAL_System_String;
+      logic_uScriptCon_CompareString_B_208 = local_LoadSOUNDS_System_String;
+      logic_uScriptCon_CompareString_uScriptCon_CompareString_208.In(logic_uScriptCon_CompareString_A_208, logic_uScriptCon_CompareString_B_208);
+      if (logic_uScriptCon_CompareString_uScriptCon_CompareString_208.Same == true)
+      {
+         Relay_True_504();
+      }
+      if (logic_uScriptCon_CompareString_uScriptCon_CompareString_208.Different == true)
+      {
+         Relay_In_210();
+      }
+   }
+
+   /// <summary>
+   /// ReadyToPlay: the start checks are done (Relay_True_135). Other names go on to the shoot
+   /// lock's tests (Relay_In_736).
+   /// </summary>
+   private void Relay_In_210()
+   {
+      logic_uScriptCon_CompareString_A_210 = local_SIGNAL_System_String;
+      logic_uScriptCon_CompareString_B_210 = local_ReadyToPlay_System_String;
+      logic_uScriptCon_CompareString_uScriptCon_CompareString_210.In(logic_uScriptCon_CompareString_A_210, logic_uScriptCon_CompareString_B_210);
+      if (logic_uScriptCon_CompareString_uScriptCon_CompareString_210.Same == true)
+      {
+         Relay_True_135();
+      }
+      if (logic_uScriptCon_CompareString_uScriptCon_CompareString_210.Different == true)
+      {
+         Relay_In_736();
+      }
+   }
+
+   /// <summary>
+   /// The loadout's stats, one preference a node, each into its public variable: the gun's
+   /// G_BULLETS_COUNT, G_VISUAL_PREFAB, G_SHOOT_INTERVAL, G_RELOAD_TIME, G_DAMAGE, then the
+   /// missile's M_BULLETS_COUNT, M_RELOAD_TIME, M_VISUAL_PREFAB, M_DAMAGE, M_SHOOT_INTERVAL; then
+   /// the damages are converted and scaled (Relay_In_553).
+   /// </summary>
+   private void Relay_In_241()
+   {
+      logic_uScriptAct_GetPreferenceKeyInt_uScriptAct_GetPreferenceKeyInt_241.In(logic_uScriptAct_GetPreferenceKeyInt_KeyName_241, logic_uScriptAct_GetPreferenceKeyInt_DefaultValue_241, out logic_uScriptAct_GetPreferenceKeyInt_Value_241);
+      GUN_BULLETS_COUNT = logic_uScriptAct_GetPreferenceKeyInt_Value_241;
+      if (logic_uScriptAct_GetPreferenceKeyInt_uScriptAct_GetPreferenceKeyInt_241.Out == true)
+      {
+         Relay_In_242();
+      }
+   }
+
+   private void Relay_In_242()
+   {
+      logic_uScriptAct_GetPreferenceKeyString_uScriptAct_GetPreferenceKeyString_242.In(logic_uScriptAct_GetPreferenceKeyString_KeyName_242, logic_uScriptAct_GetPreferenceKeyString_DefaultValue_242, out logic_uScriptAct_GetPreferenceKeyString_Value_242);
+      GUN_VISUAL_PREFAB = logic_uScriptAct_GetPreferenceKeyString_Value_242;
+      if (logic_uScriptAct_GetPreferenceKeyString_uScriptAct_GetPreferenceKeyString_242.Out == true)
+      {
+         Relay_In_243();
+      }
+   }
+
+   private void Relay_In_243()
+   {
+      logic_uScriptAct_GetPreferenceKeyFloat_uScriptAct_GetPreferenceKeyFloat_243.In(logic_uScriptAct_GetPreferenceKeyFloat_KeyName_243, logic_uScriptAct_GetPreferenceKeyFloat_DefaultValue_243, out logic_uScriptAct_GetPreferenceKeyFloat_Value_243);
+      GUN_SHOOT_INTERVAL = logic_uScriptAct_GetPreferenceKeyFloat_Value_243;
+      if (logic_uScriptAct_GetPreferenceKeyFloat_uScriptAct_GetPreferenceKeyFloat_243.Out == true)
+      {
+         Relay_In_244();
+      }
+   }
+
+   private void Relay_In_244()
+   {
+      logic_uScriptAct_GetPreferenceKeyFloat_uScriptAct_GetPreferenceKeyFloat_244.In(logic_uScriptAct_GetPreferenceKeyFloat_KeyName_244, logic_uScriptAct_GetPreferenceKeyFloat_DefaultValue_244, out logic_uScriptAct_GetPreferenceKeyFloat_Value_244);
+      GUN_RELOAD_TIME = logic_uScriptAct_GetPreferenceKeyFloat_Value_244;
+      if (logic_uScriptAct_GetPreferenceKeyFloat_uScriptAct_GetPreferenceKeyFloat_244.Out == true)
+      {
+         Relay_In_245();
+      }
+   }
+
+   private void Relay_In_245()
+   {
+      logic_uScriptAct_GetPreferenceKeyInt_uScriptAct_GetPreferenceKeyInt_245.In(logic_uScriptAct_GetPreferenceKeyInt_KeyName_245, logic_uScriptAct_GetPreferenceKeyInt_DefaultValue_245, out logic_uScriptAct_GetPreferenceKeyInt_Value_245);
+      GUN_DAMAGE = logic_uScriptAct_GetPreferenceKeyInt_Value_245;
+      if (logic_uScriptAct_GetPreferenceKeyInt_uScriptAct_GetPreferenceKeyInt_245.Out == true)
+      {
+         Relay_In_246();
+      }
+   }
+
+   private void Relay_In_246()
+   {
+      logic_uScriptAct_GetPreferenceKeyInt_uScriptAct_GetPreferenceKeyInt_246.In(logic_uScriptAct_GetPreferenceKeyInt_KeyName_246, logic_uScriptAct_GetPreferenceKeyInt_DefaultValue_246, out logic_uScriptAct_GetPreferenceKeyInt_Value_246);
+      MISS_BULLETS_COUNT = logic_uScriptAct_GetPreferenceKeyInt_Value_246;
+      if (logic_uScriptAct_GetPreferenceKeyInt_uScriptAct_GetPreferenceKeyInt_246.Out == true)
+      {
+         Relay_In_247();
+      }
+   }
+
+   private void Relay_In_247()
+   {
+      logic_uScriptAct_GetPreferenceKeyFloat_uScriptAct_GetPreferenceKeyFloat_247.In(logic_uScriptAct_GetPreferenceKeyFloat_KeyName_247, logic_uScriptAct_GetPreferenceKeyFloat_DefaultValue_247, out logic_uScriptAct_GetPreferenceKeyFloat_Value_247);
+      MISS_RELOAD_TIME = logic_uScriptAct_GetPreferenceKeyFloat_Value_247;
+      if (logic_uScriptAct_GetPreferenceKeyFloat_uScriptAct_GetPreferenceKeyFloat_247.Out == true)
+      {
+         Relay_In_248();
+      }
+   }
+
+   private void Relay_In_248()
+   {
+      logic_uScriptAct_GetPreferenceKeyString_uScriptAct_GetPreferenceKeyString_248.In(logic_uScriptAct_GetPreferenceKeyString_KeyName_248, logic_uScriptAct_GetPreferenceKeyString_DefaultValue_248, out logic_uScriptAct_GetPreferenceKeyString_Value_248);
+      MISS_VISUAL_PREFAB = logic_uScriptAct_GetPreferenceKeyString_Value_248;
+      if (logic_uScriptAct_GetPreferenceKeyString_uScriptAct_GetPreferenceKeyString_248.Out == true)
+      {
+         Relay_In_249();
+      }
+   }
+
+   private void Relay_In_249()
+   {
+      logic_uScriptAct_GetPreferenceKeyInt_uScriptAct_GetPreferenceKeyInt_249.In(logic_uScriptAct_GetPreferenceKeyInt_KeyName_249, logic_uScriptAct_GetPreferenceKeyInt_DefaultValue_249, out logic_uScriptAct_GetPreferenceKeyInt_Value_249);
+      MISS_DAMAGE = logic_uScriptAct_GetPreferenceKeyInt_Value_249;
+      if (logic_uScriptAct_GetPreferenceKeyInt_uScriptAct_GetPreferenceKeyInt_249.Out == true)
+      {
+         Relay_In_269();
+      }
+   }
+
+   private void Relay_In_269()
+   {
+      logic_uScriptAct_GetPreferenceKeyFloat_uScriptAct_GetPreferenceKeyFloat_269.In(logic_uScriptAct_GetPreferenceKeyFloat_KeyName_269, logic_uScriptAct_GetPreferenceKeyFloat_DefaultValue_269, out logic_uScriptAct_GetPreferenceKeyFloat_Value_269);
+      MISS_SHOOT_INTERVAL = logic_uScriptAct_GetPreferenceKeyFloat_Value_269;
+      if (logic_uScriptAct_GetPreferenceKeyFloat_uScriptAct_GetPreferenceKeyFloat_269.Out == true)
+      {
+         Relay_In_553();
+      }
+   }
+
+   /// <summary>
+   /// Gate of the signal dispatch: Bool_227 is wired to no variable, so it keeps its false and
+   /// every signal goes on to the name tests, EquipHELIC first (Relay_In_406).
+   /// </summary>
    private void Relay_In_227()
    {
       logic_uScriptCon_CompareBool_uScriptCon_CompareBool_227.In(logic_uScriptCon_CompareBool_Bool_227);
+      if (logic_uScriptCon_CompareBool_uScriptCon_CompareBool_227.False == true)
+      {
+         Relay_In_406();
+      }
    }
 
+   /// <summary>
+   /// Reached only while shooting is not blocked (Relay_In_739). EnableGUN starts the gun
+   /// (Relay_In_65); AGCheck, sent with it, starts the missiles (Relay_In_271).
+   /// </summary>
    private void Relay_In_234()
    {
+      logic_uScriptCon_CompareString_A_234 = local_SIGNAL_System_String;
+      logic_uScriptCon_CompareString_B_234 = local_EnableGUN_System_String;
       logic_uScriptCon_CompareString_uScriptCon_CompareString_234.In(logic_uScriptCon_CompareString_A_234, logic_uScriptCon_CompareString_B_234);
+      if (logic_uScriptCon_CompareString_uScriptCon_CompareString_234.Same == true)
+      {
+         Relay_In_65();
+      }
+      if (logic_uScriptCon_CompareString_uScriptCon_CompareString_234.Different == true)
+      {
+         Relay_In_271();
+      }
+   }
+
+   private void Relay_In_271()
+   {
+      logic_uScriptCon_CompareString_A_271 = local_SIGNAL_System_String;
+      logic_uScriptCon_CompareString_B_271 = local_AGCheck_System_String;
+      logic_uScriptCon_CompareString_uScriptCon_CompareString_271.In(logic_uScriptCon_CompareString_A_271, logic_uScriptCon_CompareString_B_271);
+      if (logic_uScriptCon_CompareString_uScriptCon_CompareString_271.Same == true)
+      {
+         Relay_In_95();
+      }
+   }
+
+   /// <summary>
+   /// The gun's magazine: while fewer than GUN_BULLETS_COUNT shots are out, a shot (Relay_In_262)
+   /// is fired and counted (Relay_In_62); a spent magazine reloads (Relay_In_48).
+   /// </summary>
+   private void Relay_In_65()
+   {
+      logic_uScriptCon_CompareInt_A_65 = local_Shoots_Count_System_Int32;
+      logic_uScriptCon_CompareInt_B_65 = GUN_BULLETS_COUNT;
+      logic_uScriptCon_CompareInt_uScriptCon_CompareInt_65.In(logic_uScriptCon_CompareInt_A_65, logic_uScriptCon_CompareInt_B_65);
+      if (logic_uScriptCon_CompareInt_uScriptCon_CompareInt_65.LessThan == true)
+      {
+         Relay_In_262();
+         Relay_In_62();
+      }
+      if (logic_uScriptCon_CompareInt_uScriptCon_CompareInt_65.GreaterThanOrEqualTo == true)
+      {
+         Relay_In_48();
+      }
+   }
+
+   /// <summary>
+   /// A shot leaves from one of the gun's locators, picked at random: the gun's sound, then the
+   /// bullet (GUN_VISUAL_PREFAB) with the gun's damage, turned to the aim (Relay_Play_499 on).
+   /// </summary>
+   private void Relay_In_262()
+   {
+      logic_uScriptAct_AccessListGameObject_GameObjectList_262 = local_GUN_LOCATORS_UnityEngine_GameObjectArray;
+      logic_uScriptAct_AccessListGameObject_uScriptAct_AccessListGameObject_262.Random(logic_uScriptAct_AccessListGameObject_GameObjectList_262, logic_uScriptAct_AccessListGameObject_Index_262, out logic_uScriptAct_AccessListGameObject_GameObj_262);
+      local_25_UnityEngine_GameObject = logic_uScriptAct_AccessListGameObject_GameObj_262;
+      if (local_25_UnityEngine_GameObject_previous != local_25_UnityEngine_GameObject || (m_RegisteredForEvents == false))
+      {
+         local_25_UnityEngine_GameObject_previous = local_25_UnityEngine_GameObject;
+      }
+      if (logic_uScriptAct_AccessListGameObject_uScriptAct_AccessListGameObject_262.Out == true)
+      {
+         Relay_Play_499();
+      }
+   }
+
+   private void Relay_In_62()
+   {
+      logic_uScriptAct_AddInt_A_62 = new int[] { local_Shoots_Count_System_Int32 };
+      logic_uScriptAct_AddInt_uScriptAct_AddInt_62.In(logic_uScriptAct_AddInt_A_62, logic_uScriptAct_AddInt_B_62, out logic_uScriptAct_AddInt_IntResult_62, out logic_uScriptAct_AddInt_FloatResult_62);
+      local_Shoots_Count_System_Int32 = logic_uScriptAct_AddInt_IntResult_62;
+      if (logic_uScriptAct_AddInt_uScriptAct_AddInt_62.Out == true)
+      {
+         Relay_In_36();
+      }
+   }
+
+   /// <summary>
+   /// GUN_SHOOT_INTERVAL between shots; then, unless shooting got blocked meanwhile
+   /// (Relay_In_294), the next one.
+   /// </summary>
+   private void Relay_In_36()
+   {
+      logic_uScriptAct_Delay_Duration_36 = GUN_SHOOT_INTERVAL;
+      logic_uScriptAct_Delay_uScriptAct_Delay_36.In(logic_uScriptAct_Delay_Duration_36, logic_uScriptAct_Delay_SingleFrame_36);
+      logic_uScriptAct_Delay_DrivenDelay_36 = true;
+      if (logic_uScriptAct_Delay_uScriptAct_Delay_36.AfterDelay == true)
+      {
+         Relay_In_294();
+      }
+   }
+
+   private void Relay_DrivenDelay_36()
+   {
+      logic_uScriptAct_Delay_DrivenDelay_36 = logic_uScriptAct_Delay_uScriptAct_Delay_36.DrivenDelay();
+      if (logic_uScriptAct_Delay_DrivenDelay_36 == true && logic_uScriptAct_Delay_uScriptAct_Delay_36.AfterDelay == true)
+      {
+         Relay_In_294();
+      }
+   }
+
+   private void Relay_In_294()
+   {
+      logic_uScriptCon_CompareBool_Bool_294 = local_BlockShooting_System_Boolean;
+      logic_uScriptCon_CompareBool_uScriptCon_CompareBool_294.In(logic_uScriptCon_CompareBool_Bool_294);
+      if (logic_uScriptCon_CompareBool_uScriptCon_CompareBool_294.False == true)
+      {
+         Relay_In_65();
+      }
+   }
+
+   /// <summary>
+   /// The gun reloads for GUN_RELOAD_TIME; the reload's first shot counts as one (Relay_In_64).
+   /// </summary>
+   private void Relay_In_48()
+   {
+      logic_uScriptAct_Delay_Duration_48 = GUN_RELOAD_TIME;
+      logic_uScriptAct_Delay_uScriptAct_Delay_48.In(logic_uScriptAct_Delay_Duration_48, logic_uScriptAct_Delay_SingleFrame_48);
+      logic_uScriptAct_Delay_DrivenDelay_48 = true;
+      if (logic_uScriptAct_Delay_uScriptAct_Delay_48.AfterDelay == true)
+      {
+         Relay_In_64();
+      }
+   }
+
+   private void Relay_DrivenDelay_48()
+   {
+      logic_uScriptAct_Delay_DrivenDelay_48 = logic_uScriptAct_Delay_uScriptAct_Delay_48.DrivenDelay();
+      if (logic_uScriptAct_Delay_DrivenDelay_48 == true && logic_uScriptAct_Delay_uScriptAct_Delay_48.AfterDelay == true)
+      {
+         Relay_In_64();
+      }
+   }
+
+   private void Relay_In_64()
+   {
+      logic_uScriptAct_SetInt_uScriptAct_SetInt_64.In(logic_uScriptAct_SetInt_Value_64, out logic_uScriptAct_SetInt_Target_64);
+      local_Shoots_Count_System_Int32 = logic_uScriptAct_SetInt_Target_64;
+      if (logic_uScriptAct_SetInt_uScriptAct_SetInt_64.Out == true)
+      {
+         Relay_In_262();
+         Relay_In_36();
+      }
    }
 
    private void Relay_In_24()
@@ -268,8 +765,17 @@ public partial class PlayerControls : uScriptLogic
       logic_uScriptCon_CompareBool_uScriptCon_CompareBool_297.In(logic_uScriptCon_CompareBool_Bool_297);
    }
 
+   /// <summary>
+   /// The bullet just fired turns to the aim.
+   /// </summary>
    private void Relay_In_30()
    {
+      if (local_31_UnityEngine_GameObject_previous != local_31_UnityEngine_GameObject || (m_RegisteredForEvents == false))
+      {
+         local_31_UnityEngine_GameObject_previous = local_31_UnityEngine_GameObject;
+      }
+      logic_uScriptAct_LookAt_Target_30 = new GameObject[] { local_31_UnityEngine_GameObject };
+      logic_uScriptAct_LookAt_Focus_30 = Aim;
       logic_uScriptAct_LookAt_uScriptAct_LookAt_30.In(logic_uScriptAct_LookAt_Target_30, logic_uScriptAct_LookAt_Focus_30, logic_uScriptAct_LookAt_time_30, logic_uScriptAct_LookAt_lockAxis_30);
    }
 
@@ -313,9 +819,38 @@ public partial class PlayerControls : uScriptLogic
       logic_uScriptAct_GetPositionAndRotation_uScriptAct_GetPositionAndRotation_54.In(logic_uScriptAct_GetPositionAndRotation_Target_54, logic_uScriptAct_GetPositionAndRotation_GetLocal_54, out logic_uScriptAct_GetPositionAndRotation_Position_54, out logic_uScriptAct_GetPositionAndRotation_Rotation_54, out logic_uScriptAct_GetPositionAndRotation_EulerAngles_54, out logic_uScriptAct_GetPositionAndRotation_Forward_54, out logic_uScriptAct_GetPositionAndRotation_Up_54, out logic_uScriptAct_GetPositionAndRotation_Right_54);
    }
 
+   /// <summary>
+   /// MISS_SHOOT_INTERVAL after a missile's launch; then, unless shooting got blocked meanwhile
+   /// (Relay_In_299), the next one (Relay_In_95).
+   /// </summary>
    private void Relay_In_59()
    {
+      logic_uScriptAct_Delay_Duration_59 = MISS_SHOOT_INTERVAL;
       logic_uScriptAct_Delay_uScriptAct_Delay_59.In(logic_uScriptAct_Delay_Duration_59, logic_uScriptAct_Delay_SingleFrame_59);
+      logic_uScriptAct_Delay_DrivenDelay_59 = true;
+      if (logic_uScriptAct_Delay_uScriptAct_Delay_59.AfterDelay == true)
+      {
+         Relay_In_299();
+      }
+   }
+
+   private void Relay_DrivenDelay_59()
+   {
+      logic_uScriptAct_Delay_DrivenDelay_59 = logic_uScriptAct_Delay_uScriptAct_Delay_59.DrivenDelay();
+      if (logic_uScriptAct_Delay_DrivenDelay_59 == true && logic_uScriptAct_Delay_uScriptAct_Delay_59.AfterDelay == true)
+      {
+         Relay_In_299();
+      }
+   }
+
+   private void Relay_In_299()
+   {
+      logic_uScriptCon_CompareBool_Bool_299 = local_BlockShooting_System_Boolean;
+      logic_uScriptCon_CompareBool_uScriptCon_CompareBool_299.In(logic_uScriptCon_CompareBool_Bool_299);
+      if (logic_uScriptCon_CompareBool_uScriptCon_CompareBool_299.False == true)
+      {
+         Relay_In_95();
+      }
    }
 
    private void Relay_In_797()
@@ -338,14 +873,39 @@ public partial class PlayerControls : uScriptLogic
       logic_uScriptCon_CompareBool_uScriptCon_CompareBool_813.In(logic_uScriptCon_CompareBool_Bool_813);
    }
 
+   /// <summary>
+   /// Relative controls: _RELATIVE_TOUCH goes where the finger meets the air plane; the first
+   /// frame of a touch takes the offsets (Relay_In_636 unlocked), the later ones move the move
+   /// point by the finger's way from there (Relay_In_959).
+   /// </summary>
    private void Relay_In_896()
    {
+      if (local_895_UnityEngine_GameObject_previous != local_895_UnityEngine_GameObject || (m_RegisteredForEvents == false))
+      {
+         local_895_UnityEngine_GameObject_previous = local_895_UnityEngine_GameObject;
+      }
+      logic_uScriptAct_SetGameObjectPosition_Target_896 = new GameObject[] { local_895_UnityEngine_GameObject };
+      logic_uScriptAct_SetGameObjectPosition_Position_896 = local_TOUCHED_POS_UnityEngine_Vector3;
       logic_uScriptAct_SetGameObjectPosition_uScriptAct_SetGameObjectPosition_896.In(logic_uScriptAct_SetGameObjectPosition_Target_896, logic_uScriptAct_SetGameObjectPosition_Position_896, logic_uScriptAct_SetGameObjectPosition_AsOffset_896, logic_uScriptAct_SetGameObjectPosition_AsLocal_896);
+      if (logic_uScriptAct_SetGameObjectPosition_uScriptAct_SetGameObjectPosition_896.Out == true)
+      {
+         Relay_In_636();
+      }
    }
 
    private void Relay_In_898()
    {
+      if (local_899_UnityEngine_GameObject_previous != local_899_UnityEngine_GameObject || (m_RegisteredForEvents == false))
+      {
+         local_899_UnityEngine_GameObject_previous = local_899_UnityEngine_GameObject;
+      }
+      logic_uScriptAct_GetPositionAndRotation_Target_898 = local_899_UnityEngine_GameObject;
       logic_uScriptAct_GetPositionAndRotation_uScriptAct_GetPositionAndRotation_898.In(logic_uScriptAct_GetPositionAndRotation_Target_898, logic_uScriptAct_GetPositionAndRotation_GetLocal_898, out logic_uScriptAct_GetPositionAndRotation_Position_898, out logic_uScriptAct_GetPositionAndRotation_Rotation_898, out logic_uScriptAct_GetPositionAndRotation_EulerAngles_898, out logic_uScriptAct_GetPositionAndRotation_Forward_898, out logic_uScriptAct_GetPositionAndRotation_Up_898, out logic_uScriptAct_GetPositionAndRotation_Right_898);
+      local_TOUCHED_POS_LOCAL_UnityEngine_Vector3 = logic_uScriptAct_GetPositionAndRotation_Position_898;
+      if (logic_uScriptAct_GetPositionAndRotation_uScriptAct_GetPositionAndRotation_898.Out == true)
+      {
+         Relay_In_639();
+      }
    }
 
    private void Relay_In_903()
@@ -353,9 +913,16 @@ public partial class PlayerControls : uScriptLogic
       logic_uScriptAct_GetPositionAndRotation_uScriptAct_GetPositionAndRotation_903.In(logic_uScriptAct_GetPositionAndRotation_Target_903, logic_uScriptAct_GetPositionAndRotation_GetLocal_903, out logic_uScriptAct_GetPositionAndRotation_Position_903, out logic_uScriptAct_GetPositionAndRotation_Rotation_903, out logic_uScriptAct_GetPositionAndRotation_EulerAngles_903, out logic_uScriptAct_GetPositionAndRotation_Forward_903, out logic_uScriptAct_GetPositionAndRotation_Up_903, out logic_uScriptAct_GetPositionAndRotation_Right_903);
    }
 
+   /// <summary>
+   /// The offsets are taken: they are locked for the rest of the touch (Relay_True_638).
+   /// </summary>
    private void Relay_In_932()
    {
       logic_uScriptAct_SetFloat_uScriptAct_SetFloat_932.In(logic_uScriptAct_SetFloat_Value_932, out logic_uScriptAct_SetFloat_Target_932);
+      if (logic_uScriptAct_SetFloat_uScriptAct_SetFloat_932.Out == true)
+      {
+         Relay_True_638();
+      }
    }
 
    private void Relay_In_934()
@@ -391,6 +958,10 @@ public partial class PlayerControls : uScriptLogic
    private void Relay_In_959()
    {
       logic_uScriptAct_Passthrough_uScriptAct_Passthrough_959.In();
+      if (logic_uScriptAct_Passthrough_uScriptAct_Passthrough_959.Out == true)
+      {
+         Relay_In_651();
+      }
    }
 
    private void Relay_In_962()
@@ -398,28 +969,54 @@ public partial class PlayerControls : uScriptLogic
       logic_uScriptCon_CompareString_uScriptCon_CompareString_962.In(logic_uScriptCon_CompareString_A_962, logic_uScriptCon_CompareString_B_962);
    }
 
+   /// <summary>
+   /// Sent to the graph's own object once the GUI is prepared: SetingGameData (Relay_In_207).
+   /// </summary>
    private void Relay_SendSignal_205()
    {
+      logic_uScriptAct_SendSignal_signalName_205 = local_SetingGameData_System_String;
       logic_uScriptAct_SendSignal_uScriptAct_SendSignal_205.SendSignal(logic_uScriptAct_SendSignal_objectToSignal_205, logic_uScriptAct_SendSignal_signalName_205);
    }
 
+   /// <summary>
+   /// LoadSOUNDS, once the stats are read: the weapons' sounds are picked (Relay_In_208).
+   /// </summary>
    private void Relay_SendSignal_224()
    {
+      logic_uScriptAct_SendSignal_signalName_224 = local_LoadSOUNDS_System_String;
       logic_uScriptAct_SendSignal_uScriptAct_SendSignal_224.SendSignal(logic_uScriptAct_SendSignal_objectToSignal_224, logic_uScriptAct_SendSignal_signalName_224);
    }
 
+   /// <summary>
+   /// CheckShootAloud ("CSA"), once the start checks are done: the first pass of the shoot lock
+   /// (Relay_In_736), which then repeats itself.
+   /// </summary>
    private void Relay_SendSignal_238()
    {
+      logic_uScriptAct_SendSignal_signalName_238 = local_CheckShootAloud_System_String;
       logic_uScriptAct_SendSignal_uScriptAct_SendSignal_238.SendSignal(logic_uScriptAct_SendSignal_objectToSignal_238, logic_uScriptAct_SendSignal_signalName_238);
    }
 
+   /// <summary>
+   /// DEATH, sent once the death is counted; then the death achievements are checked
+   /// (Relay_SendSignal_767), which hides the helicopter and offers the revive.
+   /// </summary>
    private void Relay_SendSignal_285()
    {
+      logic_uScriptAct_SendSignal_signalName_285 = local_DEATH_System_String;
       logic_uScriptAct_SendSignal_uScriptAct_SendSignal_285.SendSignal(logic_uScriptAct_SendSignal_objectToSignal_285, logic_uScriptAct_SendSignal_signalName_285);
+      if (logic_uScriptAct_SendSignal_uScriptAct_SendSignal_285.Out == true)
+      {
+         Relay_SendSignal_767();
+      }
    }
 
+   /// <summary>
+   /// ReadyToPlay, once the sounds are picked (Relay_In_210).
+   /// </summary>
    private void Relay_SendSignal_309()
    {
+      logic_uScriptAct_SendSignal_signalName_309 = local_ReadyToPlay_System_String;
       logic_uScriptAct_SendSignal_uScriptAct_SendSignal_309.SendSignal(logic_uScriptAct_SendSignal_objectToSignal_309, logic_uScriptAct_SendSignal_signalName_309);
    }
 
@@ -433,8 +1030,30 @@ public partial class PlayerControls : uScriptLogic
       logic_uScriptAct_SetBool_uScriptAct_SetBool_319.True(out logic_uScriptAct_SetBool_Target_319);
    }
 
+   /// <summary>
+   /// Health spent (Relay_In_429): damage is blocked from now on, and the helicopter explodes.
+   /// </summary>
    private void Relay_True_335()
    {
       logic_uScriptAct_SetBool_uScriptAct_SetBool_335.True(out logic_uScriptAct_SetBool_Target_335);
+      BLOCK_DAMAGE = logic_uScriptAct_SetBool_Target_335;
+      if (logic_uScriptAct_SetBool_uScriptAct_SetBool_335.Out == true)
+      {
+         Relay_In_292();
+      }
+   }
+
+   /// <summary>
+   /// Spawns _explosions/ExplosionPlayer where the helicopter is, then counts the death
+   /// (Relay_In_617).
+   /// </summary>
+   private void Relay_In_292()
+   {
+      logic_uScriptAct_SpawnPrefab_SpawnPoint_292 = local_Player_UnityEngine_GameObject;
+      logic_uScriptAct_SpawnPrefab_uScriptAct_SpawnPrefab_292.In(logic_uScriptAct_SpawnPrefab_PrefabName_292, logic_uScriptAct_SpawnPrefab_ResourcePath_292, logic_uScriptAct_SpawnPrefab_SpawnPoint_292, logic_uScriptAct_SpawnPrefab_SpawnedName_292, logic_uScriptAct_SpawnPrefab_LocationOffset_292, out logic_uScriptAct_SpawnPrefab_SpawnedGameObject_292, out logic_uScriptAct_SpawnPrefab_SpawnedInstancedID_292);
+      if (logic_uScriptAct_SpawnPrefab_uScriptAct_SpawnPrefab_292.Immediate == true)
+      {
+         Relay_In_617();
+      }
    }
 }

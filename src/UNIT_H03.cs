@@ -296,7 +296,7 @@ public partial class UNIT_H03 : uScriptLogic
    private System.Single logic_uScriptAct_AddInt_FloatResult_130 = default(System.Single);
    private System.Boolean logic_uScriptCon_CompareBool_Bool_135 = (bool)false;
    private System.Int32 logic_uScriptCon_CompareInt_A_138 = (int)1;
-   private System.Int32 logic_uScriptCon_CompareInt_B_138 = (int)9999;
+   private System.Int32 logic_uScriptCon_CompareInt_B_138 = (int)0;
    private System.Boolean logic_uScriptAct_Delay_SingleFrame_141 = (bool)false;
    private System.Boolean logic_uScriptAct_Delay_DrivenDelay_141 = (bool)false;
    private UnityEngine.GameObject logic_uScriptAct_SpawnPrefab_SpawnPoint_142 = default(UnityEngine.GameObject);

@@ -244,7 +244,7 @@ public partial class UNIT_H04 : uScriptLogic
    float logic_uScriptAct_InterpolateFloatLinearSmooth_loopDelay_77 = (float)0;
    float logic_uScriptAct_InterpolateFloatLinearSmooth_currentValue_77 = (float)0;
    bool logic_uScriptAct_InterpolateFloatLinearSmooth_Driven_77 = (bool)true;
-   bool logic_uScriptAct_SetGameObjectPosition_AsOffset_78 = (bool)true;
+   bool logic_uScriptAct_SetGameObjectPosition_AsOffset_78 = (bool)false;
    GameObject logic_uScriptAct_GetPositionAndRotation_Target_79 = default(GameObject);
    Vector3 logic_uScriptAct_GetPositionAndRotation_Position_79 = new Vector3();
    Quaternion logic_uScriptAct_GetPositionAndRotation_Rotation_79 = new Quaternion();
@@ -307,10 +307,10 @@ public partial class UNIT_H04 : uScriptLogic
    /// </summary>
    bool logic_uScriptCon_CompareBool_Bool_135 = (bool)true;
    /// <summary>
-   /// A and B both default to 1, so the comparison reports equal until either input is set.
+   /// A defaults to 1 and B to 0, so the comparison reports greater until either input is set.
    /// </summary>
    int logic_uScriptCon_CompareInt_A_138 = (int)1;
-   int logic_uScriptCon_CompareInt_B_138 = (int)1;
+   int logic_uScriptCon_CompareInt_B_138 = (int)0;
    bool logic_uScriptAct_Delay_SingleFrame_141 = (bool)false;
    bool logic_uScriptAct_Delay_DrivenDelay_141 = (bool)false;
    GameObject logic_uScriptAct_SpawnPrefab_SpawnPoint_142 = default(GameObject);

@@ -309,7 +309,7 @@ public partial class Unit_ForwardMove : uScriptLogic
         if ((null == (UnityEngine.Object)logic_uScriptAct_PlaySound_target_409[0]) || !m_RegisteredForEvents )
         {
             // The sound node plays through the most recently created master component.
-            logic_uScriptAct_PlaySound_target_409[0] = uScript_MasterComponent.LatestMaster as uScript_MasterComponent;
+            logic_uScriptAct_PlaySound_target_409[0] = uScript_MasterComponent.LatestMaster;
         }
         if ((null == (UnityEngine.Object)local_30_UnityEngine_GameObject) || !m_RegisteredForEvents )
         {

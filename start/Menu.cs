@@ -29,7 +29,9 @@ public static partial class Menu
 	}
 
 	/// <summary>_GlobalDATA, which the graphs find by name: the achievement dispatcher, the
-	/// Google Play buttons, the language tables and the achievement reporter.</summary>
+	/// Google Play buttons, the language tables and the achievement reporter; the Android
+	/// platform hub (the boost shop, coin shop and challenges signal it here) with the prices and
+	/// briefings it fills in.</summary>
 	public static GameObject GlobalData()
 	{
 		var go = new GameObject("_GlobalDATA");
@@ -37,14 +39,18 @@ public static partial class Menu
 		go.AddComponent<GiFiManager>();
 		go.AddComponent<Achivements_Component>();
 		go.AddComponent<GOOGLE_PLAY_Component>();
+		go.AddComponent<GlobalVaraibles_Collection_Component>();
+		go.AddComponent<android_INTEGRATION_Component>();
 		return go;
 	}
 
-	/// <summary>_FuseBoxx, the rate-us and analytics bridge.</summary>
+	/// <summary>_FuseBoxx, the rate-us and analytics bridge (and the statistics side the hub
+	/// reports to).</summary>
 	public static GameObject FuseBoxx()
 	{
 		var go = new GameObject("_FuseBoxx");
 		go.AddComponent<FBxxManager>();
+		go.AddComponent<FBxxManagerStat>();
 		return go;
 	}
 

@@ -72,11 +72,79 @@ public static partial class Menu
 			Button(frame, "BUY_HELIC", ShopLayer, s + new Vector3(3f * i, 1f, 0f));
 			Button(frame, "EQUIP_HELIC", ShopLayer, s + new Vector3(3f * i, -1f, 0f));
 		}
-		foreach (string name in new[] { "Helics_ScrollArrows_L", "Helics_ScrollArrows_R", "HelicArrowL", "HelicArrowR", "AmmoLots", "MISS_SCROLL", "GUNS_SCROLL", "Chalanges", "CHALANGES_CONTAINER", "ChalangesButton", "CHAL_LOCKED", "BoostsUpgrade", "close_BU", "CLOSE_BOOSTUOGRADE", "IAP_SHOP", "GAME_CENTRE", "THUMZ", "next", "prev", "QUIT_WINDOW" })
+		foreach (string name in new[] { "Helics_ScrollArrows_L", "Helics_ScrollArrows_R", "HelicArrowL", "HelicArrowR", "AmmoLots", "Chalanges", "CHALANGES_CONTAINER", "ChalangesButton", "CHAL_LOCKED", "BoostsUpgrade", "close_BU", "CLOSE_BOOSTUOGRADE", "IAP_SHOP", "GAME_CENTRE", "THUMZ", "next", "prev", "QUIT_WINDOW" })
 			new GameObject(name);
+		GameObject[] lots = WeaponCards(s + new Vector3(0f, -3.5f, 0f));
 		SettingsWindow(new Vector3(3000f, 0f, 0f));
 
-		master.AddComponent<MainMenu_Component>().MAP_Stages = stages;
+		MainMenu_Component menu = master.AddComponent<MainMenu_Component>();
+		menu.MAP_Stages = stages;
+		menu.ExposedVariables.AllShopLots = lots;
+	}
+
+	/// <summary>The ammo shop's weapon cards, the lots the menu signals after a purchase: the guns
+	/// on GUNS_SCROLL (G1, the gun the player starts with, and G2, which needs rank 2) and the
+	/// missile on MISS_SCROLL (M1). Each card spawns its look, the Resources prefab BUTTON_CONTENT,
+	/// whose buttons the hangar's camera sees.</summary>
+	static GameObject[] WeaponCards(Vector3 row)
+	{
+		GameObject guns = new GameObject("GUNS_SCROLL"), missiles = new GameObject("MISS_SCROLL");
+		return new[]
+		{
+			WeaponCard(guns, "G1", row + new Vector3(-4.5f, 0f, 0f), "MINIGUN", 200, 0, 10, new[] { 12, 15, 20 }, 0.2f, new[] { 0.18f, 0.16f, 0.14f }, true),
+			WeaponCard(guns, "G2", row + new Vector3(-2f, 0f, 0f), "VULCAN", 500, 2, 20, new[] { 24, 30, 40 }, 0.25f, new[] { 0.22f, 0.2f, 0.18f }, false),
+			WeaponCard(missiles, "M1", row + new Vector3(0.5f, 0f, 0f), "ROCKETS", 300, 0, 60, new[] { 70, 85, 100 }, 1f, new[] { 0.9f, 0.8f, 0.7f }, false),
+		};
+	}
+
+	static GameObject WeaponCard(GameObject scroll, string name, Vector3 position, string title, int price, int rank, int damage, int[] damageUp, float interval, float[] intervalUp, bool given)
+	{
+		GameObject card = Child(scroll, name);
+		card.transform.position = position;
+		AmmoButtonDATA data = card.AddComponent<AmmoButtonDATA_Component>().ExposedVariables;
+		data.GUN_NAME = title;
+		data.Price = price;
+		data.NEED_RANK = rank;
+		data.DAMAGE = damage;
+		data.DAMAGE_up = damageUp;
+		data.SHOOT_INTERVAL = interval;
+		data.SHOOT_INTERVAL_up = intervalUp;
+		data.BULLETS_COUNT = 1;
+		data.RELOAD_TIME = 1f;
+		data.VISUAL_PREFAB = name + "_BULLET";
+		data.DefaultGun = given;
+		return card;
+	}
+
+	/// <summary>BUTTON_CONTENT: a weapon card's look. The buy part (its button, price, the needed
+	/// rank panel with its text), the equip part, the upgrade part (its button, price and three
+	/// lit and three dark stars), the fully-upgraded mark, the name and the damage bar. The
+	/// buttons sit on the shop layer, three levels under the card, as the menu climbs up.</summary>
+	public static GameObject ButtonContent()
+	{
+		var root = new GameObject("BUTTON_CONTENT");
+		GameObject buy = Child(root, "BUY");
+		Button(buy, "BUY_BUTTON", ShopLayer, Vector3.zero);
+		Child(buy, "Back");
+		Label(buy, "PRICE").tag = "price";
+		Label(Child(buy, "NEED RANK"), "NEEDED RANK");
+		Button(Child(root, "EQUIP"), "EQUIP_BUTTON", ShopLayer, new Vector3(0f, -1.1f, 0f));
+		GameObject upgrade = Child(root, "UPGRADE");
+		Button(upgrade, "UPGRADE_BUTTON", ShopLayer, new Vector3(0f, 1.1f, 0f));
+		Label(upgrade, "PRICE").tag = "price";
+		for (int i = 1; i <= 3; i++) Child(upgrade, "STAR" + i).tag = "active";
+		for (int i = 1; i <= 3; i++) Child(upgrade, "STAR" + i + "_OFF").tag = "inactive";
+		Child(root, "UPGRADE_COMPLETE");
+		Label(root, "GUN_NAME");
+		Child(Child(root, "DAMAGE"), "damage");
+		return root;
+	}
+
+	static GameObject Label(GameObject parent, string name)
+	{
+		GameObject go = Child(parent, name);
+		go.AddComponent<UILabel>();
+		return go;
 	}
 
 	/// <summary>SETTINGS_WINDOW: the settings panel with its own camera, the sound level buttons

@@ -1,7 +1,7 @@
 // The start's table for a stage: the level "1_1" with its uScript master, the player data, the
-// scrolling follower with the player's zones, the in-game HUD on Camera3dGUI, the results screen and
-// the tutorial, and the Resources prefabs the stage's graphs spawn. Art is a blank placeholder (an
-// animation clip is a blank clip of one second).
+// player's helicopter, the scrolling follower with the player's zones, the in-game HUD on
+// Camera3dGUI, the results screen and the tutorial, and the Resources prefabs the stage's graphs
+// spawn. Art is a blank placeholder (an animation clip is a blank clip of one second).
 using UnityEngine;
 
 public static class Stage
@@ -29,8 +29,8 @@ public static class Stage
 		return zone;
 	}
 
-	/// <summary>The level "1_1", the first stage. The uScript master holds the scroller; the
-	/// player's helicopter and its controls join it in their own part.</summary>
+	/// <summary>The level "1_1", the first stage. The uScript master holds the scroller and the
+	/// player's controls.</summary>
 	public static void Build()
 	{
 		var master = new GameObject("_uScript");
@@ -39,7 +39,7 @@ public static class Stage
 		data.STAGE_NUMBER = 1;
 		data.Z_MissionStatistic = master;
 		data.DISTANCE_STAGE_COEF = new[] { 1f, 1f };
-		new GameObject("_PlayerControls");
+		Player(master);
 
 		// The follower the level scrolls; the player's zones ride ahead of it.
 		var follower = new GameObject("DEFAULT FOLOWER");
@@ -64,6 +64,35 @@ public static class Stage
 		tutorial.AddComponent<tut_main_Component>().TUT_BUY = buy;
 	}
 
+	/// <summary>The player (PlayerControls_Component on the master, which finds its parts by name):
+	/// "_PlayerControls", which the scroller moves, holding "Helic" (the body that is hit, with
+	/// "HelicGeom", where the equipped helicopter is spawned, the missiles' locator and the gun's
+	/// muzzle flash), the point it flies to, the air plane (layer 8) the touches are cast on, seen
+	/// by GameCamera from above and behind, the relative controls' markers and the revive point;
+	/// "_SystemObjects" with the weapon and impact sounds, and the bullets' container.</summary>
+	static void Player(GameObject master)
+	{
+		var player = new GameObject("_PlayerControls");
+		GameObject helic = Child(player, "Helic");
+		helic.AddComponent<BoxCollider>().size = new Vector3(10f, 4f, 10f);
+		helic.AddComponent<Rigidbody>().isKinematic = true;
+		Child(helic, "HelicGeom");
+		Child(helic, "_Rocket_locator");
+		Child(helic, "mgSplash").AddComponent<ParticleSystem>();
+		Child(player, "HelicMovePos");
+		GameObject air = Child(player, "air");
+		air.layer = 8;
+		air.AddComponent<BoxCollider>().size = new Vector3(1000f, 0.1f, 1000f);
+		GameObject camera = Child(Child(Child(player, "CameraContainer"), "CameraShakeContainer"), "GameCamera");
+		camera.transform.localPosition = new Vector3(0f, 100f, -60f);
+		camera.transform.localRotation = Quaternion.Euler(60f, 0f, 0f);
+		camera.AddComponent<Camera>();
+		foreach (string name in new[] { "_RELATIVE_TOUCH", "_RELATIVECONTROLSOFFSET", "_RELATIVEHELICOFFSET", "REVIVE_POS" }) Child(player, name);
+		new GameObject("_SystemObjects").AddComponent<_SOUND_COLLECTION_Component>();
+		new GameObject("BULLETS_CONTAINER");
+		master.AddComponent<PlayerControls_Component>();
+	}
+
 	/// <summary>Camera3dGUI, the HUD and its graph (INGAME_GUI_PREPARE_Component): its screen
 	/// layouts, the coin and score labels, the distance panel, the buy bar with its background,
 	/// the shop button, the pause menu with its buttons bar, the two control sets with their
@@ -75,6 +104,7 @@ public static class Stage
 		Child(hud, "PLAYERMONEY").AddComponent<UILabel>();
 		Child(hud, "PLAYERSCORES").AddComponent<UILabel>();
 		Child(hud, "distance").AddComponent<UIPanelAlpha>().alpha = 0f;
+		Child(hud, "HEALTH_PROGRESS").AddComponent<UISlicedSprite>();
 		Child(hud, "boost_BACKGROUND").AddComponent<UISprite>();
 		foreach (string name in new[] { "BUY_DRONES", "BUY_SATELLITE", "BUY_AIRSTRIKE", "BUY_ARTSTRIKE", "BUY_FLAYERS", "BUY_HEAL" })
 		{

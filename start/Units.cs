@@ -19,6 +19,27 @@ public static class Units
 		return root;
 	}
 
+	/// <summary>AirUnitCollider: the box a flying unit is hit on, with the damage it deals (set by
+	/// the unit) and its "spawner" child, which the unit takes under its animation container.</summary>
+	public static GameObject AirCollider()
+	{
+		var root = new GameObject("AirUnitCollider");
+		root.AddComponent<BoxCollider>().size = new Vector3(20f, 20f, 20f);
+		root.AddComponent<GlobalVariables_Component>();
+		Child(root, "spawner", "spawner");
+		return root;
+	}
+
+	/// <summary>KamikazyUnitCollider: the box a diving unit hits with, carrying the damage it deals
+	/// (set by the unit).</summary>
+	public static GameObject KamikazeCollider()
+	{
+		var root = new GameObject("KamikazyUnitCollider");
+		root.AddComponent<BoxCollider>().size = new Vector3(20f, 20f, 20f);
+		root.AddComponent<GlobalVariables_Component>();
+		return root;
+	}
+
 	/// <summary>UnitHP: the health bar over a unit; its "hp" child is scaled to the health left.</summary>
 	public static GameObject HealthBar()
 	{

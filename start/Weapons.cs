@@ -1,7 +1,7 @@
 // The start's table for the player's weapons: the boosts the in-run boost button spawns from
 // Resources "BOOSTS/<name>" (the name is the button's BOOST_PREFAB), each boost's graph on the
-// prefab with the parts it names, and the explosion the player's rockets spawn. Art is a blank
-// placeholder.
+// prefab with the parts it names, the explosion the player's rockets spawn, and the helicopters,
+// guns and missiles the player equips. Art is a blank placeholder.
 using UnityEngine;
 
 public static class Weapons
@@ -40,6 +40,53 @@ public static class Weapons
 		graph.PARTICLES = new[] { particles };
 		graph.triger = Child(root, "triger");
 		graph.triger.AddComponent<SphereCollider>().radius = 5f;
+		return root;
+	}
+
+	/// <summary>BOOSTS/DRONES: the two drones, each with its gun, that follow the drones' locator and
+	/// fire the second gun's bullets; their life time by upgrade level.</summary>
+	public static GameObject Drones()
+	{
+		var root = new GameObject("DRONES");
+		BOOST_DRONES_Component graph = root.AddComponent<BOOST_DRONES_Component>();
+		graph.UPGRADE_DATA = new float[] { 10f, 15f, 20f };
+		graph.GUN_SHOOT_INTERVAL = 0.2f;
+		graph.GUN_DAMAGE = 5;
+		graph.BULET_TYPE = "G2_BULLET";
+		graph.D_LOCATOR = Child(root, "D_LOCATOR");
+		graph.D1 = Child(root, "D1");
+		graph.G1 = Child(graph.D1, "G1");
+		graph.D2 = Child(root, "D2");
+		graph.G2 = Child(graph.D2, "G2");
+		return root;
+	}
+
+	/// <summary>A helicopter the player equips (Resources "H01"...): its health and engine sound,
+	/// and the slots the equipped gun and missile models are put on.</summary>
+	public static GameObject Helicopter(string name, int health)
+	{
+		var root = new GameObject(name);
+		root.AddComponent<GlobalVariables_Component>().Unit_Health = health;
+		root.AddComponent<AudioSource>();
+		Child(root, "gun slot").tag = "G_SLOT";
+		Child(root, "missile slot").tag = "M_SLOT";
+		return root;
+	}
+
+	/// <summary>A gun's shot ("G1_BULLET"...), which carries the damage it deals.</summary>
+	public static GameObject Bullet(string name)
+	{
+		var root = new GameObject(name);
+		root.AddComponent<GlobalVariables_Component>();
+		return root;
+	}
+
+	/// <summary>A gun's or missile's model ("G1_m", "M1_m"...) with the locator its shots leave
+	/// from, tagged G_LOCATOR or M_LOCATOR.</summary>
+	public static GameObject Model(string name, string locator)
+	{
+		var root = new GameObject(name);
+		Child(root, "locator").tag = locator;
 		return root;
 	}
 

@@ -11,8 +11,8 @@ public class uScript_Lerper
 	{
 		None, loop, pingPong,
 		none = None, once = None, Once = None, ONE_TIME = None, onlyOnce = None, Clamp = None,
-		Stop = None, TravelTo = None, TravelToAndStop = None,
-		Loop = loop, Wrap = loop, reset = loop
+		Stop = None, TravelTo = None, TravelToAndStop = None, reset = None,
+		Loop = loop, Wrap = loop
 	}
 
 	LoopType m_LoopType;

@@ -11,7 +11,7 @@ public class HudTests : Scene
 	{
 		Host.SetScreen(width, height);
 		Host.LoadFirstLevel("1_1");
-		m_Controls = uScript_MasterComponent.LatestMaster.AddComponent<PlayerControls_Component>();
+		m_Controls = uScript_MasterComponent.LatestMaster.GetComponent<PlayerControls_Component>();
 		Run(0.2f);
 	}
 

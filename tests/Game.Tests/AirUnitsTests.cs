@@ -1,0 +1,318 @@
+using System.Linq;
+using UnityEngine;
+using Xunit;
+
+public class AirUnitsTests : Scene
+{
+	readonly GameObject m_Helic;
+
+	public AirUnitsTests()
+	{
+		Host.LoadFirstLevel("fb_logout");
+		new GameObject("_PlayerDATA").AddComponent<_PlayerDATA_Component>();
+		new GameObject("GameCamera").AddComponent<Camera>();
+		m_Helic = new GameObject("Helic");
+		m_Helic.transform.position = new Vector3(100f, 0f, 0f);
+	}
+
+	static _PlayerDATA_Component Data { get { return GameObject.Find("_PlayerDATA").GetComponent<_PlayerDATA_Component>(); } }
+
+	static int Count(string name)
+	{
+		return Object.FindObjectsOfType<Transform>().Count(t => t.name == name);
+	}
+
+	static GameObject Child(GameObject parent, string name, string tag, Vector3 local)
+	{
+		var child = new GameObject(name) { tag = tag };
+		child.transform.parent = parent.transform;
+		child.transform.localPosition = local;
+		return child;
+	}
+
+	/// <summary>A shot that carries its damage, dropped onto a point.</summary>
+	static GameObject Shot(Vector3 at, int damage, string tag = "Untagged")
+	{
+		var shot = new GameObject("bullet") { tag = tag };
+		shot.transform.position = at;
+		shot.AddComponent<SphereCollider>().radius = 1f;
+		shot.AddComponent<Rigidbody>().useGravity = false;
+		shot.AddComponent<GlobalVariables_Component>().Damage = damage;
+		return shot;
+	}
+
+	/// <summary>A plane as a level holds it: its animated container with the body, the engine
+	/// trail and the gun's shoot locator.</summary>
+	static GameObject Plane(out GameObject container)
+	{
+		var plane = new GameObject("Plane");
+		container = Child(plane, "animationContainer", "animationContainer", Vector3.zero);
+		Child(container, "body", "mesh", Vector3.zero);
+		Child(container, "trail", "FX", Vector3.zero);
+		Child(container, "gun", "shootlocator", new Vector3(0f, 0f, 5f));
+		return plane;
+	}
+
+	/// <summary>The plane's graph, set up and left to sleep until the zone wakes it.</summary>
+	static Unit_Air_Component Sleeping(GameObject plane, System.Action<Unit_Air_Component> setup)
+	{
+		Unit_Air_Component graph = plane.AddComponent<Unit_Air_Component>();
+		setup(graph);
+		Run(0.2f);
+		return graph;
+	}
+
+	/// <summary>Notes whether an object is on the hit-flash layer (8) at some frame's update: the
+	/// flash's delay is a single frame, so the graph puts it back within the frame of the hit.
+	/// Made before the plane, it updates before the plane's graph.</summary>
+	class FlashWatch : MonoBehaviour
+	{
+		public GameObject Target;
+		public bool Flashed;
+		void Update() { if (Target != null && Target.layer == 8) Flashed = true; }
+	}
+
+	static GameObject HealthBar(GameObject container)
+	{
+		return container.transform.Find("UnitHP(Clone)").gameObject;
+	}
+
+	[Fact]
+	public void AWokenPlaneFliesOnTurnsToTheHelicopterAndFiresItsVolleyAtIt()
+	{
+		GameObject plane = Plane(out GameObject container);
+		Unit_Air_Component graph = Sleeping(plane, g => { g.Health = 30; g.BULETS_COUNT = 3; });
+		Assert.False(graph.enabled, "a plane sleeps until the zone wakes it");
+		Assert.Equal(1, Data.UNITS_TOTAL);
+		Assert.Equal(Vector3.zero, container.transform.position);
+		Assert.Equal(graph.DAMAGE, graph.UnitCollider.GetComponent<GlobalVariables_Component>().Damage);
+
+		graph.enabled = true;
+		Run(0.3f);
+		Assert.True(plane.transform.forward.x > 0.99f, "the plane turns to the helicopter");
+		Assert.True(container.transform.position.x > 20f, "it flies on along its heading");
+		Assert.Equal(0, Count("Rocket01_X1(Clone)"));
+
+		Run(0.6f);
+		Transform[] rockets = Object.FindObjectsOfType<Transform>().Where(t => t.name == "Rocket01_X1(Clone)").ToArray();
+		Assert.Equal(3, rockets.Length);
+		foreach (Transform rocket in rockets)
+		{
+			Assert.Equal(0f, rocket.position.y);
+			Assert.True(rocket.forward.x > 0.99f, "each rocket heads for the helicopter");
+		}
+		Run(1f);
+		Assert.Equal(3, Count("Rocket01_X1(Clone)"));
+	}
+
+	[Fact]
+	public void AHitTakesTheHittersDamageFlashesShowsTheBarAndAtZeroThePlaneExplodesDropsItsBonusAndScoresOnce()
+	{
+		FlashWatch watch = new GameObject("watch").AddComponent<FlashWatch>();
+		GameObject plane = Plane(out GameObject container);
+		Unit_Air_Component graph = Sleeping(plane, g => { g.Health = 30; g.Speed = 0f; g.uAir = true; });
+		graph.enabled = true;
+		Run(0.1f);
+		GameObject body = container.transform.Find("body").gameObject;
+		watch.Target = body;
+		Assert.False(HealthBar(container).activeSelf, "the bar is hidden until the first hit");
+
+		GameObject shot = Shot(graph.UnitCollider.transform.position, 10);
+		Run(0.05f);
+		Assert.Equal(20, graph.Health);
+		Assert.True(watch.Flashed, "the body flashes on the hit layer");
+		Assert.True(HealthBar(container).activeSelf);
+		Assert.Equal(2f / 3f, HealthBar(container).transform.Find("bar").localScale.x, 3);
+		Assert.Equal(0, body.layer);
+		Object.Destroy(shot);
+		Run(0.2f);
+
+		Shot(graph.UnitCollider.transform.position, 25);
+		Run(1f);
+		Assert.True(plane == null, "the plane is gone");
+		Assert.NotEqual(0, Count("ExplosionBig(Clone)"));
+		Assert.Equal(3, Count("Points(Clone)"));
+		Assert.Equal(300, Data.SCORES);
+		Assert.Equal(1, Data.UNITS_KILLED);
+		Assert.Equal(1, Data.zUNITSKILLED_AIR);
+		Assert.Equal(0, Data.zUNITSKILLED_GROUND);
+	}
+
+	[Fact]
+	public void APlaneSpawnedByAWaveIsAwakeAtOnce()
+	{
+		GameObject plane = Plane(out GameObject container);
+		Unit_Air_Component graph = Sleeping(plane, g => { g.Health = 30; g.Spawned = true; });
+		Assert.True(graph.enabled);
+		Assert.True(container.transform.position.magnitude > 1f, "it is already flying");
+	}
+
+	[Fact]
+	public void TheRammingHelicopterDestroysThePlaneWhateverItsHealth()
+	{
+		GameObject plane = Plane(out GameObject container);
+		Unit_Air_Component graph = Sleeping(plane, g => { g.Health = 1000; g.Speed = 0f; g.uAir = true; });
+		graph.enabled = true;
+		Run(0.1f);
+
+		Shot(graph.UnitCollider.transform.position, 0, "Player");
+		Run(1f);
+		Assert.True(plane == null);
+		Assert.Equal(1000, graph.Health);
+		Assert.Equal(1, Data.UNITS_KILLED);
+		Assert.Equal(10000, Data.SCORES);
+	}
+
+	[Fact]
+	public void APlaneReachingTheDeactivationZoneIsRemovedWithoutExplosionBonusOrScore()
+	{
+		var zone = Shot(new Vector3(0f, 0f, 500f), 0);
+		zone.name = "DEACTIVATION_ZONE";
+		GameObject plane = Plane(out GameObject container);
+		Unit_Air_Component graph = Sleeping(plane, g => { g.Health = 30; g.Speed = 0f; });
+		graph.enabled = true;
+		Run(0.1f);
+
+		zone.transform.position = graph.UnitCollider.transform.position;
+		Run(1f);
+		Assert.True(plane == null);
+		Assert.Equal(30, graph.Health);
+		Assert.Equal(0, Count("ExplosionBig(Clone)"));
+		Assert.Equal(0, Count("Points(Clone)"));
+		Assert.Equal(0, Data.UNITS_KILLED);
+		Assert.Equal(0, Data.SCORES);
+	}
+
+	[Fact]
+	public void AtHalfHealthThePlaneSmokesOnceHoweverOftenItIsHitAfter()
+	{
+		GameObject plane = Plane(out GameObject container);
+		Unit_Air_Component graph = Sleeping(plane, g => { g.Health = 100; g.Speed = 0f; });
+		graph.enabled = true;
+		Run(0.1f);
+
+		foreach (int damage in new[] { 40, 20, 20 })
+		{
+			GameObject shot = Shot(graph.UnitCollider.transform.position, damage);
+			Run(0.05f);
+			Assert.Equal(damage == 40 ? 0 : 1, Count("UnitDamagedFX(Clone)"));
+			Object.Destroy(shot);
+			Run(0.1f);
+		}
+		Assert.Equal(20, graph.Health);
+	}
+
+	[Fact]
+	public void AWaterUnitsKillIsCountedButInNoKillType()
+	{
+		GameObject plane = Plane(out GameObject container);
+		Unit_Air_Component graph = Sleeping(plane, g => { g.Health = 10; g.Speed = 0f; g.uWater = true; });
+		graph.enabled = true;
+		Run(0.1f);
+
+		Shot(graph.UnitCollider.transform.position, 10);
+		Run(1f);
+		Assert.Equal(1, Data.UNITS_KILLED);
+		Assert.Equal(100, Data.SCORES);
+		Assert.Equal(0, Data.zUNITSKILLED_WATER + Data.zUNITSKILLED_AIR + Data.zUNITSKILLED_GROUND);
+	}
+
+	/// <summary>A helicopter as a level holds it: its rotor ("vint") and its animated container
+	/// (with the clip it plays when it acts) holding the body and the gun's shoot locator.</summary>
+	static GameObject Helicopter(GameObject parent, out GameObject container)
+	{
+		var heli = new GameObject("Heli");
+		if (parent != null) heli.transform.parent = parent.transform;
+		Child(heli, "vint", "Untagged", Vector3.up);
+		container = Child(heli, "animationContainer", "animationContainer", Vector3.zero);
+		container.AddComponent<Animation>().AddClip(new AnimationClip { name = "h_st_1", length = 1f }, "h_st_1");
+		Child(container, "body", "mesh", Vector3.zero);
+		Child(container, "gun", "shootlocator", new Vector3(0f, 0f, 5f));
+		return heli;
+	}
+
+	[Fact]
+	public void AWokenHelicopterFliesInSlowsToAHoverAndOnItsActSignalFiresARocketEveryShootInterval()
+	{
+		GameObject heli = Helicopter(null, out GameObject container);
+		Unit_Helicopter_Component graph = heli.AddComponent<Unit_Helicopter_Component>();
+		graph.SHOOT_INTERVAL = 1f;
+		Run(0.2f);
+		Assert.False(graph.enabled, "a helicopter sleeps until the zone wakes it");
+		Assert.Equal(1, Data.UNITS_TOTAL);
+		Vector3 parked = heli.transform.position;
+		Run(0.5f);
+		Assert.Equal(parked, heli.transform.position);
+
+		graph.enabled = true;
+		Quaternion rotor = heli.transform.Find("vint").localRotation;
+		Run(3f);
+		Assert.NotEqual(rotor, heli.transform.Find("vint").localRotation);
+		Assert.InRange(heli.transform.position.z - parked.z, 30f, 80f);
+		Assert.InRange(graph.Speed, 0f, 1f);
+		Assert.Equal(0, Count("Rocket01_X1(Clone)"));
+
+		heli.SendMessage("ReceiveSignal", "A");
+		Run(0.5f);
+		Assert.True(container.GetComponent<Animation>().IsPlaying("h_st_1"));
+		Assert.Equal(0, Count("Rocket01_X1(Clone)"));
+		Run(0.6f);
+		Assert.Equal(1, Count("Rocket01_X1(Clone)"));
+		Run(1f);
+		Assert.Equal(2, Count("Rocket01_X1(Clone)"));
+	}
+
+	[Fact]
+	public void AHelicopterFlyingIntoTheActionZoneSignalsItselfToAct()
+	{
+		var zone = new GameObject("ACTION_ZONE");
+		zone.transform.position = new Vector3(0f, 0f, 40f);
+		zone.AddComponent<BoxCollider>().isTrigger = true;
+		zone.AddComponent<Rigidbody>().isKinematic = true;
+		GameObject heli = Helicopter(null, out GameObject container);
+		Unit_Helicopter_Component graph = heli.AddComponent<Unit_Helicopter_Component>();
+		Run(0.2f);
+		graph.enabled = true;
+
+		Run(1f);
+		Assert.True(container.GetComponent<Animation>().IsPlaying("h_st_1"));
+	}
+
+	[Fact]
+	public void AHelicopterOfAWaveIsAwakeAtOnce()
+	{
+		GameObject heli = Helicopter(new GameObject("Wave_2"), out GameObject container);
+		Unit_Helicopter_Component graph = heli.AddComponent<Unit_Helicopter_Component>();
+		Run(0.5f);
+		Assert.True(graph.enabled);
+		Assert.True(heli.transform.position.z > 10f, "it is already flying in");
+	}
+
+	[Fact]
+	public void AHitHelicopterLosesTheHittersDamageAndAtZeroExplodesDropsItsBonusAndScoresOneAirKill()
+	{
+		GameObject heli = Helicopter(new GameObject("Wave_1"), out GameObject container);
+		Unit_Helicopter_Component graph = heli.AddComponent<Unit_Helicopter_Component>();
+		graph.Health = 30;
+		graph.Speed = 0f;
+		Run(0.2f);
+		GameObject body = container.transform.Find("body").gameObject;
+
+		GameObject shot = Shot(graph.UnitCollider.transform.position, 10);
+		Run(0.02f);
+		Assert.Equal(20, graph.Health);
+		Assert.Equal(8, body.layer);
+		Object.Destroy(shot);
+		Run(0.2f);
+		Assert.Equal(0, body.layer);
+
+		Shot(graph.UnitCollider.transform.position, 25);
+		Run(1.5f);
+		Assert.True(heli == null, "the helicopter is gone");
+		Assert.NotEqual(0, Count("ExplosionBig(Clone)"));
+		Assert.Equal(1, Count("Points(Clone)"));
+		Assert.Equal(300, Data.SCORES);
+		Assert.Equal(1, Data.UNITS_KILLED);
+		Assert.Equal(1, Data.zUNITSKILLED_AIR);
+	}
+}

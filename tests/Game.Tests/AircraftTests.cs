@@ -1,0 +1,164 @@
+using UnityEngine;
+using Xunit;
+
+/// <summary>The fighters UNIT_H03 and UNIT_H04, each through its component with frames advanced.</summary>
+public class AircraftTests : Scene
+{
+	readonly _PlayerDATA_Component m_Data;
+
+	public AircraftTests()
+	{
+		Host.LoadFirstLevel("fb_logout");
+		m_Data = new GameObject("_PlayerDATA").AddComponent<_PlayerDATA_Component>();
+	}
+
+	static GameObject Child(GameObject parent, string name, string tag = "Untagged")
+	{
+		var child = new GameObject(name) { tag = tag };
+		child.transform.parent = parent.transform;
+		child.transform.localPosition = Vector3.zero;
+		return child;
+	}
+
+	static int Count(string name)
+	{
+		return System.Array.FindAll(Object.FindObjectsOfType<Transform>(), t => t.name == name).Length;
+	}
+
+	/// <summary>A shot that carries its damage, dropped onto a point and gone again.</summary>
+	static void Hit(Vector3 at, int damage)
+	{
+		var shot = new GameObject("bullet");
+		shot.transform.position = at;
+		shot.AddComponent<BoxCollider>();
+		shot.AddComponent<Rigidbody>().useGravity = false;
+		shot.AddComponent<GlobalVariables_Component>().Damage = damage;
+		Run(0.1f);
+		Object.Destroy(shot);
+		Run(0.1f);
+	}
+
+	static UNIT_H03_Component H03()
+	{
+		var unit = new GameObject("H03");
+		UNIT_H03_Component h03 = unit.AddComponent<UNIT_H03_Component>();
+		h03.Z_MESH = Child(unit, "mesh", "mesh");
+		h03.Z_COLLIDER = Child(unit, "collider", "enemy");
+		h03.Z_COLLIDER.AddComponent<BoxCollider>();
+		h03.BULLET_TYPE = "Bullet01";
+		h03.HEALTH = 20;
+		return h03;
+	}
+
+	[Fact]
+	public void AFighterFliesInFiresItsBurstsAndLeaves()
+	{
+		GameObject unit = H03().gameObject;
+		Run(0.1f);
+		Assert.True(unit.transform.position.z < -90f, "it starts SHOW_DISTANCE short of its place");
+		Run(3f);
+		Assert.Equal(0f, unit.transform.position.z, 1);
+		Run(2f);
+		Assert.True(Mathf.Abs(unit.transform.position.x) > 50f, "it slides to one side");
+		Assert.True(Count("Bullet01(Clone)") >= 2, "it fires its bursts");
+		Run(10f);
+		Assert.True(unit == null, "it has left");
+		Assert.Equal(0, Count("ExplosionBig(Clone)"));
+		Assert.Equal(0, m_Data.SCORES);
+	}
+
+	[Fact]
+	public void AFighterToldNotToShootFliesItsSlidesWithoutFiring()
+	{
+		UNIT_H03_Component h03 = H03();
+		h03.dontShoot = true;
+		Run(6f);
+		Assert.True(Mathf.Abs(h03.transform.position.x) > 50f, "it slides to one side");
+		Assert.Equal(0, Count("Bullet01(Clone)"));
+	}
+
+	[Fact]
+	public void AHitFighterLosesTheHittersDamageAndAtZeroExplodesDropsItsBonusAndScoresOnce()
+	{
+		UNIT_H03_Component h03 = H03();
+		GameObject unit = h03.gameObject;
+		Run(3.5f);
+		Hit(h03.Z_COLLIDER.transform.position, 5);
+		Assert.Equal(15, h03.HEALTH);
+		Assert.Equal(0, Count("ExplosionBig(Clone)"));
+		Hit(h03.Z_COLLIDER.transform.position, 25);
+		Run(1f);
+		Assert.True(unit == null, "the unit is gone");
+		Assert.Equal(1, Count("ExplosionBig(Clone)"));
+		Assert.Equal(3, Count("Points(Clone)"));
+		Assert.Equal(200, m_Data.SCORES);
+		Assert.Equal(1, m_Data.UNITS_KILLED);
+		Assert.Equal(1, m_Data.UNITS_TOTAL);
+		Assert.Equal(1, m_Data.zUNITSKILLED_AIR);
+	}
+
+	/// <summary>An H04 with its gun (and the gun's shoot locator) and its two gears.</summary>
+	static UNIT_H04_Component H04()
+	{
+		var unit = new GameObject("H04");
+		UNIT_H04_Component h04 = unit.AddComponent<UNIT_H04_Component>();
+		h04.Z_MESH = Child(unit, "mesh", "mesh");
+		h04.Z_GUN = Child(h04.Z_MESH, "gun");
+		Child(h04.Z_GUN, "locator", "shootlocator");
+		h04.Z_GEAR1 = Child(h04.Z_MESH, "gear1");
+		h04.Z_GEAR2 = Child(h04.Z_MESH, "gear2");
+		h04.Z_COLLIDER = Child(unit, "collider", "enemy");
+		h04.Z_COLLIDER.AddComponent<BoxCollider>();
+		h04.BULLET_TYPE = "Bullet01";
+		h04.BULLET_TYPE_2 = "Bullet02";
+		h04.BULLETS_COUNT = 3;
+		h04.HEALTH = 30;
+		h04.RELOAD_TIME = 1f;
+		h04.uGround = true;
+		return h04;
+	}
+
+	[Fact]
+	public void AGearedFighterFliesInWithItsGearsUpFiresItsBurstsAndLeaves()
+	{
+		UNIT_H04_Component h04 = H04();
+		GameObject unit = h04.gameObject;
+		Run(0.1f);
+		Assert.True(unit.transform.position.z < -70f, "it starts SHOW_OFFSET short of its place");
+		Run(2.5f);
+		Assert.Equal(0f, unit.transform.position.z, 1);
+		Assert.True(Quaternion.Angle(Quaternion.identity, h04.Z_GEAR1.transform.localRotation) < 1f, "its gears are up");
+		Run(2f);
+		Assert.True(Count("Bullet01(Clone)") >= 3, "it fires its bursts");
+		Run(10f);
+		Assert.True(unit == null, "it has left");
+		Assert.Equal(0, Count("ExplosionBig(Clone)"));
+	}
+
+	[Fact]
+	public void WithItsFirstBulletTypeBlockedTheFighterFiresTheSecondFromItsGun()
+	{
+		UNIT_H04_Component h04 = H04();
+		h04.BLOCK_SHOOT_TYPE1 = true;
+		Run(4f);
+		Assert.Equal(0, Count("Bullet01(Clone)"));
+		Assert.True(Count("Bullet02(Clone)") >= 3, "the gun fires the second type");
+	}
+
+	[Fact]
+	public void AHitGroundFighterAtZeroExplodesDropsItsBonusAndCountsAGroundKillOnce()
+	{
+		UNIT_H04_Component h04 = H04();
+		Run(3f);
+		Hit(h04.Z_COLLIDER.transform.position, 10);
+		Assert.Equal(20, h04.HEALTH);
+		Hit(h04.Z_COLLIDER.transform.position, 20);
+		Run(1f);
+		Assert.True(h04.gameObject == null, "the unit is gone");
+		Assert.Equal(1, Count("ExplosionBig(Clone)"));
+		Assert.Equal(3, Count("Points(Clone)"));
+		Assert.Equal(300, m_Data.SCORES);
+		Assert.Equal(1, m_Data.zUNITSKILLED_GROUND);
+		Assert.Equal(0, m_Data.zUNITSKILLED_AIR);
+	}
+}

@@ -1,0 +1,247 @@
+using UnityEngine;
+using Xunit;
+
+/// <summary>The path-driving car and the three-gun unit, through their components.</summary>
+public class CarAndGunsTests : Scene
+{
+	readonly _PlayerDATA_Component m_Data;
+
+	public CarAndGunsTests()
+	{
+		Host.LoadFirstLevel("fb_logout");
+		m_Data = new GameObject("_PlayerDATA").AddComponent<_PlayerDATA_Component>();
+		new GameObject("GameCamera").AddComponent<Camera>().transform.position = new Vector3(0f, 30f, 0f);
+		var plane = new GameObject("aim plane") { layer = 8 };
+		plane.transform.position = new Vector3(0f, 10f, 0f);
+		plane.transform.localScale = new Vector3(400f, 1f, 400f);
+		plane.AddComponent<BoxCollider>();
+		new GameObject("BULLETS_CONTAINER");
+		new GameObject("_MG_locator").transform.position = new Vector3(0f, 10f, 20f);
+		new GameObject("Helic").transform.position = new Vector3(0f, 10f, 20f);
+	}
+
+	static GameObject Child(GameObject parent, string name, string tag = "Untagged")
+	{
+		var child = new GameObject(name) { tag = tag };
+		child.transform.parent = parent.transform;
+		child.transform.localPosition = Vector3.zero;
+		return child;
+	}
+
+	static int Count(string name)
+	{
+		return System.Array.FindAll(Object.FindObjectsOfType<Transform>(), t => t.name == name).Length;
+	}
+
+	/// <summary>Something that carries its damage (or only its name), dropped onto a point.</summary>
+	static GameObject Drop(string name, Vector3 at, int damage)
+	{
+		var shot = new GameObject(name);
+		shot.transform.position = at;
+		shot.AddComponent<BoxCollider>();
+		shot.AddComponent<Rigidbody>().useGravity = false;
+		shot.AddComponent<GlobalVariables_Component>().Damage = damage;
+		return shot;
+	}
+
+	static void Hit(GameObject body, int damage)
+	{
+		GameObject shot = Drop("bullet", body.transform.position, damage);
+		Run(0.1f);
+		Object.Destroy(shot);
+		Run(0.1f);
+	}
+
+	/// <summary>A car with a mesh, a hit collider, a shoot locator and a 100-unit path ahead.</summary>
+	static Unit_CAR_Component Car(out GameObject body, out GameObject mesh)
+	{
+		var car = new GameObject("car");
+		mesh = Child(car, "mesh", "mesh");
+		body = Child(car, "collider", "enemy");
+		body.AddComponent<BoxCollider>();
+		Child(car, "locator", "shootlocator");
+		Child(car, "smoke", "FX");
+		GameObject path = Child(car, "path", "waypoint");
+		Transform start = Child(path, "wp0").transform;
+		Transform end = Child(path, "wp1").transform;
+		end.localPosition = new Vector3(0f, 0f, 100f);
+		PathManager manager = path.AddComponent<PathManager>();
+		manager.waypoints = new[] { start, end };
+		hoMove move = car.AddComponent<hoMove>();
+		move.pathContainer = manager;
+		move.onStart = true;
+		move.enabled = false;
+		Unit_CAR_Component graph = car.AddComponent<Unit_CAR_Component>();
+		graph.Health = 20;
+		graph.Bullet_Type = "Bullet01";
+		graph.BulletsDelay = 0.1f;
+		graph.ShootDelay = 2f;
+		graph.uGround = true;
+		return graph;
+	}
+
+	[Fact]
+	public void ACarWokenDrivesItsPathFiresItsBurstsFlashesOnAHitAndAtZeroExplodesDropsItsBonusAndScoresOnce()
+	{
+		GameObject body, mesh;
+		Unit_CAR_Component car = Car(out body, out mesh);
+		Run(0.5f);
+		Assert.Equal(1, m_Data.UNITS_TOTAL);
+		Assert.Equal(0f, car.transform.position.z, 3);
+		Assert.Equal(0, Count("Bullet01(Clone)"));
+
+		car.gameObject.SendMessage("ReceiveSignal", "A");
+		Run(1f);
+		Assert.InRange(car.transform.position.z, 2f, 5f);
+		Assert.Equal(3, Count("Bullet01(Clone)"));
+		Transform bullet = GameObject.Find("BULLETS_CONTAINER").transform.GetChild(0);
+		Assert.Equal(9.5f, bullet.position.y, 3);
+		Run(2.1f);
+		Assert.Equal(5, Count("Bullet01(Clone)"));
+
+		GameObject smoke = car.transform.Find("smoke").gameObject;
+		Assert.False(smoke.activeSelf, "no smoke while whole");
+		GameObject shot = Drop("bullet", body.transform.position, 12);
+		Run(0.03f);
+		Assert.Equal(8, mesh.layer);
+		Run(0.1f);
+		Assert.Equal(0, mesh.layer);
+		Assert.Equal(8, car.Health);
+		Transform bar = car.transform.Find("UnitHP(Clone)/bar");
+		Assert.Equal(10, bar.gameObject.layer);
+		Assert.Equal(0.4f, bar.localScale.x, 3);
+		Assert.True(smoke.activeSelf, "it smokes at half health");
+		Object.Destroy(shot);
+		Run(0.1f);
+
+		Hit(body, 8);
+		Run(0.5f);
+		Assert.True(car == null, "the car is gone");
+		Assert.Equal(1, Count("ExplosionBig(Clone)"));
+		Assert.Equal(3, Count("Points(Clone)"));
+		Assert.Equal(20, m_Data.SCORES);
+		Assert.Equal(1, m_Data.UNITS_KILLED);
+		Assert.Equal(1, m_Data.zUNITSKILLED_GROUND);
+		Assert.Equal(0, m_Data.zUNITSKILLED_AIR);
+	}
+
+	[Fact]
+	public void ASpawnedCarDrivesAtOnceAndFiresAfterItsSpawnDelay()
+	{
+		GameObject body, mesh;
+		Unit_CAR_Component car = Car(out body, out mesh);
+		car.SPAWNED = true;
+		car.SPAWNED_SHOOT_DELAY = 1f;
+		Run(0.9f);
+		Assert.True(car.transform.position.z > 1f, "it drives without being woken");
+		Assert.Equal(0, Count("Bullet01(Clone)"));
+		Run(0.5f);
+		Assert.Equal(3, Count("Bullet01(Clone)"));
+	}
+
+	[Fact]
+	public void ACarWithASecondGunFiredFirstFiresItsSecondBurstBeforeTheMainOne()
+	{
+		GameObject body, mesh;
+		Unit_CAR_Component car = Car(out body, out mesh);
+		car.sec = true;
+		car.sec_Bullet_Type = "Rocket01";
+		car.secShootLocator = Child(car.gameObject, "second locator");
+		Run(0.5f);
+		car.gameObject.SendMessage("ReceiveSignal", "A");
+		Run(0.3f);
+		Assert.Equal(2, Count("Rocket01(Clone)"));
+		Assert.Equal(0, Count("Bullet01(Clone)"));
+		Run(0.7f);
+		Assert.Equal(3, Count("Rocket01(Clone)"));
+		Assert.Equal(3, Count("Bullet01(Clone)"));
+	}
+
+	[Fact]
+	public void TheDeactivationZoneRemovesACarWithoutScoreOrBonus()
+	{
+		GameObject zone = Drop("DEACTIVATION_ZONE", new Vector3(0f, 0f, -50f), 0);
+		GameObject body, mesh;
+		Unit_CAR_Component car = Car(out body, out mesh);
+		Run(0.5f);
+		zone.transform.position = body.transform.position;
+		Run(0.5f);
+		Assert.True(car == null, "the car is gone");
+		Assert.Equal(0, Count("ExplosionBig(Clone)"));
+		Assert.Equal(0, Count("Points(Clone)"));
+		Assert.Equal(0, m_Data.SCORES);
+		Assert.Equal(0, m_Data.UNITS_KILLED);
+	}
+
+	/// <summary>A three-gun unit: guns "gun1".."gun3" in a row, each with its hit box, muzzle and
+	/// "BIGcANON" barrel; it plays only S6 (all three guns turn to the helicopter and fire).</summary>
+	static Unit_3Guns_Component Guns(out GameObject[] guns)
+	{
+		var unit = new GameObject("3guns");
+		guns = new GameObject[3];
+		for (int i = 0; i < 3; i++)
+		{
+			guns[i] = Child(unit, "gun" + (i + 1));
+			guns[i].transform.localPosition = new Vector3(10f * (i - 1), 0f, 0f);
+			Child(guns[i], "hit", "enemy").AddComponent<BoxCollider>();
+			Child(guns[i], "muzzle", "shootlocator");
+			Child(guns[i], "BIGcANON");
+		}
+		Unit_3Guns_Component graph = unit.AddComponent<Unit_3Guns_Component>();
+		graph.G1_Health = 10;
+		graph.G2_Health = 10;
+		graph.G3_Health = 10;
+		graph.BULLET_TYPE = "Bullet01";
+		graph.FIRST_SHOOT_INTERVAL = 0.5f;
+		graph.SHOOT_INTERVAL = 0.5f;
+		graph.SHOOT_ORDER = new[] { "S6" };
+		graph.uGround = true;
+		return graph;
+	}
+
+	[Fact]
+	public void AThreeGunUnitWokenTurnsItsGunsToTheHelicopterFiresAllThreeAndEachGunDiesAndScoresOnItsOwn()
+	{
+		UILabel money = new GameObject("PLAYERMONEY").AddComponent<UILabel>();
+		GameObject[] guns;
+		Unit_3Guns_Component unit = Guns(out guns);
+		Run(0.5f);
+		Assert.False(unit.enabled, "it waits switched off");
+		Assert.Equal(3, m_Data.UNITS_TOTAL);
+
+		unit.enabled = true;
+		unit.gameObject.SendMessage("ReceiveSignal", "AWAKE");
+		Run(0.9f);
+		foreach (GameObject gun in guns)
+		{
+			Vector3 to = new Vector3(0f, 10f, 20f) - gun.transform.position;
+			to.y = 0f;
+			Assert.True(Vector3.Angle(gun.transform.forward, to) < 1f, gun.name + " faces the helicopter");
+		}
+		Assert.Equal(2, Count("Bullet01(Clone)"));
+		Run(1f);
+		Assert.Equal(6, Count("Bullet01(Clone)"));
+
+		GameObject body = guns[1].transform.Find("hit").gameObject;
+		GameObject shot = Drop("bullet", body.transform.position, 4);
+		Run(0.03f);
+		Assert.Equal(8, guns[1].layer);
+		Run(0.1f);
+		Assert.Equal(0, guns[1].layer);
+		Assert.Equal(6, unit.G2_Health);
+		Assert.Equal(0.6f, guns[1].transform.Find("UnitHP(Clone)/bar").localScale.x, 3);
+		Object.Destroy(shot);
+		Run(0.1f);
+
+		Hit(body, 6);
+		Run(0.5f);
+		Assert.False(guns[1].activeSelf, "the dead gun is hidden");
+		Assert.True(guns[0].activeSelf && guns[2].activeSelf, "the others stand");
+		Assert.Equal(1, Count("ExplosionBig(Clone)"));
+		Assert.Equal(3, Count("Points(Clone)"));
+		Assert.Equal(10, m_Data.SCORES);
+		Assert.Equal("10", money.text);
+		Assert.Equal(1, m_Data.UNITS_KILLED);
+		Assert.Equal(1, m_Data.zUNITSKILLED_GROUND);
+	}
+}
