@@ -715,14 +715,37 @@ public partial class AmmoButtonDATA : uScriptLogic
    {
       logic_uScriptAct_SendSignal_uScriptAct_SendSignal_138.SendSignal( logic_uScriptAct_SendSignal_objectToSignal_138, logic_uScriptAct_SendSignal_signalName_138 );
    }
+   /// <summary>
+   /// After the star loop's read (node 223): the loop leaves local_index one past the last lit
+   /// star, so the stats are read again for the level (node 242).
+   /// </summary>
    void Relay_SendSignal_241()
    {
       logic_uScriptAct_SendSignal_uScriptAct_SendSignal_241.SendSignal( logic_uScriptAct_SendSignal_objectToSignal_241, logic_uScriptAct_SendSignal_signalName_241 );
+      if ( logic_uScriptAct_SendSignal_uScriptAct_SendSignal_241.Out == true )
+      {
+         Relay_In_242();
+      }
+   }
+   /// <summary>
+   /// A loaded level's stats are entry level - 1 (B_242) of the upgrade lists, as an upgrade reads
+   /// them (node 72): local_index is set so, and the upgrade's read follows (node 212; an
+   /// equipped card saves them again).
+   /// </summary>
+   void Relay_In_242()
+   {
+      logic_uScriptAct_SubtractInt_A_242 = Upgrade_level;
+      logic_uScriptAct_SubtractInt_uScriptAct_SubtractInt_242.In( logic_uScriptAct_SubtractInt_A_242, logic_uScriptAct_SubtractInt_B_242, out logic_uScriptAct_SubtractInt_IntResult_242, out logic_uScriptAct_SubtractInt_FloatResult_242 );
+      local_index_System_Int32 = logic_uScriptAct_SubtractInt_IntResult_242;
+      if ( logic_uScriptAct_SubtractInt_uScriptAct_SubtractInt_242.Out == true )
+      {
+         Relay_In_212();
+      }
    }
    /// <summary>
    /// The level has reached the top (3, B_114): the card is fully upgraded (node 118; its stars go
-   /// with the upgrade part, so no star loop runs) and goes on to its equipped and bought state
-   /// (node 463), as a lower level does after its stars.
+   /// with the upgrade part, so no star loop runs), goes on to its equipped and bought state
+   /// (node 463), as a lower level does after its stars, and reads its top level's stats (node 242).
    /// </summary>
    void Relay_True_115()
    {
@@ -732,6 +755,7 @@ public partial class AmmoButtonDATA : uScriptLogic
       {
          Relay_In_118();
          Relay_In_463();
+         Relay_In_242();
       }
    }
    /// <summary>

@@ -1690,7 +1690,7 @@ public partial class FINAL_STATISTIC : uScriptLogic
 
     /// <summary>
     /// After the results screen is switched on or off: only an ended stage goes on, to its win or
-    /// lose panel (516).
+    /// lose panel (516) and to its mission cards' check of the run (17).
     /// </summary>
     void Relay_In_649()
     {
@@ -1700,6 +1700,70 @@ public partial class FINAL_STATISTIC : uScriptLogic
         if (test_0)
         {
             Relay_In_516();
+            Relay_In_17();
+        }
+    }
+
+    /// <summary>
+    /// The mission window's task slots (taskSlots on Z_Chalanges' CHALANGES_Component).
+    /// </summary>
+    GameObject[] property_taskSlots_Detox_ScriptEditor_Parameter_taskSlots_242_Get_Refresh()
+    {
+        CHALANGES_Component component = Z_Chalanges.GetComponent<CHALANGES_Component>();
+        if (null != component)
+        {
+            return component.taskSlots;
+        }
+        return new GameObject[0];
+    }
+
+    /// <summary>
+    /// One task slot a step (local_19): its card (18) is sent "STAT CHECK" (16), then the next slot.
+    /// </summary>
+    void Relay_In_17()
+    {
+        logic_uScriptAct_ForEachListGameObject_GameObjectList_17 = property_taskSlots_Detox_ScriptEditor_Parameter_taskSlots_242_Get_Refresh();
+        logic_uScriptAct_ForEachListGameObject_uScriptAct_ForEachListGameObject_17.In(logic_uScriptAct_ForEachListGameObject_GameObjectList_17, out logic_uScriptAct_ForEachListGameObject_go_17, out logic_uScriptAct_ForEachListGameObject_currentIndex_17);
+        local_19_UnityEngine_GameObject = logic_uScriptAct_ForEachListGameObject_go_17;
+        if (local_19_UnityEngine_GameObject_previous != local_19_UnityEngine_GameObject || false == m_RegisteredForEvents)
+        {
+            local_19_UnityEngine_GameObject_previous = local_19_UnityEngine_GameObject;
+        }
+        if (logic_uScriptAct_ForEachListGameObject_uScriptAct_ForEachListGameObject_17.Iteration)
+        {
+            Relay_In_18();
+        }
+    }
+
+    /// <summary>
+    /// The slot's card is its first child (local_20); an empty slot goes on to the next.
+    /// </summary>
+    void Relay_In_18()
+    {
+        logic_uScriptAct_GetAllChildren_Target_18 = local_19_UnityEngine_GameObject;
+        logic_uScriptAct_GetAllChildren_uScriptAct_GetAllChildren_18.In(logic_uScriptAct_GetAllChildren_Target_18, logic_uScriptAct_GetAllChildren_recursive_18, out logic_uScriptAct_GetAllChildren_FirstChild_18, out logic_uScriptAct_GetAllChildren_Children_18, out logic_uScriptAct_GetAllChildren_ChildrenCount_18);
+        local_20_UnityEngine_GameObject = logic_uScriptAct_GetAllChildren_FirstChild_18;
+        if (local_20_UnityEngine_GameObject_previous != local_20_UnityEngine_GameObject || false == m_RegisteredForEvents)
+        {
+            local_20_UnityEngine_GameObject_previous = local_20_UnityEngine_GameObject;
+        }
+        if (logic_uScriptAct_GetAllChildren_uScriptAct_GetAllChildren_18.ChildrenFound)
+        {
+            Relay_SendSignal_16();
+        }
+        if (logic_uScriptAct_GetAllChildren_uScriptAct_GetAllChildren_18.ChildrenNotFound)
+        {
+            Relay_In_17();
+        }
+    }
+
+    void Relay_SendSignal_16()
+    {
+        logic_uScriptAct_SendSignal_objectToSignal_16 = local_20_UnityEngine_GameObject;
+        logic_uScriptAct_SendSignal_uScriptAct_SendSignal_16.SendSignal(logic_uScriptAct_SendSignal_objectToSignal_16, logic_uScriptAct_SendSignal_signalName_16);
+        if (logic_uScriptAct_SendSignal_uScriptAct_SendSignal_16.Out)
+        {
+            Relay_In_17();
         }
     }
 

@@ -1031,7 +1031,9 @@ public partial class PlayerControls : uScriptLogic
    }
 
    /// <summary>
-   /// Health spent (Relay_In_429): damage is blocked from now on, and the helicopter explodes.
+   /// Health spent (Relay_In_429): damage is blocked from now on, the gun's and the missiles'
+   /// delays stop (the revive's EnableGUN and AGCheck start them again, Relay_SendSignal_367), and
+   /// the helicopter explodes.
    /// </summary>
    private void Relay_True_335()
    {
@@ -1039,8 +1041,26 @@ public partial class PlayerControls : uScriptLogic
       BLOCK_DAMAGE = logic_uScriptAct_SetBool_Target_335;
       if (logic_uScriptAct_SetBool_uScriptAct_SetBool_335.Out == true)
       {
+         Relay_Stop_36();
+         Relay_Stop_48();
+         Relay_Stop_59();
          Relay_In_292();
       }
+   }
+
+   private void Relay_Stop_36()
+   {
+      logic_uScriptAct_Delay_uScriptAct_Delay_36.Stop(logic_uScriptAct_Delay_Duration_36, logic_uScriptAct_Delay_SingleFrame_36);
+   }
+
+   private void Relay_Stop_48()
+   {
+      logic_uScriptAct_Delay_uScriptAct_Delay_48.Stop(logic_uScriptAct_Delay_Duration_48, logic_uScriptAct_Delay_SingleFrame_48);
+   }
+
+   private void Relay_Stop_59()
+   {
+      logic_uScriptAct_Delay_uScriptAct_Delay_59.Stop(logic_uScriptAct_Delay_Duration_59, logic_uScriptAct_Delay_SingleFrame_59);
    }
 
    /// <summary>

@@ -43,6 +43,8 @@ public static class Levels
 		{ "AirUnitCollider", Units.AirCollider },
 		{ "UnitHP", Units.HealthBar },
 		{ "UnitDamagedFX", Units.DamagedFX },
+		{ "Points", Units.Bonus },
+		{ "Wave_01", Units.Wave },
 		{ "_explosions/d13_carier_death", () => Units.Blank("d13_carier_death") },
 		{ "_explosions/CARIER_explosion", () => Units.Blank("CARIER_explosion") },
 		{ "UNLOCK_CONTENT", Shop.UnlockContent },

@@ -1,6 +1,6 @@
 // The main menu graph's screens on the level "MainMenu" (the menu graph's component on the
 // master, the cameras and panels it looks up by name, the hangar's helicopter cards, the top
-// panel's buttons, the settings window) and the Resources prefab GUI/RateUS.
+// panel's buttons, the missions window, the settings window) and the Resources prefab GUI/RateUS.
 using UnityEngine;
 
 public static partial class Menu
@@ -72,9 +72,10 @@ public static partial class Menu
 			Button(frame, "BUY_HELIC", ShopLayer, s + new Vector3(3f * i, 1f, 0f));
 			Button(frame, "EQUIP_HELIC", ShopLayer, s + new Vector3(3f * i, -1f, 0f));
 		}
-		foreach (string name in new[] { "Helics_ScrollArrows_L", "Helics_ScrollArrows_R", "HelicArrowL", "HelicArrowR", "AmmoLots", "Chalanges", "CHALANGES_CONTAINER", "ChalangesButton", "CHAL_LOCKED", "BoostsUpgrade", "close_BU", "CLOSE_BOOSTUOGRADE", "IAP_SHOP", "GAME_CENTRE", "THUMZ", "next", "prev", "QUIT_WINDOW" })
+		foreach (string name in new[] { "Helics_ScrollArrows_L", "Helics_ScrollArrows_R", "HelicArrowL", "HelicArrowR", "AmmoLots", "CHALANGES_CONTAINER", "ChalangesButton", "CHAL_LOCKED", "BoostsUpgrade", "close_BU", "CLOSE_BOOSTUOGRADE", "IAP_SHOP", "GAME_CENTRE", "THUMZ", "next", "prev", "QUIT_WINDOW" })
 			new GameObject(name);
 		GameObject[] lots = WeaponCards(s + new Vector3(0f, -3.5f, 0f));
+		Missions.Window(true);
 		SettingsWindow(new Vector3(3000f, 0f, 0f));
 
 		MainMenu_Component menu = master.AddComponent<MainMenu_Component>();

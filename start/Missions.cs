@@ -1,5 +1,6 @@
-// The start's table for the missions: the Resources prefabs under "Missions" that the mission
-// screen (CHALANGES) and its cards (CHALANGE_BUTTON) load. Art is a blank placeholder.
+// The start's table for the missions: the missions window of the menu and of the stages' results
+// screen, and the Resources prefabs under "Missions" that the mission screen (CHALANGES) and its
+// cards (CHALANGE_BUTTON) load. Art is a blank placeholder.
 using UnityEngine;
 
 public static class Missions
@@ -12,6 +13,24 @@ public static class Missions
 		var go = new GameObject(name);
 		go.transform.parent = parent.transform;
 		return go;
+	}
+
+	/// <summary>The missions window "Chalanges" (the mission screen's graph on it, in the menu or on
+	/// a stage's results screen) with its rank and mission count labels and its task slots A, B
+	/// and C under "MissionsSlots", where the cards go (and where the stage's HUD reads them); and
+	/// the scene's CHALANGES_SETTINGS, which the Android build has in the scene (only the iOS hub
+	/// spawns it).</summary>
+	public static GameObject Window(bool inMainMenu)
+	{
+		Settings();
+		var window = new GameObject("Chalanges");
+		foreach (string label in new[] { "chalangesTotal", "completedChalanges", "RANG_TP", "RANK_NUMBER" })
+			Child(window, label).AddComponent<UILabel>();
+		GameObject slots = Child(window, "MissionsSlots");
+		CHALANGES_Component screen = window.AddComponent<CHALANGES_Component>();
+		screen.IN_MAIN_MENU = inMainMenu;
+		screen.taskSlots = new[] { Child(slots, "A"), Child(slots, "B"), Child(slots, "C") };
+		return window;
 	}
 
 	/// <summary>Missions/CHALANGES_DATA: one child a stage, named by its number, with the stage's

@@ -1,7 +1,7 @@
 // The start's table for a stage: the level "1_1" with its uScript master, the player data, the
-// player's helicopter, the scrolling follower with the player's zones, the in-game HUD on
-// Camera3dGUI, the results screen and the tutorial, and the Resources prefabs the stage's graphs
-// spawn. Art is a blank placeholder (an animation clip is a blank clip of one second).
+// player's helicopter, the scrolling follower with the player's zones, the enemies ahead, the
+// in-game HUD on Camera3dGUI, the results screen and the tutorial, and the Resources prefabs the
+// stage's graphs spawn. Art is a blank placeholder (an animation clip is a blank clip of one second).
 using UnityEngine;
 
 public static class Stage
@@ -51,6 +51,7 @@ public static class Stage
 		Zone(zones, "STOP_ACTION_ZONE", 2500f);
 		Zone(zones, "ACTIVATION_ZONE", 3000f);
 		zones.AddComponent<ActionZone_Component>();
+		Enemies();
 
 		master.AddComponent<_Scrolling_Component>();
 		Hud();
@@ -62,6 +63,16 @@ public static class Stage
 		GameObject buy = Child(tutorial, "TUT_BUY");
 		buy.SetActive(false);
 		tutorial.AddComponent<tut_main_Component>().TUT_BUY = buy;
+	}
+
+	/// <summary>The stage's enemies, asleep ahead of the scroll (the activation zone meets the
+	/// first after some 40 seconds): two EMI turrets and a building, then the boss.</summary>
+	static void Enemies()
+	{
+		Units.Turret("TurretEMI", new Vector3(-40f, 0f, 5600f));
+		Units.Turret("TurretEMI", new Vector3(40f, 0f, 5700f));
+		Units.Building("House", new Vector3(0f, 0f, 5900f));
+		Units.Boss(new Vector3(0f, 0f, 6500f));
 	}
 
 	/// <summary>The player (PlayerControls_Component on the master, which finds its parts by name):
@@ -94,13 +105,15 @@ public static class Stage
 	}
 
 	/// <summary>Camera3dGUI, the HUD and its graph (INGAME_GUI_PREPARE_Component): its screen
-	/// layouts, the coin and score labels, the distance panel, the buy bar with its background,
-	/// the shop button, the pause menu with its buttons bar, the two control sets with their
-	/// active parts, and the three boost slots, each with its "LOCKED" and "ACTIVE" parts.</summary>
+	/// layouts, its two cameras (which the boss's fall zooms with GameCamera), the coin and score
+	/// labels, the distance panel, the buy bar with its background, the shop button, the pause
+	/// menu with its buttons bar, the two control sets with their active parts, and the three
+	/// boost slots, each with its "LOCKED" and "ACTIVE" parts.</summary>
 	static void Hud()
 	{
 		var hud = new GameObject("Camera3dGUI");
 		Clips(hud, "INGAME 4X3", "INGAME 16X10", "INGAME 16x9");
+		foreach (string name in new[] { "3dGUICamera_Front", "3dGUICamera_Back" }) Child(hud, name).AddComponent<Camera>();
 		Child(hud, "PLAYERMONEY").AddComponent<UILabel>();
 		Child(hud, "PLAYERSCORES").AddComponent<UILabel>();
 		Child(hud, "distance").AddComponent<UIPanelAlpha>().alpha = 0f;
@@ -136,7 +149,8 @@ public static class Stage
 	/// with all it holds at the start; the score and coin labels and the buttons on the buttons'
 	/// layer (10) in front of it (to the map, to the hangar, on to the next stage), which come
 	/// back with the camera when the stage ends (HIDED); the win and lose panels and the
-	/// double-coins button, which come up on their own.</summary>
+	/// double-coins button, which come up on their own; the missions window, whose cards check
+	/// the run when the stage ends.</summary>
 	static void Results(GameObject master)
 	{
 		var camera = new GameObject("CAMERA");
@@ -160,7 +174,9 @@ public static class Stage
 			if (i < 3) hided.Add(button);
 			else button.AddComponent<VungleButton>();
 		}
-		master.AddComponent<FINAL_STATISTIC_Component>().ExposedVariables.HIDED = hided.ToArray();
+		FINAL_STATISTIC results = master.AddComponent<FINAL_STATISTIC_Component>().ExposedVariables;
+		results.HIDED = hided.ToArray();
+		results.Z_Chalanges = Missions.Window(false);
 	}
 
 	/// <summary>BOOSTS/REVIVE, which the player's graph spawns after a death: the revive offer

@@ -1,5 +1,6 @@
-// The start's table for the enemy units: the Resources prefabs their graphs spawn and look into
-// (hit collider, HP bar, damage smoke). Other art (explosions, bonuses) is a blank placeholder.
+// The start's table for the enemy units: the units and the boss the stage places, and the
+// Resources prefabs their graphs spawn and look into (hit collider, HP bar, damage smoke, bonus,
+// the boss's wave). Other art (explosions) is a blank placeholder.
 using UnityEngine;
 
 public static class Units
@@ -8,6 +9,7 @@ public static class Units
 	{
 		var go = new GameObject(name) { tag = tag };
 		go.transform.parent = parent.transform;
+		go.transform.localPosition = Vector3.zero;
 		return go;
 	}
 
@@ -54,6 +56,96 @@ public static class Units
 		var root = new GameObject("UnitDamagedFX");
 		Child(root, "smoke", "FX").AddComponent<ParticleSystem>();
 		return root;
+	}
+
+	/// <summary>Points: the bonus a killed unit drops, tagged "bonus" (as the boss's end looks its
+	/// bonuses up).</summary>
+	public static GameObject Bonus()
+	{
+		return new GameObject("Points") { tag = "bonus" };
+	}
+
+	/// <summary>A unit as a level places it, asleep: its spawner marker (under "MARKERS"), which
+	/// wakes it in the activation zone.</summary>
+	static GameObject Placed(string name, Vector3 at)
+	{
+		var unit = new GameObject(name);
+		unit.transform.position = at;
+		Marker(Child(unit, "MARKERS", "Untagged"), "spawn", "spawner");
+		return unit;
+	}
+
+	/// <summary>A marker the activation zone meets: a trigger box tagged for what it wakes.</summary>
+	static void Marker(GameObject parent, string name, string tag)
+	{
+		BoxCollider box = Child(parent, name, tag).AddComponent<BoxCollider>();
+		box.isTrigger = true;
+		box.size = new Vector3(10f, 10f, 10f);
+	}
+
+	/// <summary>The hit box (tagged "enemy", the unit's collider) and the body that flashes (tagged
+	/// "mesh").</summary>
+	static void Body(GameObject unit)
+	{
+		Child(unit, "hitbox", "enemy").AddComponent<BoxCollider>().size = new Vector3(10f, 10f, 10f);
+		Child(unit, "body", "mesh");
+	}
+
+	/// <summary>A ground EMI turret (Unit_turretEMI) of 30 health.</summary>
+	public static GameObject Turret(string name, Vector3 at)
+	{
+		GameObject unit = Placed(name, at);
+		Body(unit);
+		Unit_turretEMI_Component graph = unit.AddComponent<Unit_turretEMI_Component>();
+		graph.Health = 30;
+		graph.uGround = true;
+		return unit;
+	}
+
+	/// <summary>A building (Unit_Building) of 50 health, with the wreck it leaves (tagged
+	/// "DeathBody"); it takes its hit box from GroundUnitCollider.</summary>
+	public static GameObject Building(string name, Vector3 at)
+	{
+		GameObject unit = Placed(name, at);
+		Child(unit, "wreck", "DeathBody");
+		unit.AddComponent<Unit_Building_Component>().Health = 50;
+		return unit;
+	}
+
+	/// <summary>The stage's boss (BossLogic, off until its "bossActivator" marker meets the
+	/// activation zone; the last boss, so it ends the stage): its music, its "SlowDown" marker
+	/// (SlowDown_Component, off until the zone meets it, stops the scroll and then removes the
+	/// marker; while it is there, the boss counts its parts; once it is gone, the boss's waves, Wave_01,
+	/// come at "SpawnPos"), and its one part (tagged "unit", and in its BOSS_UNITS from the start,
+	/// as its first count comes before it looks its parts up), an EMI turret of 60 health.</summary>
+	public static GameObject Boss(Vector3 at)
+	{
+		var boss = new GameObject("BOSS");
+		boss.transform.position = at;
+		boss.AddComponent<AudioSource>().enabled = false;
+		Marker(boss, "activator", "bossActivator");
+		Marker(boss, "SlowDown", "slowDown");
+		boss.transform.Find("SlowDown").gameObject.AddComponent<SlowDown_Component>().enabled = false;
+		Child(boss, "SpawnPos", "Untagged").transform.localPosition = new Vector3(0f, 0f, 200f);
+		GameObject part = Turret("part", at);
+		part.tag = "unit";
+		part.transform.parent = boss.transform;
+		part.GetComponent<Unit_turretEMI_Component>().Health = 60;
+		BossLogic_Component logic = boss.AddComponent<BossLogic_Component>();
+		logic.BOSS_UNITS = new[] { part };
+		logic.ExposedVariables.SpawnUnits = true;
+		logic.ExposedVariables.FinalBOSS = true;
+		logic.enabled = false;
+		return boss;
+	}
+
+	/// <summary>Wave_01, the boss's wave: two EMI turrets.</summary>
+	public static GameObject Wave()
+	{
+		var wave = new GameObject("Wave_01");
+		Turret("TurretEMI", new Vector3(-30f, 0f, 0f)).transform.parent = wave.transform;
+		Turret("TurretEMI", new Vector3(30f, 0f, 0f)).transform.parent = wave.transform;
+		return wave;
 	}
 
 	/// <summary>A plain effect or bonus prefab of the given name.</summary>

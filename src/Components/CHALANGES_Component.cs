@@ -16,6 +16,7 @@ public partial class CHALANGES_Component : uScriptCode
    public UnityEngine.GameObject MISSIONS_LIST { get { return ExposedVariables.MISSIONS_LIST; } set { ExposedVariables.MISSIONS_LIST = value; } } 
    public System.String[] STAGEMIS_ACTIVE { get { return ExposedVariables.STAGEMIS_ACTIVE; } set { ExposedVariables.STAGEMIS_ACTIVE = value; } } 
    public System.String S_M_ACTIVE_VALUE { get { return ExposedVariables.S_M_ACTIVE_VALUE; } set { ExposedVariables.S_M_ACTIVE_VALUE = value; } } 
+   public UnityEngine.GameObject[] taskSlots { get { return ExposedVariables.taskSlots; } set { ExposedVariables.taskSlots = value; } } 
    
    void Awake( )
    {

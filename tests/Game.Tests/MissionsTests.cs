@@ -5,52 +5,48 @@ using Xunit;
 public class MissionsTests : Scene
 {
 	readonly List<string> m_Global = new List<string>();
-	readonly _PlayerDATA_Component m_Data;
-	readonly GameObject[] m_Slots = new GameObject[3];
+	_PlayerDATA_Component m_Data;
 	CHALANGES_Component m_Screen;
 
-	/// <summary>The objects the mission screen and its cards find by name: the player's data,
-	/// _GlobalDATA with the content each rank unlocks, the labels, and the "Chalanges" window
-	/// with its three mission slots.</summary>
-	public MissionsTests()
+	/// <summary>Loads the level (the menu, or a stage with its results screen), whose missions
+	/// window "Chalanges" shows the stage's missions once its cards are spawned.</summary>
+	void Load(string level)
 	{
-		Host.LoadFirstLevel("fb_logout");
-		m_Data = new GameObject("_PlayerDATA").AddComponent<_PlayerDATA_Component>();
+		Host.LoadFirstLevel(level);
+		m_Data = GameObject.Find("_PlayerDATA").GetComponent<_PlayerDATA_Component>();
+		m_Screen = GameObject.Find("Chalanges").GetComponent<CHALANGES_Component>();
+	}
+
+	/// <summary>A stage with the given units killed, ended with "FS": the results screen comes up
+	/// and has its mission cards check the run. A stage has no _GlobalDATA of its own; the one
+	/// added here holds the content each rank unlocks and notes the signals it gets.</summary>
+	void FinishStage(int unitsKilled)
+	{
+		Load("1_1");
 		var global = new GameObject("_GlobalDATA");
 		global.AddComponent<UNLOCK_NEW_CONTENT_Component>().STAGES = new[] { "", "", "STAGE_3" };
 		global.AddComponent<uScript_ReceiveSignal>().OnReceiveSignal += (o, e) => m_Global.Add(e.Signal);
-		foreach (string label in new[] { "chalangesTotal", "completedChalanges", "RANG_TP", "RANK_NUMBER", "MONEY" })
-			new GameObject(label).AddComponent<UILabel>();
-		var window = new GameObject("Chalanges");
-		for (int i = 0; i < m_Slots.Length; i++)
-		{
-			m_Slots[i] = new GameObject("SLOT" + i);
-			m_Slots[i].transform.parent = window.transform;
-		}
-	}
-
-	/// <summary>Opens the mission screen (in the menu, or on the results screen after a run), the
-	/// mission settings spawned from the resources as the platform hub does.</summary>
-	void Open(bool inMainMenu)
-	{
-		Object.Instantiate(Resources.Load("Missions/CHALANGES_SETTINGS")).name = "CHALANGES_SETTINGS";
-		m_Screen = GameObject.Find("Chalanges").AddComponent<CHALANGES_Component>();
-		m_Screen.ExposedVariables.taskSlots = m_Slots;
-		m_Screen.IN_MAIN_MENU = inMainMenu;
+		m_Data.UNITS_KILLED = unitsKilled;
+		Run(1f);
+		Assert.True(Card(1).ExposedVariables.COMPLETED);
+		Assert.False(Card(0).ExposedVariables.COMPLETED);
+		m_Data.Z_MissionStatistic.SendMessage("ReceiveSignal", "FS");
 		Run(1f);
 	}
 
 	CHALANGE_BUTTON_Component Card(int slot)
 	{
-		Assert.Equal(1, m_Slots[slot].transform.childCount);
-		return m_Slots[slot].transform.GetChild(0).GetComponent<CHALANGE_BUTTON_Component>();
+		Transform task = m_Screen.taskSlots[slot].transform;
+		Assert.Equal(1, task.childCount);
+		return task.GetChild(0).GetComponent<CHALANGE_BUTTON_Component>();
 	}
 
 	[Fact]
-	public void TheScreenLoadsTheStagesMissionsAndASkipIsPaidInCoins()
+	public void TheMenuLoadsTheStagesMissionsAndASkipIsPaidInCoins()
 	{
 		SKConst.saveMoneyCript(150);
-		Open(true);
+		Load("MainMenu");
+		Run(1f);
 		Assert.Equal(new[] { "AA0", "BB0", "CC0" }, m_Screen.STAGEMIS_ACTIVE);
 		Assert.Equal("Destroy 50 units", Card(1).taskGoal_TEXT);
 		Card(1).gameObject.SendMessage("ReceiveSignal", "SKIP_BUY");
@@ -62,15 +58,10 @@ public class MissionsTests : Scene
 	}
 
 	[Fact]
-	public void AMissionDoneOnTheResultsScreenAddsXpAndGivesWayToTheNext()
+	public void AMissionDoneInARunAddsXpOnTheResultsScreenAndGivesWayToTheNext()
 	{
 		PlayerPrefs.SetInt("PLAYER_LEVEL", 1);
-		m_Data.UNITS_KILLED = 60;
-		Open(false);
-		Assert.True(Card(1).ExposedVariables.COMPLETED);
-		Assert.False(Card(0).ExposedVariables.COMPLETED);
-		foreach (GameObject slot in m_Slots) slot.transform.GetChild(0).gameObject.SendMessage("ReceiveSignal", "STAT CHECK");
-		Run(1f);
+		FinishStage(60);
 		Assert.Equal(1, PlayerPrefs.GetInt("PLAYER_XP"));
 		Assert.Equal(1, PlayerPrefs.GetInt("PLAYER_LEVEL"));
 		Assert.Equal("BB0", PlayerPrefs.GetString("S1_M_DONE"));
@@ -84,10 +75,7 @@ public class MissionsTests : Scene
 	{
 		PlayerPrefs.SetInt("PLAYER_LEVEL", 1);
 		PlayerPrefs.SetInt("PLAYER_XP", 4);
-		m_Data.UNITS_KILLED = 60;
-		Open(false);
-		Card(1).gameObject.SendMessage("ReceiveSignal", "STAT CHECK");
-		Run(1f);
+		FinishStage(60);
 		Assert.Equal(2, PlayerPrefs.GetInt("PLAYER_LEVEL"));
 		Assert.Equal(0, PlayerPrefs.GetInt("PLAYER_XP"));
 		Assert.Equal(2, m_Data.RANK_CURENT);
@@ -100,7 +88,8 @@ public class MissionsTests : Scene
 	public void ASkipShortOfCoinsOpensTheCoinShopAndKeepsTheMission()
 	{
 		SKConst.saveMoneyCript(50);
-		Open(true);
+		Load("MainMenu");
+		Run(1f);
 		Card(0).gameObject.SendMessage("ReceiveSignal", "SKIP_BUY");
 		Run(1f);
 		Assert.Equal(50, SKConst.loadMoneyCript());

@@ -162,7 +162,7 @@ public class PlayerTests : Scene
 	}
 
 	// Job 4: a hit lowers health by the hitter's Damage; health reaching zero explodes the
-	// helicopter, counts DEATHS and offers the revive.
+	// helicopter, stops its gun and missiles, counts DEATHS and offers the revive.
 	[Fact]
 	public void HitsLowerHealthAndTheLastOneExplodesTheHelicopterCountsTheDeathAndOffersTheRevive()
 	{
@@ -178,19 +178,29 @@ public class PlayerTests : Scene
 		Assert.Equal(3, PlayerPrefs.GetInt("DEATHS"));
 		Assert.False(Find("_PlayerControls").Find("Helic/HelicGeom").gameObject.activeSelf);
 		Assert.NotNull(GameObject.Find("REVIVE(Clone)"));
+
+		int bullets = Count("G1_BULLET(Clone)"), missiles = Count("M1_BULLET(Clone)");
+		Run(0.2f);
+		Assert.Equal(bullets, Count("G1_BULLET(Clone)"));
+		Assert.Equal(missiles, Count("M1_BULLET(Clone)"));
 	}
 
 	[Fact]
-	public void ATakenReviveBringsTheHelicopterBackWithFullHealth()
+	public void ATakenReviveBringsTheHelicopterBackWithFullHealthAndItsWeaponsAndCountsItOnce()
 	{
+		PlayerPrefs.SetInt("REVIVES", 4);
 		Stage();
 		Hit(100);
+		int bullets = Count("G1_BULLET(Clone)"), missiles = Count("M1_BULLET(Clone)");
 		uScript_MasterComponent.LatestMaster.SendMessage("ReceiveSignal", "REVIVED");
 		Run(0.2f);
 		Assert.True(Find("_PlayerControls").Find("Helic/HelicGeom").gameObject.activeSelf);
 		Assert.Equal(100, m_Player.PlayerHealth);
 		Assert.False(m_Player.PlayerDestroyed);
 		Assert.NotNull(GameObject.Find("SHIELD(Clone)"));
+		Assert.True(Count("G1_BULLET(Clone)") > bullets, "the gun fires again");
+		Assert.True(Count("M1_BULLET(Clone)") > missiles, "the missiles fire again");
+		Assert.Equal(5, PlayerPrefs.GetInt("REVIVES"));
 	}
 
 	[Fact]

@@ -21,7 +21,7 @@ public class StageButtonTests : Scene
 		PlayerPrefs.SetString("STAGE", "2");
 		Host.LoadFirstLevel("MainMenu");
 		_PlayerDATA_Component player = GameObject.Find("_PlayerDATA").GetComponent<_PlayerDATA_Component>();
-		player.RANK_CURENT = 1;
+		PlayerPrefs.SetInt("PLAYER_LEVEL", 1);
 		Run(1.5f);
 		Assert.Equal(new[] { "unlocked", "selected", "locked" }, new[] { State(1), State(2), State(3) });
 

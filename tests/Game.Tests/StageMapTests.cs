@@ -9,7 +9,7 @@ public class StageMapTests : Scene
 	{
 		PlayerPrefs.SetInt("RATED", 1);
 		Host.LoadFirstLevel("MainMenu");
-		GameObject.Find("_PlayerDATA").GetComponent<_PlayerDATA_Component>().RANK_CURENT = 1;
+		PlayerPrefs.SetInt("PLAYER_LEVEL", 1);
 		Run(2f);
 	}
 

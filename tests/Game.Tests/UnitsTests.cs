@@ -49,11 +49,8 @@ public class UnitsTests : Scene
 		Shot(building.transform.position, 25);
 		Run(0.5f);
 		Assert.True(building == null, "the building is gone");
-		// The collider's destroy node answers Out again on its next tick (the stand-in's Destroy), so
-		// the explosion and bonus tail may run twice: at least one of each is asserted.
-		Assert.NotEqual(0, Count("ExplosionBig(Clone)"));
-		int points = Count("Points(Clone)");
-		Assert.True(points > 0 && points % 3 == 0, "Bonus_COUNT pickups a run of the tail");
+		Assert.Equal(1, Count("ExplosionBig(Clone)"));
+		Assert.Equal(3, Count("Points(Clone)"));
 		Assert.True(wreck != null, "the wreck stays where the building stood");
 	}
 

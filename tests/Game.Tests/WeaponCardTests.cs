@@ -67,6 +67,10 @@ public class WeaponCardTests : Scene
 		Assert.False(Part("G2", "EQUIP").activeSelf);
 		Assert.True(Part("G2", "UPGRADE/STAR1").activeSelf);
 		Assert.False(Part("G2", "UPGRADE/STAR2").activeSelf);
+		Press("G1", "EQUIP");
+		Press("G2", "EQUIP");
+		Assert.Equal(24, PlayerPrefs.GetInt("G_DAMAGE"));
+		Assert.Equal(0.22f, PlayerPrefs.GetFloat("G_SHOOT_INTERVAL"));
 	}
 
 	[Fact]
@@ -115,5 +119,8 @@ public class WeaponCardTests : Scene
 		Assert.Null(Part("G1", "BUY"));
 		Assert.False(Part("G1", "UPGRADE").activeSelf);
 		Assert.True(Part("G1", "UPGRADE_COMPLETE").activeSelf);
+		Part("G1", "EQUIP").SetActive(true);
+		Press("G1", "EQUIP");
+		Assert.Equal(20, PlayerPrefs.GetInt("G_DAMAGE"));
 	}
 }
