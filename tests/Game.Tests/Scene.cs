@@ -13,6 +13,7 @@ public abstract class Scene : IDisposable
 	{
 		Host.Reset(DataPath);
 		Host.LogWriter = null;
+		UnityEngine.Random.InitState(1);
 		Levels.Install();
 	}
 
