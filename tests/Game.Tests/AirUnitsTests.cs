@@ -15,41 +15,15 @@ public class AirUnitsTests : Scene
 		m_Helic.transform.position = new Vector3(100f, 0f, 0f);
 	}
 
-	static _PlayerDATA_Component Data { get { return GameObject.Find("_PlayerDATA").GetComponent<_PlayerDATA_Component>(); } }
-
-	static int Count(string name)
-	{
-		return Object.FindObjectsOfType<Transform>().Count(t => t.name == name);
-	}
-
-	static GameObject Child(GameObject parent, string name, string tag, Vector3 local)
-	{
-		var child = new GameObject(name) { tag = tag };
-		child.transform.parent = parent.transform;
-		child.transform.localPosition = local;
-		return child;
-	}
-
-	/// <summary>A shot that carries its damage, dropped onto a point.</summary>
-	static GameObject Shot(Vector3 at, int damage, string tag = "Untagged")
-	{
-		var shot = new GameObject("bullet") { tag = tag };
-		shot.transform.position = at;
-		shot.AddComponent<SphereCollider>().radius = 1f;
-		shot.AddComponent<Rigidbody>().useGravity = false;
-		shot.AddComponent<GlobalVariables_Component>().Damage = damage;
-		return shot;
-	}
-
 	/// <summary>A plane as a level holds it: its animated container with the body, the engine
 	/// trail and the gun's shoot locator.</summary>
 	static GameObject Plane(out GameObject container)
 	{
 		var plane = new GameObject("Plane");
-		container = Child(plane, "animationContainer", "animationContainer", Vector3.zero);
-		Child(container, "body", "mesh", Vector3.zero);
-		Child(container, "trail", "FX", Vector3.zero);
-		Child(container, "gun", "shootlocator", new Vector3(0f, 0f, 5f));
+		container = Child(plane, "animationContainer", Vector3.zero, "animationContainer");
+		Child(container, "body", Vector3.zero, "mesh");
+		Child(container, "trail", Vector3.zero, "FX");
+		Child(container, "gun", new Vector3(0f, 0f, 5f), "shootlocator");
 		return plane;
 	}
 
@@ -223,11 +197,11 @@ public class AirUnitsTests : Scene
 	{
 		var heli = new GameObject("Heli");
 		if (parent != null) heli.transform.parent = parent.transform;
-		Child(heli, "vint", "Untagged", Vector3.up);
-		container = Child(heli, "animationContainer", "animationContainer", Vector3.zero);
+		Child(heli, "vint", Vector3.up, "Untagged");
+		container = Child(heli, "animationContainer", Vector3.zero, "animationContainer");
 		container.AddComponent<Animation>().AddClip(new AnimationClip { name = "h_st_1", length = 1f }, "h_st_1");
-		Child(container, "body", "mesh", Vector3.zero);
-		Child(container, "gun", "shootlocator", new Vector3(0f, 0f, 5f));
+		Child(container, "body", Vector3.zero, "mesh");
+		Child(container, "gun", new Vector3(0f, 0f, 5f), "shootlocator");
 		return heli;
 	}
 

@@ -12,32 +12,6 @@ public class AircraftTests : Scene
 		m_Data = new GameObject("_PlayerDATA").AddComponent<_PlayerDATA_Component>();
 	}
 
-	static GameObject Child(GameObject parent, string name, string tag = "Untagged")
-	{
-		var child = new GameObject(name) { tag = tag };
-		child.transform.parent = parent.transform;
-		child.transform.localPosition = Vector3.zero;
-		return child;
-	}
-
-	static int Count(string name)
-	{
-		return System.Array.FindAll(Object.FindObjectsOfType<Transform>(), t => t.name == name).Length;
-	}
-
-	/// <summary>A shot that carries its damage, dropped onto a point and gone again.</summary>
-	static void Hit(Vector3 at, int damage)
-	{
-		var shot = new GameObject("bullet");
-		shot.transform.position = at;
-		shot.AddComponent<BoxCollider>();
-		shot.AddComponent<Rigidbody>().useGravity = false;
-		shot.AddComponent<GlobalVariables_Component>().Damage = damage;
-		Run(0.1f);
-		Object.Destroy(shot);
-		Run(0.1f);
-	}
-
 	static UNIT_H03_Component H03()
 	{
 		var unit = new GameObject("H03");

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Linq;
 using UnityEngine;
 using Xunit;
 
@@ -46,11 +45,6 @@ public class Boss12And15Tests : Scene
 			foreach (string clip in clips) anim.AddClip(new AnimationClip { name = clip, length = 1f }, clip);
 		}
 		return go;
-	}
-
-	static int Count(string name)
-	{
-		return UnityEngine.Object.FindObjectsOfType<Transform>().Count(t => t.name == name);
 	}
 
 	/// <summary>A gun of the station at the given distance ahead of the camera, noting the signals

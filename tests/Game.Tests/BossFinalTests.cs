@@ -16,14 +16,6 @@ public class BossFinalTests : Scene
 		new GameObject("PLAYERSCORES").AddComponent<UILabel>();
 	}
 
-	static GameObject Child(GameObject parent, string name)
-	{
-		var go = new GameObject(name);
-		go.transform.parent = parent.transform;
-		go.transform.localPosition = Vector3.zero;
-		return go;
-	}
-
 	/// <summary>The final boss placed at (0, 10, 100): a collider, a mesh, an actor, a health-bar
 	/// locator and five gun groups of one gun each, every gun noting the "S" it is sent.</summary>
 	BIG_BOSS_CAR_PART_Component Boss()
@@ -68,11 +60,6 @@ public class BossFinalTests : Scene
 		Run(0.1f);
 		Object.Destroy(shot);
 		Run(0.1f);
-	}
-
-	static int Count(string name)
-	{
-		return Object.FindObjectsOfType<Transform>().Count(t => t.name == name);
 	}
 
 	[Fact]

@@ -31,14 +31,6 @@ public class BossTests : Scene
 			new GameObject(name).AddComponent<Camera>().fieldOfView = 60f;
 	}
 
-	static GameObject Child(GameObject parent, string name, string tag = "Untagged")
-	{
-		var go = new GameObject(name) { tag = tag };
-		go.transform.parent = parent.transform;
-		go.transform.localPosition = Vector3.zero;
-		return go;
-	}
-
 	[Fact]
 	public void TheBossSpawnsItsWavesAndCompletesTheStageWhenItsUnitsAreGone()
 	{
@@ -86,22 +78,6 @@ public class BossTests : Scene
 		Assert.Empty(m_Statistic);
 		Assert.Empty(m_Spawned);
 		Assert.Equal(65f, GameObject.Find("DEFAULT FOLOWER").GetComponent<DEFAULT_FOLOWER_Component>().ScrollSpeed, 1);
-	}
-
-	/// <summary>A shot that carries its damage, dropped onto a point.</summary>
-	static GameObject Shot(Vector3 at, int damage)
-	{
-		var shot = new GameObject("bullet");
-		shot.transform.position = at;
-		shot.AddComponent<SphereCollider>().radius = 1f;
-		shot.AddComponent<Rigidbody>().useGravity = false;
-		shot.AddComponent<GlobalVariables_Component>().Damage = damage;
-		return shot;
-	}
-
-	static int Count(string name)
-	{
-		return UnityEngine.Object.FindObjectsOfType<Transform>().Count(t => t.name == name);
 	}
 
 	[Fact]

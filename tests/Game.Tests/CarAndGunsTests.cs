@@ -20,19 +20,6 @@ public class CarAndGunsTests : Scene
 		new GameObject("Helic").transform.position = new Vector3(0f, 10f, 20f);
 	}
 
-	static GameObject Child(GameObject parent, string name, string tag = "Untagged")
-	{
-		var child = new GameObject(name) { tag = tag };
-		child.transform.parent = parent.transform;
-		child.transform.localPosition = Vector3.zero;
-		return child;
-	}
-
-	static int Count(string name)
-	{
-		return System.Array.FindAll(Object.FindObjectsOfType<Transform>(), t => t.name == name).Length;
-	}
-
 	/// <summary>Something that carries its damage (or only its name), dropped onto a point.</summary>
 	static GameObject Drop(string name, Vector3 at, int damage)
 	{

@@ -28,30 +28,6 @@ public class CarierTests : Scene
 		box.size = new Vector3(50f, 50f, 50f);
 	}
 
-	static GameObject Child(GameObject parent, string name)
-	{
-		var go = new GameObject(name);
-		go.transform.parent = parent.transform;
-		go.transform.localPosition = Vector3.zero;
-		return go;
-	}
-
-	/// <summary>A shot that carries its damage, dropped onto a point.</summary>
-	static GameObject Shot(Vector3 at, int damage)
-	{
-		var shot = new GameObject("bullet");
-		shot.transform.position = at;
-		shot.AddComponent<SphereCollider>().radius = 1f;
-		shot.AddComponent<Rigidbody>().useGravity = false;
-		shot.AddComponent<GlobalVariables_Component>().Damage = damage;
-		return shot;
-	}
-
-	static int Count(string name)
-	{
-		return Object.FindObjectsOfType<Transform>().Count(t => t.name == name);
-	}
-
 	static CARIER_st12_Component Carier12()
 	{
 		var carier = new GameObject("CARIER");

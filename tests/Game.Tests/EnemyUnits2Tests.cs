@@ -12,37 +12,11 @@ public class EnemyUnits2Tests : Scene
 		m_Data = new GameObject("_PlayerDATA").AddComponent<_PlayerDATA_Component>();
 	}
 
-	static GameObject Child(GameObject parent, string name, string tag = "Untagged")
-	{
-		var child = new GameObject(name) { tag = tag };
-		child.transform.parent = parent.transform;
-		child.transform.localPosition = Vector3.zero;
-		return child;
-	}
-
 	static GameObject Body(GameObject parent, string name)
 	{
 		GameObject body = Child(parent, name, "enemy");
 		body.AddComponent<BoxCollider>();
 		return body;
-	}
-
-	static int Count(string name)
-	{
-		return System.Array.FindAll(Object.FindObjectsOfType<Transform>(), t => t.name == name).Length;
-	}
-
-	/// <summary>A shot that carries its damage, dropped onto a point and gone again.</summary>
-	static void Hit(Vector3 at, int damage)
-	{
-		var shot = new GameObject("bullet");
-		shot.transform.position = at;
-		shot.AddComponent<BoxCollider>();
-		shot.AddComponent<Rigidbody>().useGravity = false;
-		shot.AddComponent<GlobalVariables_Component>().Damage = damage;
-		Run(0.1f);
-		Object.Destroy(shot);
-		Run(0.1f);
 	}
 
 	/// <summary>A UH1 entering from the right, with its mesh, shoot locators and hit box.</summary>

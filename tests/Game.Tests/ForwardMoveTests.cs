@@ -20,19 +20,6 @@ public class ForwardMoveTests : Scene
 		new GameObject("DEACTIVATION_ZONE").transform.position = new Vector3(0f, 0f, -1000f);
 	}
 
-	static GameObject Child(GameObject parent, string name, string tag)
-	{
-		var child = new GameObject(name) { tag = tag };
-		child.transform.parent = parent.transform;
-		child.transform.localPosition = Vector3.zero;
-		return child;
-	}
-
-	static int Count(string name)
-	{
-		return System.Array.FindAll(Object.FindObjectsOfType<Transform>(), t => t.name == name).Length;
-	}
-
 	/// <summary>A unit with its hit box ("enemy"), its body ("mesh") and a gun with its shoot
 	/// locator, set up, started, and woken as the activation zone wakes it.</summary>
 	static Unit_ForwardMove_Component Unit(string name, System.Action<Unit_ForwardMove> setup)

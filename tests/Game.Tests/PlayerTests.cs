@@ -117,7 +117,7 @@ public class PlayerTests : Scene
 		AssertNear(new Vector3(10f, 0f, -10f), Find("Helic").localPosition);
 	}
 
-	static int Count(string name)
+	static new int Count(string name)
 	{
 		int count = 0;
 		foreach (GameObject go in Host.Objects) if (go.name == name) count++;

@@ -101,14 +101,6 @@ public class PlayerWeaponsTests : Scene
 		Assert.True(piece == null);
 	}
 
-	static GameObject Child(GameObject parent, string name)
-	{
-		var go = new GameObject(name);
-		go.transform.parent = parent.transform;
-		go.transform.localPosition = Vector3.zero;
-		return go;
-	}
-
 	static GameObject Boost(string name)
 	{
 		return (GameObject)Object.Instantiate(Resources.Load("BOOSTS/" + name));

@@ -24,6 +24,54 @@ public abstract class Scene : IDisposable
 		while (Time.time < end) Host.Frame(1f / 60f);
 	}
 
+	/// <summary>The player's data component on the "_PlayerDATA" object.</summary>
+	protected static _PlayerDATA_Component Data { get { return GameObject.Find("_PlayerDATA").GetComponent<_PlayerDATA_Component>(); } }
+
+	/// <summary>How many active transforms carry the given name.</summary>
+	protected static int Count(string name)
+	{
+		return Array.FindAll(UnityEngine.Object.FindObjectsOfType<Transform>(), t => t.name == name).Length;
+	}
+
+	/// <summary>A child of the given object at its local origin, with the given tag.</summary>
+	protected static GameObject Child(GameObject parent, string name, string tag = "Untagged")
+	{
+		return Child(parent, name, Vector3.zero, tag);
+	}
+
+	/// <summary>A child of the given object at the given local point, with the given tag.</summary>
+	protected static GameObject Child(GameObject parent, string name, Vector3 local, string tag = "Untagged")
+	{
+		var child = new GameObject(name) { tag = tag };
+		child.transform.parent = parent.transform;
+		child.transform.localPosition = local;
+		return child;
+	}
+
+	/// <summary>A shot that carries its damage, dropped onto a point.</summary>
+	protected static GameObject Shot(Vector3 at, int damage, string tag = "Untagged")
+	{
+		var shot = new GameObject("bullet") { tag = tag };
+		shot.transform.position = at;
+		shot.AddComponent<SphereCollider>().radius = 1f;
+		shot.AddComponent<Rigidbody>().useGravity = false;
+		shot.AddComponent<GlobalVariables_Component>().Damage = damage;
+		return shot;
+	}
+
+	/// <summary>A shot that carries its damage, dropped onto a point and gone again.</summary>
+	protected static void Hit(Vector3 at, int damage)
+	{
+		var shot = new GameObject("bullet");
+		shot.transform.position = at;
+		shot.AddComponent<BoxCollider>();
+		shot.AddComponent<Rigidbody>().useGravity = false;
+		shot.AddComponent<GlobalVariables_Component>().Damage = damage;
+		Run(0.1f);
+		UnityEngine.Object.Destroy(shot);
+		Run(0.1f);
+	}
+
 	public void Dispose()
 	{
 		if (Directory.Exists(DataPath)) Directory.Delete(DataPath, true);

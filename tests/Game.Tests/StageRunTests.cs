@@ -14,17 +14,6 @@ public class StageRunTests : Scene
 		m_Data = GameObject.Find("_PlayerDATA").GetComponent<_PlayerDATA_Component>();
 	}
 
-	/// <summary>A shot that carries its damage, dropped onto a point.</summary>
-	static GameObject Shot(Vector3 at, int damage)
-	{
-		var shot = new GameObject("bullet");
-		shot.transform.position = at;
-		shot.AddComponent<SphereCollider>().radius = 1f;
-		shot.AddComponent<Rigidbody>().useGravity = false;
-		shot.AddComponent<GlobalVariables_Component>().Damage = damage;
-		return shot;
-	}
-
 	[Fact]
 	public void TheUnitsAheadWakeAsTheStageScrollsAndAKilledOneScores()
 	{

@@ -41,14 +41,6 @@ public class TrainAndTowersTests : Scene
 		return go;
 	}
 
-	static GameObject Child(GameObject parent, string name, string tag)
-	{
-		var child = new GameObject(name) { tag = tag };
-		child.transform.parent = parent.transform;
-		child.transform.localPosition = Vector3.zero;
-		return child;
-	}
-
 	static GameObject Body(string name)
 	{
 		var body = new GameObject(name);
@@ -77,26 +69,11 @@ public class TrainAndTowersTests : Scene
 		return graph;
 	}
 
-	static GameObject Shot(Vector3 at, int damage)
-	{
-		var shot = new GameObject("bullet");
-		shot.transform.position = at;
-		shot.AddComponent<SphereCollider>().radius = 1f;
-		shot.AddComponent<Rigidbody>().useGravity = false;
-		shot.AddComponent<GlobalVariables_Component>().Damage = damage;
-		return shot;
-	}
-
 	static void Hit(Component target, int damage)
 	{
 		GameObject shot = Shot(target.transform.position, damage);
 		Run(0.1f);
 		Object.Destroy(shot);
-	}
-
-	static int Count(string name)
-	{
-		return Object.FindObjectsOfType<Transform>().Count(t => t.name == name);
 	}
 
 	static bool TurretOn(UNIT_TRAINVAGON_Component wagon)

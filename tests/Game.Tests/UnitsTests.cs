@@ -1,4 +1,3 @@
-using System.Linq;
 using UnityEngine;
 using Xunit;
 
@@ -8,24 +7,6 @@ public class UnitsTests : Scene
 	{
 		Host.LoadFirstLevel("fb_logout");
 		new GameObject("_PlayerDATA").AddComponent<_PlayerDATA_Component>();
-	}
-
-	static _PlayerDATA_Component Data { get { return GameObject.Find("_PlayerDATA").GetComponent<_PlayerDATA_Component>(); } }
-
-	/// <summary>A shot that carries its damage, dropped onto a point.</summary>
-	static GameObject Shot(Vector3 at, int damage)
-	{
-		var shot = new GameObject("bullet");
-		shot.transform.position = at;
-		shot.AddComponent<SphereCollider>().radius = 1f;
-		shot.AddComponent<Rigidbody>().useGravity = false;
-		shot.AddComponent<GlobalVariables_Component>().Damage = damage;
-		return shot;
-	}
-
-	static int Count(string name)
-	{
-		return Object.FindObjectsOfType<Transform>().Count(t => t.name == name);
 	}
 
 	[Fact]
@@ -52,14 +33,6 @@ public class UnitsTests : Scene
 		Assert.Equal(1, Count("ExplosionBig(Clone)"));
 		Assert.Equal(3, Count("Points(Clone)"));
 		Assert.True(wreck != null, "the wreck stays where the building stood");
-	}
-
-	static GameObject Child(GameObject parent, string name, Vector3 local)
-	{
-		var child = new GameObject(name);
-		child.transform.parent = parent.transform;
-		child.transform.localPosition = local;
-		return child;
 	}
 
 	/// <summary>A unit with its hit box (tagged "enemy") and its body (tagged "mesh").</summary>
