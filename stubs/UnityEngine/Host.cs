@@ -48,7 +48,7 @@ namespace UnityEngine
 			Action<string> log = LogWriter;
 			LogWriter = null;
 			foreach (GameObject go in s_Objects.ToArray()) if (go.transform.parent == null) DestroyNow(go);
-			foreach (GameObject go in s_Objects.ToArray()) go.m_Destroyed = true;
+			foreach (GameObject go in s_Objects.ToArray()) { go.m_Destroyed = true; foreach (Component c in go.m_Components) c.m_Destroyed = true; }
 			LogWriter = log;
 			s_Objects.Clear(); s_DestroyQueue.Clear(); s_Coroutines.Clear(); s_Invokes.Clear(); s_PrefabCache.Clear();
 			s_Levels = new List<string>(); s_LevelName = ""; s_PendingLoad = null; s_LevelLoadTime = 0f;

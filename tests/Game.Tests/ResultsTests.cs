@@ -7,6 +7,8 @@ public class ResultsTests : Scene
 
 	void Load(int coins, int scores)
 	{
+		SKEventListener.init_param = 0;
+		LangZone.LangManager.lang_settings = new System.Collections.Generic.Dictionary<string, string>();
 		SKConst.saveMoneyCript(coins);
 		PlayerPrefs.SetInt("SCORES", scores);
 		Host.LoadFirstLevel("1_1");

@@ -14,6 +14,8 @@ public abstract class Scene : IDisposable
 		Host.Reset(DataPath);
 		Host.LogWriter = null;
 		UnityEngine.Random.InitState(1);
+		uScript_MasterComponent.LatestMaster = null;
+		GooglePlayConnection.SignOut();
 		Levels.Install();
 	}
 

@@ -9,6 +9,7 @@ public class StageRunTests : Scene
 	/// <summary>The first stage, loaded through the start's table.</summary>
 	public StageRunTests()
 	{
+		SKEventListener.init_param = 0;
 		Host.LoadFirstLevel("1_1");
 		Run(0.2f);
 		m_Data = GameObject.Find("_PlayerDATA").GetComponent<_PlayerDATA_Component>();
