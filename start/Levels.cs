@@ -78,7 +78,16 @@ public static class Levels
 		return master;
 	}
 
-	static Animation Clips(GameObject go, params string[] names)
+	/// <summary>A new object under a parent (at the root where the parent is null).</summary>
+	internal static GameObject Child(GameObject parent, string name)
+	{
+		var go = new GameObject(name);
+		if (parent != null) go.transform.parent = parent.transform;
+		return go;
+	}
+
+	/// <summary>An Animation with blank one-second clips of the given names.</summary>
+	internal static Animation Clips(GameObject go, params string[] names)
 	{
 		Animation anim = go.AddComponent<Animation>();
 		foreach (string name in names) anim.AddClip(new AnimationClip { name = name, length = 1f }, name);

@@ -5,19 +5,13 @@
 // looks along +z from its own spot; the buttons it sees stand a few units in front of it, with a
 // collider on the layer its raycast reads.
 using UnityEngine;
+using static Levels;
 
 public static partial class Menu
 {
 	/// <summary>The layers the menu's raycasts read: stage cards, scroll areas, shop buttons and
 	/// the top panel (with the map's stage buttons).</summary>
 	public const int CardLayer = 0, ScrollLayer = 8, ShopLayer = 9, PanelLayer = 10;
-
-	static GameObject Child(GameObject parent, string name)
-	{
-		var go = new GameObject(name);
-		if (parent != null) go.transform.parent = parent.transform;
-		return go;
-	}
 
 	static GameObject Button(GameObject parent, string name, int layer, Vector3 position)
 	{

@@ -2,6 +2,7 @@
 // master, the cameras and panels it looks up by name, the hangar's helicopter cards, the top
 // panel's buttons, the missions window, the settings window) and the Resources prefab GUI/RateUS.
 using UnityEngine;
+using static Levels;
 
 public static partial class Menu
 {
@@ -10,12 +11,6 @@ public static partial class Menu
 		var go = new GameObject(name);
 		go.transform.position = position;
 		return go.AddComponent<Camera>();
-	}
-
-	static void Clips(GameObject go, params string[] names)
-	{
-		Animation anim = go.AddComponent<Animation>();
-		foreach (string name in names) anim.AddClip(new AnimationClip { name = name, length = 1f }, name);
 	}
 
 	/// <summary>The menu graph's screens and its component on the master.</summary>

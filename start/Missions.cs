@@ -2,18 +2,12 @@
 // screen, and the Resources prefabs under "Missions" that the mission screen (CHALANGES) and its
 // cards (CHALANGE_BUTTON) load. Art is a blank placeholder.
 using UnityEngine;
+using static Levels;
 
 public static class Missions
 {
 	/// <summary>The stages that have missions, as the STAGE preference names them (the map's three).</summary>
 	const int Stages = 3;
-
-	static GameObject Child(GameObject parent, string name)
-	{
-		var go = new GameObject(name);
-		go.transform.parent = parent.transform;
-		return go;
-	}
 
 	/// <summary>The missions window "Chalanges" (the mission screen's graph on it, in the menu or on
 	/// a stage's results screen) with its rank and mission count labels and its task slots A, B

@@ -1,16 +1,10 @@
 // The start's table for the shop part: the Resources prefabs that the shop, mission and unlock
 // graphs spawn. Art is a blank placeholder.
 using UnityEngine;
+using static Levels;
 
 public static class Shop
 {
-	static GameObject Child(GameObject parent, string name)
-	{
-		var go = new GameObject(name);
-		go.transform.parent = parent.transform;
-		return go;
-	}
-
 	/// <summary>UNLOCK_CONTENT: the "new content unlocked" popup, with its container, the lock
 	/// sprite that fades, the lock's effect and the slot the unlocked content is spawned into.</summary>
 	public static GameObject UnlockContent()

@@ -3,22 +3,10 @@
 // in-game HUD on Camera3dGUI, the results screen and the tutorial, and the Resources prefabs the
 // stage's graphs spawn. Art is a blank placeholder (an animation clip is a blank clip of one second).
 using UnityEngine;
+using static Levels;
 
 public static class Stage
 {
-	static GameObject Child(GameObject parent, string name)
-	{
-		var go = new GameObject(name);
-		go.transform.parent = parent.transform;
-		return go;
-	}
-
-	static void Clips(GameObject go, params string[] names)
-	{
-		Animation anim = go.AddComponent<Animation>();
-		foreach (string name in names) anim.AddClip(new AnimationClip { name = name, length = 1f }, name);
-	}
-
 	static GameObject Zone(GameObject parent, string name, float z)
 	{
 		GameObject zone = Child(parent, name);

@@ -3,16 +3,10 @@
 // prefab with the parts it names, the explosion the player's rockets spawn, and the helicopters,
 // guns and missiles the player equips. Art is a blank placeholder.
 using UnityEngine;
+using static Levels;
 
 public static class Weapons
 {
-	static GameObject Child(GameObject parent, string name)
-	{
-		var go = new GameObject(name);
-		go.transform.parent = parent.transform;
-		return go;
-	}
-
 	/// <summary>BOOSTS/AIR_STRIKE: the aim line, the bomber, the blast effect and the damager that
 	/// carries the strike's damage.</summary>
 	public static GameObject AirStrike()
