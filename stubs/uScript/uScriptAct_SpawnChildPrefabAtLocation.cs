@@ -1,35 +1,11 @@
-// Stand-in for the uScript node uScriptAct_SpawnChildPrefabAtLocation: makes a copy of a prefab
-// loaded from the resources (ResourcePath/PrefabName) at a position and rotation, puts it under a
-// parent, names it if asked, and raises FinishedSpawning on the next update.
+// Stand-in for the uScript node uScriptAct_SpawnChildPrefabAtLocation: spawns a prefab at a
+// position and rotation under a parent.
 using UnityEngine;
 
-public class uScriptAct_SpawnChildPrefabAtLocation : uScriptLogic
+public class uScriptAct_SpawnChildPrefabAtLocation : uScript_SpawnNode
 {
-	public delegate void uScriptEventHandler(object sender, System.EventArgs args);
-	public event uScriptEventHandler FinishedSpawning;
-
-	bool m_Spawned;
-
-	public bool Immediate { get { return true; } }
-
 	public void In(string PrefabName, string ResourcePath, Vector3 SpawnPosition, Quaternion SpawnRotation, string SpawnedName, GameObject Parent, out GameObject SpawnedGameObject, out int SpawnedInstancedID)
 	{
-		string path = string.IsNullOrEmpty(ResourcePath) ? PrefabName : ResourcePath + "/" + PrefabName;
-		Object prefab = Resources.Load(path);
-		SpawnedGameObject = null;
-		SpawnedInstancedID = 0;
-		if (prefab == null) { Debug.LogError("uScriptAct_SpawnChildPrefabAtLocation: no prefab at " + path); return; }
-		SpawnedGameObject = (GameObject)Object.Instantiate(prefab, SpawnPosition, SpawnRotation);
-		if (Parent != null) SpawnedGameObject.transform.parent = Parent.transform;
-		if (!string.IsNullOrEmpty(SpawnedName)) SpawnedGameObject.name = SpawnedName;
-		SpawnedInstancedID = SpawnedGameObject.GetHashCode(); // the engine hashes an object by its instance id
-		m_Spawned = true;
-	}
-
-	public void Update()
-	{
-		if (!m_Spawned) return;
-		m_Spawned = false;
-		if (FinishedSpawning != null) FinishedSpawning(this, System.EventArgs.Empty);
+		Spawn(PrefabName, ResourcePath, SpawnPosition, SpawnRotation, SpawnedName, Parent, out SpawnedGameObject, out SpawnedInstancedID);
 	}
 }
