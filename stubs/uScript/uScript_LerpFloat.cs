@@ -1,49 +1,9 @@
-// Stand-in for the uScript node uScript_LerpFloat: moves a float from a start value toward an end
-// value, each update covering delta times the frame's game time of the gap that is left, until it
-// is within accuracy of the end; repeats as the loop type says (uScript_Lerper). Polled by the
+// Stand-in for the uScript node uScript_LerpFloat: moves a float toward an end value, polled by the
 // graph through Driven.
 using UnityEngine;
 
-public class uScript_LerpFloat : uScriptLogic
+public class uScript_LerpFloat : uScript_LerpTowards<float>
 {
-	readonly uScript_Lerper m_Lerper = new uScript_Lerper();
-	float m_Start, m_End, m_Delta, m_Accuracy, m_Current;
-	bool m_Active;
-
-	public bool Interpolating { get; private set; }
-	public bool Finished { get; private set; }
-
-	public void Begin(float startValue, float endValue, float delta, float accuracy, uScript_Lerper.LoopType loopType, float loopDelay, int loopCount, out float currentValue)
-	{
-		m_Start = startValue; m_End = endValue; m_Delta = delta; m_Accuracy = accuracy;
-		m_Current = startValue;
-		m_Lerper.Set(0f, loopType, loopDelay, false, loopCount);
-		m_Active = true;
-		Interpolating = true; Finished = false;
-		currentValue = m_Current;
-	}
-
-	/// <summary>True while the run lasts, and on the call at which it ends (Finished set).</summary>
-	public bool Driven(out float currentValue)
-	{
-		Interpolating = false; Finished = false;
-		currentValue = m_Current;
-		if (!m_Active) return false;
-		float dt = Time.deltaTime;
-		if (!m_Lerper.Paused(ref dt))
-		{
-			float target = m_Lerper.Reverse ? m_Start : m_End;
-			m_Current = Mathf.Lerp(m_Current, target, m_Delta * dt);
-			if (Mathf.Abs(target - m_Current) <= m_Accuracy)
-			{
-				m_Current = target;
-				Finished = m_Lerper.PassDone();
-				if (!Finished && !m_Lerper.Reverse) m_Current = m_Start;
-			}
-		}
-		if (Finished) m_Active = false;
-		Interpolating = !Finished;
-		currentValue = m_Current;
-		return true;
-	}
+	protected override float Lerp(float from, float to, float fraction) { return Mathf.Lerp(from, to, fraction); }
+	protected override float Distance(float a, float b) { return Mathf.Abs(a - b); }
 }

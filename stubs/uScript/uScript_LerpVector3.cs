@@ -1,50 +1,9 @@
-// Stand-in for the uScript node uScript_LerpVector3: moves a vector from a start value toward an
-// end value, each update covering delta times the frame's game time of the gap that is left,
-// until it is within accuracy of the end; repeats as the loop type says (uScript_Lerper). Polled
-// by the graph through Driven.
+// Stand-in for the uScript node uScript_LerpVector3: moves a vector toward an end value, polled by
+// the graph through Driven.
 using UnityEngine;
 
-public class uScript_LerpVector3 : uScriptLogic
+public class uScript_LerpVector3 : uScript_LerpTowards<Vector3>
 {
-	readonly uScript_Lerper m_Lerper = new uScript_Lerper();
-	Vector3 m_Start, m_End, m_Current;
-	float m_Delta, m_Accuracy;
-	bool m_Active;
-
-	public bool Interpolating { get; private set; }
-	public bool Finished { get; private set; }
-
-	public void Begin(Vector3 startValue, Vector3 endValue, float delta, float accuracy, uScript_Lerper.LoopType loopType, float loopDelay, int loopCount, out Vector3 currentValue)
-	{
-		m_Start = startValue; m_End = endValue; m_Delta = delta; m_Accuracy = accuracy;
-		m_Current = startValue;
-		m_Lerper.Set(0f, loopType, loopDelay, false, loopCount);
-		m_Active = true;
-		Interpolating = true; Finished = false;
-		currentValue = m_Current;
-	}
-
-	/// <summary>True while the run lasts, and on the call at which it ends (Finished set).</summary>
-	public bool Driven(out Vector3 currentValue)
-	{
-		Interpolating = false; Finished = false;
-		currentValue = m_Current;
-		if (!m_Active) return false;
-		float dt = Time.deltaTime;
-		if (!m_Lerper.Paused(ref dt))
-		{
-			Vector3 target = m_Lerper.Reverse ? m_Start : m_End;
-			m_Current = Vector3.Lerp(m_Current, target, m_Delta * dt);
-			if (Vector3.Distance(target, m_Current) <= m_Accuracy)
-			{
-				m_Current = target;
-				Finished = m_Lerper.PassDone();
-				if (!Finished && !m_Lerper.Reverse) m_Current = m_Start;
-			}
-		}
-		if (Finished) m_Active = false;
-		Interpolating = !Finished;
-		currentValue = m_Current;
-		return true;
-	}
+	protected override Vector3 Lerp(Vector3 from, Vector3 to, float fraction) { return Vector3.Lerp(from, to, fraction); }
+	protected override float Distance(Vector3 a, Vector3 b) { return Vector3.Distance(a, b); }
 }
