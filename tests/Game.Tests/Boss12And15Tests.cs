@@ -27,10 +27,7 @@ public class Boss12And15Tests : Scene
 			coin.AddComponent<COME_TO_ME_Component>().enabled = false;
 			return coin;
 		};
-		m_Data = new GameObject("_PlayerDATA").AddComponent<_PlayerDATA_Component>();
-		var statistic = new GameObject("Z_MissionStatistic");
-		statistic.AddComponent<uScript_ReceiveSignal>().OnReceiveSignal += (o, e) => m_Statistic.Add(e.Signal);
-		m_Data.Z_MissionStatistic = statistic;
+		m_Data = PlayerData(m_Statistic);
 		new GameObject("GameCamera").AddComponent<Camera>();
 	}
 

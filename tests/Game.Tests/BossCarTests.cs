@@ -14,11 +14,7 @@ public class BossCarTests : Scene
 	public BossCarTests()
 	{
 		Host.LoadFirstLevel("fb_logout");
-		var data = new GameObject("_PlayerDATA");
-		m_Data = data.AddComponent<_PlayerDATA_Component>();
-		var statistic = new GameObject("MissionStatistic");
-		statistic.AddComponent<uScript_ReceiveSignal>().OnReceiveSignal += (o, e) => m_Statistic.Add(e.Signal);
-		m_Data.Z_MissionStatistic = statistic;
+		m_Data = PlayerData(m_Statistic);
 		m_Follower = new GameObject("DEFAULT FOLOWER").AddComponent<DEFAULT_FOLOWER_Component>();
 		new GameObject("HelicGeom").transform.position = new Vector3(0f, 0f, 900f);
 	}

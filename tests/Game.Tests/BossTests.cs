@@ -22,10 +22,7 @@ public class BossTests : Scene
 			return new GameObject(path);
 		};
 		Host.LoadFirstLevel("fb_logout");
-		m_Data = new GameObject("_PlayerDATA").AddComponent<_PlayerDATA_Component>();
-		var statistic = new GameObject("Z_MissionStatistic");
-		statistic.AddComponent<uScript_ReceiveSignal>().OnReceiveSignal += (o, e) => m_Statistic.Add(e.Signal);
-		m_Data.Z_MissionStatistic = statistic;
+		m_Data = PlayerData(m_Statistic);
 		new GameObject("DEFAULT FOLOWER").AddComponent<DEFAULT_FOLOWER_Component>().ScrollSpeed = 65f;
 		foreach (string name in new[] { "GameCamera", "3dGUICamera_Front", "3dGUICamera_Back" })
 			new GameObject(name).AddComponent<Camera>().fieldOfView = 60f;

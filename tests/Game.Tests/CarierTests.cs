@@ -15,10 +15,7 @@ public class CarierTests : Scene
 	{
 		Host.LoadFirstLevel("fb_logout");
 		GameObject.Find("_uScript").AddComponent<uScript_ReceiveSignal>().OnReceiveSignal += (o, e) => m_Master.Add(e.Signal);
-		m_Data = new GameObject("_PlayerDATA").AddComponent<_PlayerDATA_Component>();
-		var statistic = new GameObject("Z_MissionStatistic");
-		statistic.AddComponent<uScript_ReceiveSignal>().OnReceiveSignal += (o, e) => m_Statistic.Add(e.Signal);
-		m_Data.Z_MissionStatistic = statistic;
+		m_Data = PlayerData(m_Statistic);
 		new GameObject("PLAYERSCORES").AddComponent<UILabel>();
 		new GameObject("distance").AddComponent<UIPanelAlpha>();
 		var dock = new GameObject("CARIER DOCKED");

@@ -29,6 +29,15 @@ public abstract class Scene : IDisposable
 	/// <summary>The player's data component on the "_PlayerDATA" object.</summary>
 	protected static _PlayerDATA_Component Data { get { return GameObject.Find("_PlayerDATA").GetComponent<_PlayerDATA_Component>(); } }
 
+	/// <summary>The run's _PlayerDATA, whose Z_MissionStatistic object hands the signals it gets to a list.</summary>
+	protected static _PlayerDATA_Component PlayerData(System.Collections.Generic.List<string> statistic)
+	{
+		_PlayerDATA_Component data = new GameObject("_PlayerDATA").AddComponent<_PlayerDATA_Component>();
+		data.Z_MissionStatistic = new GameObject("Z_MissionStatistic");
+		data.Z_MissionStatistic.AddComponent<uScript_ReceiveSignal>().OnReceiveSignal += (o, e) => statistic.Add(e.Signal);
+		return data;
+	}
+
 	/// <summary>How many active transforms carry the given name.</summary>
 	protected static int Count(string name)
 	{

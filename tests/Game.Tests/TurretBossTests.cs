@@ -13,10 +13,7 @@ public class TurretBossTests : Scene
 	public TurretBossTests()
 	{
 		Host.LoadFirstLevel("fb_logout");
-		m_Data = new GameObject("_PlayerDATA").AddComponent<_PlayerDATA_Component>();
-		var statistic = new GameObject("Z_MissionStatistic");
-		statistic.AddComponent<uScript_ReceiveSignal>().OnReceiveSignal += (o, e) => m_Statistic.Add(e.Signal);
-		m_Data.Z_MissionStatistic = statistic;
+		m_Data = PlayerData(m_Statistic);
 		new GameObject("CameraShakeContainer");
 		new GameObject("DEACTIVATION_ZONE");
 		new GameObject("ActionZONE");
