@@ -1,6 +1,7 @@
 // The start: the host's part. It builds the first scene (the splash's master object), runs
-// frames of 1/60 s of game time, prints the engine log, each level change and what the scene's
-// animations and objects do, and stops after the seconds given or when the code quits.
+// frames of 1/60 s of game time, applies the player's input from the play file given (Play.cs),
+// prints the engine log, each level change, what the scene's animations and objects do and the
+// visible labels' texts, and stops after the seconds given or when the code quits.
 using System;
 using System.Collections.Generic;
 using System.Globalization;
@@ -18,13 +19,34 @@ public static class Program
 		Levels.Install();
 		Action<string> build = Host.LevelBuilder;
 		Host.LevelBuilder = name => { Console.WriteLine("[{0,6:F2}] level loaded: {1}", Time.time, name); build(name); };
+		var inputs = new List<PlayInput>();
+		if (args.Length > 1)
+		{
+			var errors = new List<string>();
+			inputs = Play.Read(File.ReadAllLines(args[1]), errors);
+			foreach (string error in errors) Console.WriteLine("play file {0}", error);
+		}
 		Host.LoadFirstLevel(Levels.Build[0]);
 
 		var seen = new HashSet<string>();
+		var labels = new Dictionary<string, string>();
+		var release = new Dictionary<KeyCode, int>();
+		int next = 0;
 		while (Time.time < seconds && !Host.QuitRequested)
 		{
+			for (; next < inputs.Count && inputs[next].Time <= Time.time; next++)
+			{
+				KeyCode key = Play.Apply(inputs[next]);
+				if (key != KeyCode.None) release[key] = Time.frameCount + Play.PressFrames;
+			}
+			foreach (KeyCode key in release.Where(r => r.Value <= Time.frameCount).Select(r => r.Key).ToList())
+			{
+				Host.SetKey(key, false);
+				release.Remove(key);
+			}
 			Host.Frame(1f / 60f);
 			Watch(seen);
+			WatchLabels(labels);
 		}
 		Console.WriteLine("[{0,6:F2}] stopped in level {1}", Time.time, Application.loadedLevelName);
 		return 0;
@@ -44,5 +66,23 @@ public static class Program
 		}
 		foreach (string gone in seen.Except(now).ToList()) { Console.WriteLine("[{0,6:F2}] ended: {1}", Time.time, gone); seen.Remove(gone); }
 		foreach (string added in now.Except(seen).ToList()) { Console.WriteLine("[{0,6:F2}] started: {1}", Time.time, added); seen.Add(added); }
+	}
+
+	/// <summary>Prints each visible label's text when it shows or changes.</summary>
+	static void WatchLabels(Dictionary<string, string> shown)
+	{
+		var now = new Dictionary<string, string>();
+		foreach (GameObject go in Host.Objects)
+		{
+			UILabel label = go.GetComponent<UILabel>();
+			if (label == null || !label.enabled || !go.activeInHierarchy) continue;
+			string path = go.name;
+			for (Transform t = go.transform.parent; t != null; t = t.parent) path = t.name + "/" + path;
+			if (now.ContainsKey(path)) continue;
+			now[path] = label.text;
+			if (!shown.TryGetValue(path, out string was) || was != label.text) Console.WriteLine("[{0,6:F2}] label {1}: {2}", Time.time, path, label.text);
+		}
+		shown.Clear();
+		foreach (var pair in now) shown[pair.Key] = pair.Value;
 	}
 }

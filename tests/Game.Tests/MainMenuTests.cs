@@ -112,17 +112,3 @@ public class MainMenuTests : Scene
 		Assert.Equal("1_1", Application.loadedLevelName);
 	}
 }
-
-/// <summary>A tap with the mouse on a button as a camera sees it: down for a few frames, then up.</summary>
-static class Tap
-{
-	public static void On(string camera, GameObject button)
-	{
-		Camera cam = GameObject.Find(camera).GetComponent<Camera>();
-		Host.SetMousePosition(cam.WorldToScreenPoint(button.transform.position));
-		Host.SetKey(KeyCode.Mouse0, true);
-		for (int i = 0; i < 6; i++) Host.Frame(1f / 60f);
-		Host.SetKey(KeyCode.Mouse0, false);
-		for (int i = 0; i < 6; i++) Host.Frame(1f / 60f);
-	}
-}
