@@ -1,4 +1,4 @@
-// The _PlayerDATA graph's component. The graph is not in src/: the component holds the run's and the player's data that the other graphs get and set on the _PlayerDATA object.
+// The _PlayerDATA graph's component. The graph is not in src/: the component holds the run's and the player's data that the other graphs get and set on the _PlayerDATA object, and starts with the player's saved coins (no graph of the menu reads them when it opens).
 using UnityEngine;
 
 [AddComponentMenu("uScript/Graphs/_PlayerDATA")]
@@ -37,4 +37,9 @@ public partial class _PlayerDATA_Component : uScriptCode
    public System.Int32 zTotalDistance;
    public System.Int32 zUnlockedStagesNumber;
    public UnityEngine.GameObject Z_MissionStatistic;
+
+   void Awake( )
+   {
+      PlayerMoney = SKConst.loadMoneyCript();
+   }
 }

@@ -14,11 +14,11 @@ public class WeaponCardTests : Scene
 
 	static _PlayerDATA_Component Player { get { return GameObject.Find("_PlayerDATA").GetComponent<_PlayerDATA_Component>(); } }
 
-	/// <summary>The menu with the coins given, in the hangar.</summary>
+	/// <summary>The menu with the coins saved, in the hangar.</summary>
 	static void Open(int coins)
 	{
+		SKConst.saveMoneyCript(coins);
 		Host.LoadFirstLevel("MainMenu");
-		Player.PlayerMoney = coins;
 		Run(2f);
 		Tap.On("MapCamera", GameObject.Find("selected"));
 		Run(2f);
