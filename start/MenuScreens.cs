@@ -53,15 +53,14 @@ public static partial class Menu
 		Button(tech, "FBLOGOUT", PanelLayer, p + new Vector3(2f, -1f, 0f));
 
 		// The helicopter cards: HelicsBar / card / four frames / the BUY_HELIC and EQUIP_HELIC
-		// buttons, which the graph climbs five parents up from. The first is equipped.
+		// buttons, which the graph climbs five parents up from. H01, the player's first, is free.
 		GameObject bar = new GameObject("HelicsBar");
 		Vector3 s = shop.transform.position + new Vector3(0f, 0f, 10f);
-		for (int i = 1; i <= 2; i++)
+		int[] prices = { 0, 500, 2000 };
+		for (int i = 1; i <= prices.Length; i++)
 		{
 			GameObject card = Child(bar, "H0" + i);
-			HELIC_BUTTON_Component data = card.AddComponent<HELIC_BUTTON_Component>();
-			data.PRICE = 1000 * i;
-			data.EQUIPED = i == 1;
+			card.AddComponent<HELIC_BUTTON_Component>().PRICE = prices[i - 1];
 			GameObject frame = card;
 			for (int f = 0; f < 4; f++) frame = Child(frame, "frame");
 			Button(frame, "BUY_HELIC", ShopLayer, s + new Vector3(3f * i, 1f, 0f));

@@ -1,4 +1,3 @@
-using System.Collections.Generic;
 using UnityEngine;
 using Xunit;
 
@@ -7,8 +6,6 @@ using Xunit;
 /// panel leads back to the map; the test window resets the game.</summary>
 public class MainMenuTests : Scene
 {
-	readonly List<string> m_Card = new List<string>();
-
 	public MainMenuTests()
 	{
 		PlayerPrefs.SetInt("RATED", 1);
@@ -17,11 +14,11 @@ public class MainMenuTests : Scene
 	static _PlayerDATA_Component Player { get { return GameObject.Find("_PlayerDATA").GetComponent<_PlayerDATA_Component>(); } }
 	static bool On(string camera) { return GameObject.Find(camera).GetComponent<Camera>().enabled; }
 
-	void Open(int coins)
+	/// <summary>The menu of a saved game with the coins given in the coin file.</summary>
+	static void Open(int coins)
 	{
+		SKConst.saveMoneyCript(coins);
 		Host.LoadFirstLevel("MainMenu");
-		Player.PlayerMoney = coins;
-		GameObject.Find("HelicsBar/H01").AddComponent<uScript_ReceiveSignal>().OnReceiveSignal += (o, e) => m_Card.Add(e.Signal);
 		Run(2f);
 	}
 
@@ -31,6 +28,7 @@ public class MainMenuTests : Scene
 	public void OpensOnTheMapThenTheHangarBuysAndEquipsAHelicopterAndGoesBackToTheMap()
 	{
 		Open(1500);
+		Assert.Equal(1500, Player.PlayerMoney);
 		Assert.True(On("MapCamera") && On("LevelSelectMenu"));
 		Assert.False(On("MainShopCamera"));
 
@@ -38,14 +36,21 @@ public class MainMenuTests : Scene
 		Run(2f);
 		Assert.True(On("MainShopCamera") && On("HelicoptersCamera"));
 		Assert.False(On("MapCamera"));
+		Assert.Null(Card(1, "BUY_HELIC"));
+		Assert.Null(Card(2, "EQUIP_HELIC"));
 
-		Tap.On("MainShopCamera", Card(1, "BUY_HELIC"));
+		Tap.On("MainShopCamera", Card(2, "BUY_HELIC"));
 		Run(0.5f);
-		Assert.Equal(500, Player.PlayerMoney);
-		Assert.Equal("@500", GameObject.Find("MONEY").GetComponent<UILabel>().text);
-		Tap.On("MainShopCamera", Card(1, "EQUIP_HELIC"));
+		Assert.Equal(1000, Player.PlayerMoney);
+		Assert.Equal(1000, SKConst.loadMoneyCript());
+		Assert.Equal("@1000", GameObject.Find("MONEY").GetComponent<UILabel>().text);
+		Assert.Null(Card(2, "BUY_HELIC"));
+		Assert.Equal(1, PlayerPrefs.GetInt("H02_B"));
+		Tap.On("MainShopCamera", Card(2, "EQUIP_HELIC"));
 		Run(0.5f);
-		Assert.Equal(new[] { "BUY", "ButtonCheck", "EQUIP", "ButtonCheck" }, m_Card);
+		Assert.Equal("H02", PlayerPrefs.GetString("equipedHELIC"));
+		Assert.True(GameObject.Find("HelicsBar/H02").GetComponent<HELIC_BUTTON_Component>().EQUIPED);
+		Assert.False(GameObject.Find("HelicsBar/H01").GetComponent<HELIC_BUTTON_Component>().EQUIPED);
 
 		Tap.On("TopPanel_Camera", GameObject.Find("HANGARButtons/to_MAP"));
 		Run(1f);
@@ -59,9 +64,10 @@ public class MainMenuTests : Scene
 		Open(1500);
 		Tap.On("MapCamera", GameObject.Find("selected"));
 		Run(2f);
-		Tap.On("MainShopCamera", Card(2, "BUY_HELIC"));
+		Tap.On("MainShopCamera", Card(3, "BUY_HELIC"));
 		Assert.Equal(1500, Player.PlayerMoney);
-		Assert.Equal("", GameObject.Find("MONEY").GetComponent<UILabel>().text);
+		Assert.False(PlayerPrefs.HasKey("H03_B"));
+		Assert.NotNull(Card(3, "BUY_HELIC"));
 	}
 
 	[Fact]
