@@ -18,7 +18,9 @@ public static partial class Menu
 	{
 		// The map: the level select menu in front of the map's stages, the top panel apart.
 		Cam("LevelSelectMenu", Vector3.zero);
-		Clips(Cam("MapCamera", new Vector3(0f, 0f, -5f)).gameObject, "Camera start zoom");
+		GameObject mapCamera = Cam("MapCamera", new Vector3(0f, 0f, -5f)).gameObject;
+		Clips(mapCamera, "Camera start zoom");
+		mapCamera.AddComponent<MapCamera_Component>().Pages = 2;
 		Cam("LevelSelectFrontCamera", Vector3.zero);
 		Camera panel = Cam("TopPanel_Camera", new Vector3(1000f, 0f, 0f));
 		Cam("LogoCamera", new Vector3(-1000f, 0f, 0f));
@@ -51,6 +53,14 @@ public static partial class Menu
 		Button(tech, "RESET_GAME", PanelLayer, p + new Vector3(0f, -1f, 0f));
 		Button(tech, "TECH DONE", PanelLayer, p + new Vector3(1f, -1f, 0f));
 		Button(tech, "FBLOGOUT", PanelLayer, p + new Vector3(2f, -1f, 0f));
+		// The map's page buttons and the quit window (Escape opens it) with its answers "0" (stay)
+		// and "1" (quit).
+		Button(null, "prev", PanelLayer, p + new Vector3(-3f, 0f, 0f));
+		Button(null, "next", PanelLayer, p + new Vector3(3f, 0f, 0f));
+		GameObject quit = new GameObject("QUIT_WINDOW");
+		Clips(quit, "EXITGAME_WINDOW");
+		Button(quit, "0", PanelLayer, p + new Vector3(-1f, 0f, 0f));
+		Button(quit, "1", PanelLayer, p + new Vector3(1f, 0f, 0f));
 
 		// The helicopter cards: HelicsBar / card / four frames / the BUY_HELIC and EQUIP_HELIC
 		// buttons, which the graph climbs five parents up from. H01, the player's first, is free.
@@ -66,7 +76,7 @@ public static partial class Menu
 			Button(frame, "BUY_HELIC", ShopLayer, s + new Vector3(3f * i, 1f, 0f));
 			Button(frame, "EQUIP_HELIC", ShopLayer, s + new Vector3(3f * i, -1f, 0f));
 		}
-		foreach (string name in new[] { "Helics_ScrollArrows_L", "Helics_ScrollArrows_R", "HelicArrowL", "HelicArrowR", "AmmoLots", "CHALANGES_CONTAINER", "ChalangesButton", "CHAL_LOCKED", "BoostsUpgrade", "close_BU", "CLOSE_BOOSTUOGRADE", "IAP_SHOP", "GAME_CENTRE", "THUMZ", "next", "prev", "QUIT_WINDOW" })
+		foreach (string name in new[] { "Helics_ScrollArrows_L", "Helics_ScrollArrows_R", "HelicArrowL", "HelicArrowR", "AmmoLots", "CHALANGES_CONTAINER", "ChalangesButton", "CHAL_LOCKED", "BoostsUpgrade", "close_BU", "CLOSE_BOOSTUOGRADE", "IAP_SHOP", "GAME_CENTRE", "THUMZ" })
 			new GameObject(name);
 		GameObject[] lots = WeaponCards(s + new Vector3(0f, -3.5f, 0f));
 		Missions.Window(true);

@@ -70,6 +70,44 @@ public class MainMenuTests : Scene
 		Assert.NotNull(Card(3, "BUY_HELIC"));
 	}
 
+	/// <summary>Escape (Android's Back) opens the quit window: "0" closes it, "1" quits.</summary>
+	[Fact]
+	public void TheQuitWindowStaysOrQuits()
+	{
+		Open(0);
+		GameObject window = GameObject.Find("QUIT_WINDOW");
+		Host.SetKey(KeyCode.Escape, true);
+		Run(0.1f);
+		Host.SetKey(KeyCode.Escape, false);
+		Run(1.5f);
+		Tap.On("TopPanel_Camera", GameObject.Find("QUIT_WINDOW/0"));
+		Run(1.5f);
+		Assert.False(window.activeSelf);
+		Assert.False(Host.QuitRequested);
+
+		Host.SetKey(KeyCode.Escape, true);
+		Run(0.1f);
+		Host.SetKey(KeyCode.Escape, false);
+		Run(1.5f);
+		Assert.True(window.activeSelf);
+		Tap.On("TopPanel_Camera", GameObject.Find("QUIT_WINDOW/1"));
+		Assert.True(Host.QuitRequested);
+	}
+
+	[Fact]
+	public void TheMapPagesOnAndBackWithinItsPages()
+	{
+		Open(0);
+		Transform map = GameObject.Find("MapCamera").transform;
+		float first = map.position.x;
+		Tap.On("TopPanel_Camera", GameObject.Find("next"));
+		Assert.Equal(first + 6f, map.position.x, 3);
+		Tap.On("TopPanel_Camera", GameObject.Find("next"));
+		Assert.Equal(first + 6f, map.position.x, 3);
+		Tap.On("TopPanel_Camera", GameObject.Find("prev"));
+		Assert.Equal(first, map.position.x, 3);
+	}
+
 	[Fact]
 	public void BackFromAStageTheMenuOpensInTheHangar()
 	{
