@@ -1,5 +1,6 @@
 // The start's table for the main menu: the level "MainMenu" with its uScript master and the
-// objects the menu shares with the stages (_PlayerDATA, _GlobalDATA, _FuseBoxx), and the map's
+// objects the menu shares with the stages (_PlayerDATA, _GlobalDATA, _FuseBoxx), the Google Play
+// leaderboard and achievements bridge (_GameCentre), and the map's
 // stage buttons. The menu graph's screens (cameras, hangar, top panel, settings window) and the
 // Resources prefab GUI/RateUS are in MenuScreens.cs. Art is a blank placeholder. Each camera
 // looks along +z from its own spot; the buttons it sees stand a few units in front of it, with a
@@ -58,6 +59,7 @@ public static partial class Menu
 		new GameObject("_PlayerDATA").AddComponent<_PlayerDATA_Component>();
 		GlobalData();
 		FuseBoxx();
+		new GameObject("_GameCentre").AddComponent<GCManageer>();
 
 		// The map's stages, which the menu's map camera sees: "1", "2" and "3".
 		GameObject stages = new GameObject("Stages");

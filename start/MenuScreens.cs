@@ -47,6 +47,7 @@ public static partial class Menu
 		Button(null, "PLAY", PanelLayer, p + new Vector3(3f, 2f, 0f));
 		Button(null, "SETTINGS", PanelLayer, p + new Vector3(1.5f, -2f, 0f));
 		Button(null, "tech", PanelLayer, p + new Vector3(3f, -2f, 0f));
+		Button(null, "GAME_CENTRE", PanelLayer, p + new Vector3(1.5f, 2f, 0f));
 		GameObject tech = new GameObject("TECH WINDOW");
 		Button(tech, "addRank", PanelLayer, p + new Vector3(-2f, -1f, 0f));
 		Button(tech, "addMoney", PanelLayer, p + new Vector3(-1f, -1f, 0f));
@@ -55,8 +56,8 @@ public static partial class Menu
 		Button(tech, "FBLOGOUT", PanelLayer, p + new Vector3(2f, -1f, 0f));
 		// The map's page buttons and the quit window (Escape opens it) with its answers "0" (stay)
 		// and "1" (quit).
-		Button(null, "prev", PanelLayer, p + new Vector3(-3f, 0f, 0f));
-		Button(null, "next", PanelLayer, p + new Vector3(3f, 0f, 0f));
+		Button(null, "prev", PanelLayer, p + new Vector3(-3f, 1f, 0f));
+		Button(null, "next", PanelLayer, p + new Vector3(3f, 1f, 0f));
 		GameObject quit = new GameObject("QUIT_WINDOW");
 		Clips(quit, "EXITGAME_WINDOW");
 		Button(quit, "0", PanelLayer, p + new Vector3(-1f, 0f, 0f));
@@ -76,7 +77,7 @@ public static partial class Menu
 			Button(frame, "BUY_HELIC", ShopLayer, s + new Vector3(3f * i, 1f, 0f));
 			Button(frame, "EQUIP_HELIC", ShopLayer, s + new Vector3(3f * i, -1f, 0f));
 		}
-		foreach (string name in new[] { "Helics_ScrollArrows_L", "Helics_ScrollArrows_R", "HelicArrowL", "HelicArrowR", "AmmoLots", "CHALANGES_CONTAINER", "ChalangesButton", "CHAL_LOCKED", "BoostsUpgrade", "close_BU", "CLOSE_BOOSTUOGRADE", "IAP_SHOP", "GAME_CENTRE", "THUMZ" })
+		foreach (string name in new[] { "Helics_ScrollArrows_L", "Helics_ScrollArrows_R", "HelicArrowL", "HelicArrowR", "AmmoLots", "CHALANGES_CONTAINER", "ChalangesButton", "CHAL_LOCKED", "BoostsUpgrade", "close_BU", "CLOSE_BOOSTUOGRADE", "IAP_SHOP", "THUMZ" })
 			new GameObject(name);
 		GameObject[] lots = WeaponCards(s + new Vector3(0f, -3.5f, 0f));
 		Missions.Window(true);

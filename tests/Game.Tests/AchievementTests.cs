@@ -65,4 +65,21 @@ public class AchievementTests : Scene
 		Assert.False(ABM.isAchScroogeMcDuck());
 		Assert.Equal(0, Reports("achievement_scrooge_mcduck"));
 	}
+
+	/// <summary>Signed in, the menu's GAME_CENTRE button shows the leaderboard and the scores
+	/// sent reach it, through _GameCentre.</summary>
+	[Fact]
+	public void TheLeaderboardButtonAndTheScoresReachGooglePlay()
+	{
+		PlayerPrefs.SetInt("RATED", 1);
+		GooglePlayConnection.SignIn();
+		Host.LoadFirstLevel("MainMenu");
+		Run(2f);
+		GameObject.Find("_PlayerDATA").GetComponent<_PlayerDATA_Component>().SCORES = 700;
+		Signal("sendScoresToGC");
+		Assert.NotNull(GooglePlayManager.instance.GetLeaderBoard("GOOGLE_PLAY_LEADERBOARD_ID"));
+		Tap.On("TopPanel_Camera", GameObject.Find("GAME_CENTRE"));
+		Assert.Contains("Google Play shows leaderboard GOOGLE_PLAY_LEADERBOARD_ID", m_Log);
+		GooglePlayConnection.SignOut();
+	}
 }

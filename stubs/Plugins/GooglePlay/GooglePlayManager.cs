@@ -24,13 +24,15 @@ public class GooglePlayManager : Singleton<GooglePlayManager>
 		board.Submit(score);
 	}
 
-	// The leaderboard and achievements screens draw nothing here.
+	// The leaderboard and achievements screens draw nothing here; they are written to the log.
 	public void showLeaderBoardById(string leaderboardId)
 	{
+		UnityEngine.Debug.Log("Google Play shows leaderboard " + leaderboardId);
 	}
 
 	public void showAchievementsUI()
 	{
+		UnityEngine.Debug.Log("Google Play shows achievements");
 	}
 
 	public void loadLeaderBoards()
