@@ -111,8 +111,9 @@ public static class Levels
 		graph.hideObjects = new[] { background };
 	}
 
-	/// <summary>GUI/loading_PANEL: the loading transition, with its "Panel" and its animated
-	/// "animationContainer".</summary>
+	/// <summary>GUI/loading_PANEL: the loading transition, with its "Panel", its animated
+	/// "animationContainer" and the loading ring, which fades in (loadBarFade) with its overlay
+	/// "panel", its ring "load" and its camera "LL_Camera" and goes with the transition.</summary>
 	static GameObject LoadingPanel()
 	{
 		var root = new GameObject("loading_PANEL");
@@ -122,6 +123,13 @@ public static class Levels
 		var container = new GameObject("animationContainer") { tag = "animationContainer" };
 		container.transform.parent = root.transform;
 		Clips(container, "fade");
+		GameObject ring = Child(root, "loadingRing");
+		Clips(ring, "loadBarFade");
+		loadingRing_Component graph = ring.AddComponent<loadingRing_Component>();
+		graph.panel = Child(ring, "panel");
+		graph.load = Child(ring, "load");
+		graph.LL_Camera = Child(ring, "LL_Camera");
+		graph.LL_Camera.AddComponent<Camera>();
 		root.AddComponent<LOADING_PANEL_Component>();
 		return root;
 	}

@@ -14,6 +14,9 @@ public class LoadingPanelTests : Scene
 		Run(0.5f);
 		Assert.Equal("1_1", Application.loadedLevelName);
 		Assert.True(panel != null, "the panel is kept across the load");
+		Transform ring = panel.transform.Find("loadingRing");
+		Assert.True(ring.Find("LL_Camera").gameObject.activeSelf && ring.Find("load").gameObject.activeSelf);
+		Assert.True(ring.GetComponent<Animation>().IsPlaying("loadBarFade"));
 		Assert.True(AudioListener.volume < 1f);
 
 		Run(3f);
