@@ -7,6 +7,12 @@ using UnityEngine;
 
 public static class Levels
 {
+	/// <summary>The layer of the player's helicopter and its shots.</summary>
+	internal const int Player = 9;
+
+	/// <summary>The layer of the enemies' shots.</summary>
+	internal const int EnemyShots = 12;
+
 	/// <summary>The build's levels in build-index order; index 0 is the splash scene.</summary>
 	public static readonly string[] Build = { "Splash", "MainMenu", "1_1", "fb_logout" };
 
@@ -37,6 +43,8 @@ public static class Levels
 		{ "G1_BULLET", () => Weapons.Bullet("G1_BULLET") },
 		{ "G2_BULLET", () => Weapons.Bullet("G2_BULLET") },
 		{ "M2_m", () => Weapons.Model("M2_m", "M_LOCATOR") },
+		{ "M1_BULLET", () => Weapons.Rocket("M1_BULLET") },
+		{ "M2_BULLET", () => Weapons.Rocket("M2_BULLET") },
 		{ "WarningSign", Stage.WarningSign },
 		{ "GroundUnitCollider", Units.GroundCollider },
 		{ "KamikazyUnitCollider", Units.KamikazeCollider },
@@ -44,6 +52,7 @@ public static class Levels
 		{ "UnitHP", Units.HealthBar },
 		{ "UnitDamagedFX", Units.DamagedFX },
 		{ "Points", Units.Bonus },
+		{ "Bullets/EMI BULLET", Units.EmiBullet },
 		{ "Wave_01", Units.Wave },
 		{ "_explosions/d13_carier_death", () => Units.Blank("d13_carier_death") },
 		{ "_explosions/CARIER_explosion", () => Units.Blank("CARIER_explosion") },
@@ -67,6 +76,12 @@ public static class Levels
 		foreach (string level in Build) Host.Levels.Add(level);
 		Host.LevelBuilder = name => { if (s_Levels.TryGetValue(name, out Action build)) build(); };
 		Host.PrefabBuilder = path => s_Prefabs.TryGetValue(path, out Func<GameObject> build) ? build() : null;
+		// The project's collision matrix: the player's layer (the helicopter, its shots and their
+		// blasts) does not touch itself; the enemies' shots touch neither the units and the scene
+		// (the default layer) nor each other.
+		Physics.IgnoreLayerCollision(Player, Player);
+		Physics.IgnoreLayerCollision(EnemyShots, 0);
+		Physics.IgnoreLayerCollision(EnemyShots, EnemyShots);
 	}
 
 	/// <summary>A level's uScript master object, which holds the level's graph components.</summary>

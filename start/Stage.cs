@@ -53,13 +53,14 @@ public static class Stage
 		tutorial.AddComponent<tut_main_Component>().TUT_BUY = buy;
 	}
 
-	/// <summary>The stage's enemies, asleep ahead of the scroll (the activation zone meets the
-	/// first after some 40 seconds): two EMI turrets and a building, then the boss.</summary>
+	/// <summary>The stage's enemies, asleep ahead of the scroll: two EMI turrets and a building,
+	/// which the activation zone wakes at once and the helicopter reaches where the boss's marker
+	/// stops the scroll (near z 3550), then the boss.</summary>
 	static void Enemies()
 	{
-		Units.Turret("TurretEMI", new Vector3(-40f, 0f, 5600f));
-		Units.Turret("TurretEMI", new Vector3(40f, 0f, 5700f));
-		Units.Building("House", new Vector3(0f, 0f, 5900f));
+		Units.Turret("TurretEMI", new Vector3(-40f, 0f, 3600f));
+		Units.Turret("TurretEMI", new Vector3(40f, 0f, 3650f));
+		Units.Building("House", new Vector3(0f, 0f, 3700f));
 		Units.Boss(new Vector3(0f, 0f, 6500f));
 	}
 
@@ -68,15 +69,17 @@ public static class Stage
 	/// "HelicGeom", where the equipped helicopter is spawned, the missiles' locator and the gun's
 	/// muzzle flash), the point it flies to, the air plane (layer 8) the touches are cast on, seen
 	/// by GameCamera from above and behind, the relative controls' markers and the revive point;
-	/// "_SystemObjects" with the weapon and impact sounds, and the bullets' container.</summary>
+	/// "_SystemObjects" with the weapon and impact sounds and the shots' effects, and the bullets'
+	/// container.</summary>
 	static void Player(GameObject master)
 	{
 		var player = new GameObject("_PlayerControls");
 		GameObject helic = Child(player, "Helic");
+		helic.layer = Levels.Player;
 		helic.AddComponent<BoxCollider>().size = new Vector3(10f, 4f, 10f);
 		helic.AddComponent<Rigidbody>().isKinematic = true;
 		Child(helic, "HelicGeom");
-		Child(helic, "_Rocket_locator");
+		Child(helic, "_Rocket_locator").transform.localPosition = new Vector3(0f, -3f, 6f);
 		Child(helic, "mgSplash").AddComponent<ParticleSystem>();
 		Child(player, "HelicMovePos");
 		GameObject air = Child(player, "air");
@@ -87,12 +90,15 @@ public static class Stage
 		camera.transform.localRotation = Quaternion.Euler(60f, 0f, 0f);
 		camera.AddComponent<Camera>();
 		foreach (string name in new[] { "_RELATIVE_TOUCH", "_RELATIVECONTROLSOFFSET", "_RELATIVEHELICOFFSET", "REVIVE_POS" }) Child(player, name);
-		new GameObject("_SystemObjects").AddComponent<_SOUND_COLLECTION_Component>();
+		var system = new GameObject("_SystemObjects");
+		system.AddComponent<_SOUND_COLLECTION_Component>();
+		Weapons.Effects(system);
 		new GameObject("BULLETS_CONTAINER");
 		master.AddComponent<PlayerControls_Component>();
 	}
 
-	/// <summary>Camera3dGUI, the HUD and its graph (INGAME_GUI_PREPARE_Component): its screen
+	/// <summary>Camera3dGUI (the camera the HUD's buttons are tapped through), the HUD and its graph
+	/// (INGAME_GUI_PREPARE_Component): its screen
 	/// layouts, its two cameras (which the boss's fall zooms with GameCamera), the coin and score
 	/// labels, the distance panel, the buy bar with its background, the shop button, the pause
 	/// menu with its buttons bar, the two control sets with their active parts, and the three
@@ -100,6 +106,7 @@ public static class Stage
 	static void Hud()
 	{
 		var hud = new GameObject("Camera3dGUI");
+		hud.AddComponent<Camera>();
 		Clips(hud, "INGAME 4X3", "INGAME 16X10", "INGAME 16x9");
 		foreach (string name in new[] { "3dGUICamera_Front", "3dGUICamera_Back" }) Child(hud, name).AddComponent<Camera>();
 		Child(hud, "PLAYERMONEY").AddComponent<UILabel>();

@@ -83,19 +83,24 @@ public static class Units
 		box.size = new Vector3(10f, 10f, 10f);
 	}
 
-	/// <summary>The hit box (tagged "enemy", the unit's collider) and the body that flashes (tagged
-	/// "mesh").</summary>
+	/// <summary>The hit box (tagged "enemy", the unit's collider) with its sight (tagged
+	/// "aim_ground", on while the unit may fire), the body that flashes (tagged "mesh") and the muzzle
+	/// (tagged "FX") under it, whose line to GameCamera meets the player's air plane where its shot goes.</summary>
 	static void Body(GameObject unit)
 	{
-		Child(unit, "hitbox", "enemy").AddComponent<BoxCollider>().size = new Vector3(10f, 10f, 10f);
+		GameObject box = Child(unit, "hitbox", "enemy");
+		box.AddComponent<BoxCollider>().size = new Vector3(10f, 10f, 10f);
+		Child(box, "aim", "aim_ground");
 		Child(unit, "body", "mesh");
+		Child(unit, "muzzle", "FX").transform.localPosition = new Vector3(0f, -10f, 0f);
 	}
 
-	/// <summary>A ground EMI turret (Unit_turretEMI) of 30 health.</summary>
+	/// <summary>A ground EMI turret (Unit_turretEMI) of 30 health, with its attack and reload clips.</summary>
 	public static GameObject Turret(string name, Vector3 at)
 	{
 		GameObject unit = Placed(name, at);
 		Body(unit);
+		Levels.Clips(unit, "ATACK", "RELOAD");
 		Unit_turretEMI_Component graph = unit.AddComponent<Unit_turretEMI_Component>();
 		graph.Health = 30;
 		graph.uGround = true;
@@ -146,6 +151,29 @@ public static class Units
 		Turret("TurretEMI", new Vector3(-30f, 0f, 0f)).transform.parent = wave.transform;
 		Turret("TurretEMI", new Vector3(30f, 0f, 0f)).transform.parent = wave.transform;
 		return wave;
+	}
+
+	/// <summary>Bullets/EMI BULLET, the EMI turret's shot: the field (a trigger) that slows the player
+	/// (EMI_BULLET) and its charge, a body that hurts the helicopter it meets by its Damage.</summary>
+	public static GameObject EmiBullet()
+	{
+		var root = new GameObject("EMI BULLET");
+		BoxCollider field = Child(root, "field", "Untagged").AddComponent<BoxCollider>();
+		field.isTrigger = true;
+		field.size = new Vector3(30f, 10f, 30f);
+		Charge(Child(root, "charge", "Untagged"), 10);
+		root.AddComponent<EMI_BULLET_Component>();
+		return root;
+	}
+
+	/// <summary>A shot's box and body on the enemies' shots' layer, carrying the damage the
+	/// helicopter's hit handling reads.</summary>
+	static void Charge(GameObject shot, int damage)
+	{
+		shot.layer = Levels.EnemyShots;
+		shot.AddComponent<BoxCollider>().size = new Vector3(2f, 2f, 2f);
+		shot.AddComponent<Rigidbody>().useGravity = false;
+		shot.AddComponent<GlobalVariables_Component>().Damage = damage;
 	}
 
 	/// <summary>A plain effect or bonus prefab of the given name.</summary>

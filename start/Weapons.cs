@@ -67,33 +67,70 @@ public static class Weapons
 		return root;
 	}
 
-	/// <summary>A gun's shot ("G1_BULLET"...), which carries the damage it deals.</summary>
+	/// <summary>A gun's shot ("G1_BULLET"...): the game's bullet graph (BulletScript), which flies it
+	/// forward and switches it off on a hit or after its time, its box and body, and the damage it
+	/// carries (set by the gun).</summary>
 	public static GameObject Bullet(string name)
 	{
-		var root = new GameObject(name);
+		GameObject root = Shot(name, 1f);
 		root.AddComponent<GlobalVariables_Component>();
+		BulletScript_Component graph = root.AddComponent<BulletScript_Component>();
+		graph.Speed = 250f;
+		graph.DestroyDelay = 1.5f;
 		return root;
 	}
 
+	/// <summary>A missile ("M1_BULLET"...): the game's rocket graph (_AirGoundRocketSimple), which flies
+	/// it forward and on a hit spawns _explosions/Explosion with its ROCKET_DAMAGE (set by the
+	/// launcher), with its box and body.</summary>
+	public static GameObject Rocket(string name)
+	{
+		GameObject root = Shot(name, 2f);
+		_AirGoundRocketSimple_Component graph = root.AddComponent<_AirGoundRocketSimple_Component>();
+		graph.Speed = 150f;
+		graph.DestroyDelay = 2f;
+		return root;
+	}
+
+	/// <summary>A shot's box (the size given) and its body, which flies without gravity.</summary>
+	static GameObject Shot(string name, float size)
+	{
+		var root = new GameObject(name) { layer = Levels.Player };
+		root.AddComponent<BoxCollider>().size = new Vector3(size, size, size);
+		root.AddComponent<Rigidbody>().useGravity = false;
+		return root;
+	}
+
+	/// <summary>The scene's effects the shots emit on (found by name): the bullets' impact and
+	/// smoke, the dark smoke and the rockets' launch flash.</summary>
+	public static void Effects(GameObject parent)
+	{
+		foreach (string name in new[] { "impFX", "smlS", "SMOKE_DARK", "RshootFX" }) Child(parent, name).AddComponent<ParticleSystem>();
+	}
+
 	/// <summary>A gun's or missile's model ("G1_m", "M1_m"...) with the locator its shots leave
-	/// from, tagged G_LOCATOR or M_LOCATOR.</summary>
+	/// from, tagged G_LOCATOR or M_LOCATOR, under the helicopter's nose, clear of its box.</summary>
 	public static GameObject Model(string name, string locator)
 	{
 		var root = new GameObject(name);
-		Child(root, "locator").tag = locator;
+		GameObject at = Child(root, "locator");
+		at.tag = locator;
+		at.transform.localPosition = new Vector3(0f, -1.5f, 6f);
 		return root;
 	}
 
 	/// <summary>_explosions/Explosion, which the player's air-to-ground rocket spawns where it hits:
-	/// the blast, with its damage trigger (the child tagged "range") that takes the rocket's
-	/// damage.</summary>
+	/// the blast (on the player's layer), with its damage sphere (the child tagged "range") that
+	/// takes the rocket's damage and hits what it meets.</summary>
 	public static GameObject Explosion()
 	{
-		var root = new GameObject("Explosion");
+		var root = new GameObject("Explosion") { layer = Levels.Player };
 		GameObject range = Child(root, "range");
 		range.tag = "range";
+		range.layer = Levels.Player;
 		range.AddComponent<GlobalVariables_Component>();
-		range.AddComponent<SphereCollider>().isTrigger = true;
+		range.AddComponent<SphereCollider>().radius = 12f;
+		range.AddComponent<Rigidbody>().useGravity = false;
 		return root;
 	}
 }

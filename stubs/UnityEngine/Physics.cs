@@ -1,5 +1,6 @@
 // Stand-in for the engine's physics: rigidbodies moved on the fixed step, box and sphere
-// colliders with collision and trigger messages for overlapping pairs on each step, and rays
+// colliders with collision and trigger messages for overlapping pairs on each step (but for the
+// pairs of layers the project's collision matrix leaves out), and rays
 // that hit the nearest collider.
 using System;
 using System.Collections.Generic;
@@ -144,8 +145,16 @@ namespace UnityEngine
 		public static Vector3 gravity = new Vector3(0f, -9.81f, 0f);
 
 		static Dictionary<(Collider, Collider), bool> s_Touching = new Dictionary<(Collider, Collider), bool>();
+		static HashSet<(int, int)> s_Ignored = new HashSet<(int, int)>();
 
-		internal static void Reset() { s_Touching = new Dictionary<(Collider, Collider), bool>(); }
+		internal static void Reset() { s_Touching = new Dictionary<(Collider, Collider), bool>(); s_Ignored = new HashSet<(int, int)>(); }
+
+		/// <summary>The project's layer collision matrix: colliders on the two layers touch no more.</summary>
+		public static void IgnoreLayerCollision(int layer1, int layer2, bool ignore = true)
+		{
+			if (ignore) { s_Ignored.Add((layer1, layer2)); s_Ignored.Add((layer2, layer1)); }
+			else { s_Ignored.Remove((layer1, layer2)); s_Ignored.Remove((layer2, layer1)); }
+		}
 
 		internal static void Step(float dt)
 		{
@@ -173,6 +182,7 @@ namespace UnityEngine
 					Collider a = all[i], b = all[j];
 					Rigidbody ra = bodies[i], rb = bodies[j];
 					if ((ra == null && rb == null) || (ra != null && ra == rb)) continue;
+					if (s_Ignored.Contains((a.gameObject.layer, b.gameObject.layer))) continue;
 					bool trigger = a.isTrigger || b.isTrigger;
 					if (!trigger && (ra == null || ra.isKinematic) && (rb == null || rb.isKinematic)) continue;
 					if (Overlap(a is SphereCollider, bounds[i], b is SphereCollider, bounds[j])) now[(a, b)] = trigger;

@@ -137,14 +137,13 @@ public class PlayerTests : Scene
 		Stage();
 		for (int i = 0; i < 40 && Count("G1_BULLET(Clone)") == 0; i++) Run(0.05f);
 		Assert.Equal(4, GameObject.Find("G1_BULLET(Clone)").GetComponent<GlobalVariables_Component>().Damage);
-		int missiles = Count("M1_BULLET(Clone)");
 		Run(0.5f);
 		Assert.Equal(3, Count("G1_BULLET(Clone)"));
 		Run(0.9f);
 		Assert.Equal(3, Count("G1_BULLET(Clone)"));
 		Run(0.7f);
 		Assert.Equal(6, Count("G1_BULLET(Clone)"));
-		Assert.InRange(Count("M1_BULLET(Clone)") - missiles, 4, 5);
+		Assert.InRange(Count("M1_BULLET(Clone)"), 3, 5); // a missile flies its two seconds
 	}
 
 	/// <summary>Something that hits the helicopter: a body on it that deals the given damage, gone

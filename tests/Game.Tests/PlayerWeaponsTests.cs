@@ -6,19 +6,13 @@ public class PlayerWeaponsTests : Scene
 	public PlayerWeaponsTests()
 	{
 		Host.LoadFirstLevel("fb_logout");
-		new GameObject("impFX").AddComponent<ParticleSystem>();
-		new GameObject("smlS").AddComponent<ParticleSystem>();
+		Weapons.Effects(new GameObject("_SystemObjects"));
 	}
 
-	static GameObject Bullet(float speed, float delay)
+	/// <summary>The gun's shot as the start's prefab holds it (250 a second, 1.5 s).</summary>
+	static GameObject Bullet()
 	{
-		var bullet = new GameObject("bullet");
-		bullet.AddComponent<BoxCollider>();
-		bullet.AddComponent<Rigidbody>().useGravity = false;
-		BulletScript_Component graph = bullet.AddComponent<BulletScript_Component>();
-		graph.Speed = speed;
-		graph.DestroyDelay = delay;
-		return bullet;
+		return (GameObject)Object.Instantiate(Resources.Load("G1_BULLET"));
 	}
 
 	static GameObject Wall(float z, string tag = "Untagged")
@@ -29,38 +23,38 @@ public class PlayerWeaponsTests : Scene
 		return wall;
 	}
 
-	// Job 6: a bullet flies forward at its speed; a miss times out and switches it off.
+	// Job 6: the gun's bullet flies forward at its speed; a miss times out and switches it off.
 	[Fact]
 	public void ABulletFliesForwardAndTimesOut()
 	{
-		GameObject bullet = Bullet(40f, 1f);
+		GameObject bullet = Bullet();
 		Run(0.5f);
-		Assert.InRange(bullet.transform.position.z, 10f, 30f);
+		Assert.InRange(bullet.transform.position.z, 110f, 140f);
 		Assert.True(bullet.activeSelf);
-		Run(0.6f);
+		Run(1.1f);
 		Assert.False(bullet.activeSelf);
-		Assert.Equal(0, bullet.layer);
+		Assert.Equal(9, bullet.layer);
 	}
 
 	[Fact]
 	public void ABulletThatHitsMovesToTheHitLayerAndGoesOff()
 	{
-		GameObject bullet = Bullet(40f, 5f);
-		Wall(10f);
+		GameObject bullet = Bullet();
+		Wall(50f);
 		Run(0.5f);
 		Assert.False(bullet.activeSelf);
 		Assert.Equal(16, bullet.layer);
-		Assert.InRange(bullet.transform.position.z, 8f, 12f);
+		Assert.InRange(bullet.transform.position.z, 45f, 55f);
 	}
 
 	[Fact]
 	public void ABulletMeetingADeactivationAreaGoesOffWithoutAHit()
 	{
-		GameObject bullet = Bullet(40f, 5f);
-		Wall(10f, "deactivate");
+		GameObject bullet = Bullet();
+		Wall(50f, "deactivate");
 		Run(0.5f);
 		Assert.False(bullet.activeSelf);
-		Assert.Equal(0, bullet.layer);
+		Assert.Equal(9, bullet.layer);
 	}
 
 	// Job 7: ShrapnelMaker fires its pellets from the cache.
@@ -175,14 +169,8 @@ public class PlayerWeaponsTests : Scene
 	[Fact]
 	public void ThePlayersRocketPassesItsDamageToItsExplosion()
 	{
-		new GameObject("RshootFX").AddComponent<ParticleSystem>();
-		var rocket = new GameObject("rocket");
-		rocket.AddComponent<BoxCollider>();
-		rocket.AddComponent<Rigidbody>().useGravity = false;
-		_AirGoundRocketSimple_Component graph = rocket.AddComponent<_AirGoundRocketSimple_Component>();
-		graph.Speed = 20f;
-		graph.DestroyDelay = 5f;
-		graph.ROCKET_DAMAGE = 7;
+		var rocket = (GameObject)Object.Instantiate(Resources.Load("M1_BULLET"));
+		rocket.GetComponent<_AirGoundRocketSimple_Component>().ROCKET_DAMAGE = 7;
 		Wall(10f);
 		Run(1f);
 		Assert.True(rocket == null, "the rocket removed itself");

@@ -15,27 +15,33 @@ public class StageRunTests : Scene
 		m_Data = GameObject.Find("_PlayerDATA").GetComponent<_PlayerDATA_Component>();
 	}
 
+	// The stage's units wake ahead of the scroll, and the player's own shots (the gun's bullets
+	// and the missiles' blasts), with the helicopter steered by touch, kill the turrets and the
+	// house before the boss: score, explosion and bonus drop.
 	[Fact]
-	public void TheUnitsAheadWakeAsTheStageScrollsAndAKilledOneScores()
+	public void TheUnitsAheadWakeAndThePlayersShotsKillThemBeforeTheBoss()
 	{
 		Unit_turretEMI_Component[] turrets = Object.FindObjectsOfType<Transform>()
 			.Where(t => t.name == "TurretEMI").Select(t => t.GetComponent<Unit_turretEMI_Component>()).ToArray();
 		Assert.Equal(2, turrets.Length);
-		Run(30f);
-		Assert.All(turrets, t => Assert.False(t.enabled));
-		Run(15f);
+		Run(10f);
 		Assert.All(turrets, t => Assert.True(t.enabled));
-		Assert.True(GameObject.Find("House").GetComponent<Unit_Building_Component>().enabled);
-
-		Unit_turretEMI_Component turret = turrets[0];
-		int scores = m_Data.SCORES;
-		Shot(turret.transform.position, 30);
-		Run(1f);
-		Assert.True(turret == null, "the turret is gone");
-		Assert.True(turrets[1] != null);
-		Assert.Equal(scores + 30, m_Data.SCORES);
-		Assert.Equal(1, m_Data.UNITS_KILLED);
-		Assert.Equal(1, m_Data.zUNITSKILLED_GROUND);
+		Run(34f);
+		Camera camera = GameObject.Find("GameCamera").GetComponent<Camera>();
+		Transform player = GameObject.Find("_PlayerControls").transform;
+		Host.SetKey(KeyCode.Mouse0, true);
+		foreach (float x in new[] { -40f, 40f, 0f })
+			for (int i = 0; i < 60 * 8; i++)
+			{
+				Host.SetMousePosition(camera.WorldToScreenPoint(player.TransformPoint(new Vector3(x, 0f, 0f))));
+				Host.Frame(1f / 60f);
+			}
+		Assert.All(turrets, t => Assert.True(t == null, "the turret is gone"));
+		Assert.True(GameObject.Find("House") == null, "the house is gone");
+		Assert.True(m_Data.SCORES >= 60);
+		Assert.Equal(2, m_Data.UNITS_KILLED); // the turrets; a building counts no kill
+		Assert.NotEqual(0, Count("ExplosionBig(Clone)"));
+		Assert.NotEqual(0, Count("Points(Clone)"));
 	}
 
 	[Fact]
