@@ -101,6 +101,7 @@ public static class Stage
 	{
 		var hud = new GameObject("Camera3dGUI");
 		Clips(hud, "INGAME 4X3", "INGAME 16X10", "INGAME 16x9");
+		hud.AddComponent<Camera>();
 		foreach (string name in new[] { "3dGUICamera_Front", "3dGUICamera_Back" }) Child(hud, name).AddComponent<Camera>();
 		Child(hud, "PLAYERMONEY").AddComponent<UILabel>();
 		Child(hud, "PLAYERSCORES").AddComponent<UILabel>();
@@ -116,11 +117,13 @@ public static class Stage
 		Clips(Child(hud, "SHOP"), "BOOST_SHOP_FADE ANIM");
 		GameObject pause = Child(hud, "PAUSE_MENU");
 		pause.AddComponent<UIPanelAlpha>().alpha = 0f;
-		GameObject buttons = Child(hud, "P_BUTTONS_CONTAINER");
-		Child(buttons, "P_PLAY");
-		Child(buttons, "P_STOP");
-		Child(Child(hud, "touch_controls"), "joystick").tag = "active";
-		Child(Child(hud, "relative_controls"), "pad").tag = "active";
+		StageHud.PauseMenu(hud, pause);
+		GameObject joystick = Child(Child(hud, "touch_controls"), "joystick");
+		joystick.tag = "active";
+		joystick.AddComponent<UIPanel>();
+		GameObject pad = Child(Child(hud, "relative_controls"), "pad");
+		pad.tag = "active";
+		pad.AddComponent<UIPanel>();
 		var slots = new GameObject[3];
 		for (int i = 0; i < slots.Length; i++)
 		{

@@ -37,4 +37,15 @@ public partial class _PlayerDATA_Component : uScriptCode
    public System.Int32 zTotalDistance;
    public System.Int32 zUnlockedStagesNumber;
    public UnityEngine.GameObject Z_MissionStatistic;
+
+   int m_ScoresShown = -1;
+
+   // The HUD's score label follows SCORES, which the killed units add to.
+   void Update( )
+   {
+      GameObject label = GameObject.Find("PLAYERSCORES");
+      if (SCORES == m_ScoresShown || null == label || null == label.GetComponent<UILabel>()) return;
+      label.GetComponent<UILabel>().text = SCORES.ToString();
+      m_ScoresShown = SCORES;
+   }
 }

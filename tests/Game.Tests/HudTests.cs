@@ -30,6 +30,7 @@ public class HudTests : Scene
 	{
 		SKConst.saveMoneyCript(250);
 		PlayerPrefs.SetInt("SCORES", 1200);
+		PlayerPrefs.SetInt("CONTROLS", 1);
 		Stage(1024, 768);
 		Assert.Equal(1f, Shown("INGAME 4X3"));
 		Assert.Equal(0f, Shown("INGAME 16x9"));
@@ -38,6 +39,9 @@ public class HudTests : Scene
 		Assert.Equal(1200, GameObject.Find("_PlayerDATA").GetComponent<_PlayerDATA_Component>().SCORES);
 		Run(1.5f);
 		Assert.Equal(1f, Hud("distance").GetComponent<UIPanelAlpha>().alpha, 2);
+		Assert.True(m_Controls.RELATIVE_CONTROLS);
+		Assert.False(Hud("touch_controls/joystick").GetComponent<UIPanel>().enabled);
+		Assert.True(Hud("relative_controls/pad").GetComponent<UIPanel>().enabled);
 	}
 
 	[Theory]
@@ -58,32 +62,22 @@ public class HudTests : Scene
 	}
 
 	[Fact]
-	public void PausesOnItsSignalAndResumesAtTheSpeedItHad()
+	public void PausesAndATapOnPlayResumesAtTheSpeedItHad()
 	{
 		Stage(1024, 768);
 		GameObject menu = Hud("PAUSE_MENU");
 		Time.timeScale = 0.5f;
-		GameObject.Find("Camera3dGUI").SendMessage("ReceiveSignal", "SET PAUSE");
+		uScript_MasterComponent.LatestMaster.SendMessage("OnApplicationFocus", false);
 		RunReal(0.5f);
 		Assert.True(Time.timeScale < 0.001f);
 		Assert.True(m_Controls.GamePaused);
 		Assert.Equal(1f, menu.GetComponent<UIPanelAlpha>().alpha, 2);
 
-		GameObject.Find("Camera3dGUI").SendMessage("ReceiveSignal", "UNPAUSE");
+		Tap.On("PAUSE_MENU_CAMERA", GameObject.Find("P_PLAY"));
 		RunReal(0.5f);
 		Assert.Equal(0.5f, Time.timeScale, 3);
 		Assert.False(m_Controls.GamePaused);
 		Assert.False(menu.activeSelf);
-	}
-
-	[Fact]
-	public void LosingFocusPauses()
-	{
-		Stage(1024, 768);
-		uScript_MasterComponent.LatestMaster.SendMessage("OnApplicationFocus", false);
-		RunReal(0.5f);
-		Assert.True(m_Controls.GamePaused);
-		Assert.True(Time.timeScale < 0.001f);
 	}
 
 	[Fact]

@@ -34,6 +34,7 @@ public class StageRunTests : Scene
 		Assert.True(turret == null, "the turret is gone");
 		Assert.True(turrets[1] != null);
 		Assert.Equal(scores + 30, m_Data.SCORES);
+		Assert.Equal((scores + 30).ToString(), GameObject.Find("PLAYERSCORES").GetComponent<UILabel>().text);
 		Assert.Equal(1, m_Data.UNITS_KILLED);
 		Assert.Equal(1, m_Data.zUNITSKILLED_GROUND);
 	}

@@ -1,0 +1,35 @@
+// The start's table for the parts of a stage's HUD (Camera3dGUI) that the HUD graph, the player's
+// controls and the boosts look up by name. Art is a blank placeholder.
+using UnityEngine;
+using static Levels;
+
+public static class StageHud
+{
+	/// <summary>The pause menu's missions (the task text "MISSION TASK X" and the progress bar
+	/// "MISSION PROGRESS X" of slot A, B and C, each pair under its own "MISSION X"), and
+	/// PAUSE_MENU_CAMERA, through which the player's controls cast a tap while paused (layer 10):
+	/// the buttons bar P_BUTTONS_CONTAINER, laid out 700 units below the camera's view, where the
+	/// HUD slides it up from, with its resume (P_PLAY) and quit (P_STOP) buttons.</summary>
+	public static void PauseMenu(GameObject hud, GameObject pause)
+	{
+		foreach (string slot in new[] { "A", "B", "C" })
+		{
+			GameObject mission = Child(pause, "MISSION " + slot);
+			Child(mission, "MISSION TASK " + slot).AddComponent<TextMesh>();
+			Child(mission, "MISSION PROGRESS " + slot);
+		}
+		GameObject camera = Child(hud, "PAUSE_MENU_CAMERA");
+		camera.transform.position = new Vector3(0f, 3000f, 0f);
+		camera.AddComponent<Camera>();
+		GameObject buttons = Child(camera, "P_BUTTONS_CONTAINER");
+		buttons.transform.localPosition = new Vector3(0f, -700f, 0f);
+		string[] names = { "P_PLAY", "P_STOP" };
+		for (int i = 0; i < names.Length; i++)
+		{
+			GameObject button = Child(buttons, names[i]);
+			button.layer = 10;
+			button.transform.localPosition = new Vector3(i * 10f - 5f, 0f, 30f);
+			button.AddComponent<BoxCollider>();
+		}
+	}
+}
