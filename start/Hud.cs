@@ -32,4 +32,24 @@ public static class StageHud
 			button.AddComponent<BoxCollider>();
 		}
 	}
+
+	/// <summary>The stage's clock "TIMER" (COUNTDOWN_TIMER_Component at its own settings), faded
+	/// out until it starts: its minutes and seconds labels, the separator and back sprites and the
+	/// warning effect, off until near the end.</summary>
+	public static void Countdown(GameObject hud)
+	{
+		GameObject clock = Child(hud, "TIMER");
+		clock.AddComponent<UIPanelAlpha>().alpha = 0f;
+		COUNTDOWN_TIMER_Component timer = clock.AddComponent<COUNTDOWN_TIMER_Component>();
+		timer.M = Child(clock, "M");
+		timer.M.AddComponent<UILabel>();
+		timer.S = Child(clock, "S");
+		timer.S.AddComponent<UILabel>();
+		timer.SEP = Child(clock, "SEP");
+		timer.SEP.AddComponent<UISprite>();
+		timer.BACK = Child(clock, "BACK");
+		timer.BACK.AddComponent<UISprite>();
+		timer.WARNING_FX = Child(clock, "WARNING");
+		timer.WARNING_FX.SetActive(false);
+	}
 }

@@ -118,6 +118,7 @@ public static class Stage
 		GameObject pause = Child(hud, "PAUSE_MENU");
 		pause.AddComponent<UIPanelAlpha>().alpha = 0f;
 		StageHud.PauseMenu(hud, pause);
+		StageHud.Countdown(hud);
 		GameObject joystick = Child(Child(hud, "touch_controls"), "joystick");
 		joystick.tag = "active";
 		joystick.AddComponent<UIPanel>();
