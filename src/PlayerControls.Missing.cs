@@ -94,6 +94,40 @@ public partial class PlayerControls : uScriptLogic
 
    void Instance_KeyEvent_342(object o, System.EventArgs e)
    {
+      Relay_In_343();
+   }
+
+   /// <summary>
+   /// The HUD's buttons (layer 10 under Camera3dGUI): going down records the button under the
+   /// finger (Relay_In_371); coming up casts again (Relay_In_344).
+   /// </summary>
+   private void Relay_In_343()
+   {
+      logic_uScriptAct_OnInputEventFilter_uScriptAct_OnInputEventFilter_343.In(logic_uScriptAct_OnInputEventFilter_KeyCode_343);
+      if (logic_uScriptAct_OnInputEventFilter_uScriptAct_OnInputEventFilter_343.KeyDown == true)
+      {
+         Relay_In_371();
+      }
+      if (logic_uScriptAct_OnInputEventFilter_uScriptAct_OnInputEventFilter_343.KeyUp == true)
+      {
+         Relay_In_344();
+      }
+   }
+
+   /// <summary>
+   /// The button under the lifted finger: the one it went down on is sent BUY (Relay_In_379), then
+   /// the revive check follows (Relay_In_374).
+   /// </summary>
+   private void Relay_In_344()
+   {
+      logic_uScriptAct_RaycastFromCursor_Camera_344 = local_328_UnityEngine_Camera;
+      logic_uScriptAct_RaycastFromCursor_uScriptAct_RaycastFromCursor_344.In(logic_uScriptAct_RaycastFromCursor_Camera_344, logic_uScriptAct_RaycastFromCursor_Distance_344, logic_uScriptAct_RaycastFromCursor_layerMask_344, logic_uScriptAct_RaycastFromCursor_include_344, logic_uScriptAct_RaycastFromCursor_showRay_344, out logic_uScriptAct_RaycastFromCursor_HitObject_344, out logic_uScriptAct_RaycastFromCursor_HitDistance_344, out logic_uScriptAct_RaycastFromCursor_HitLocation_344, out logic_uScriptAct_RaycastFromCursor_HitNormal_344);
+      local_HITED_BUTTON_UnityEngine_GameObject = logic_uScriptAct_RaycastFromCursor_HitObject_344;
+      if (logic_uScriptAct_RaycastFromCursor_uScriptAct_RaycastFromCursor_344.Obstructed == true)
+      {
+         Relay_In_379();
+         Relay_In_374();
+      }
    }
 
    void Instance_KeyEvent_441(object o, System.EventArgs e)

@@ -52,4 +52,42 @@ public static class StageHud
 		timer.WARNING_FX = Child(clock, "WARNING");
 		timer.WARNING_FX.SetActive(false);
 	}
+
+	/// <summary>The boosts the buy bar sells, by the name of their buy button, and what each is
+	/// under "BOOSTS/" and "GUI/".</summary>
+	static readonly System.Collections.Generic.Dictionary<string, string> s_Sold = new System.Collections.Generic.Dictionary<string, string>
+	{
+		{ "BUY_DRONES", "DRONES" }, { "BUY_AIRSTRIKE", "AIR_STRIKE" }, { "BUY_FLAYERS", "FLAYERS" },
+	};
+
+	/// <summary>A buy bar button, in a row in front of Camera3dGUI on the buttons' layer (10); those
+	/// of the boosts the project holds sell them (BOOST_BUTTON_BUY_Component at 100 coins, with its
+	/// price label, back, lock and image).</summary>
+	public static void BuyButton(GameObject buy, int index)
+	{
+		buy.layer = 10;
+		buy.transform.localPosition = new Vector3(index * 3f - 7.5f, 5f, 20f);
+		if (!s_Sold.TryGetValue(buy.name, out string boost)) return;
+		BOOST_BUTTON_BUY_Component button = buy.AddComponent<BOOST_BUTTON_BUY_Component>();
+		button.BOOST_PREFAB = boost;
+		button.PRICE = 100;
+		button.PRICE_OBJ = Child(buy, "PRICE");
+		button.PRICE_OBJ.AddComponent<UILabel>();
+		button.BACK = Child(buy, "BACK");
+		button.LOCK = Child(buy, "LOCK");
+		button.BOOST_IMAGE = Child(buy, "IMAGE");
+	}
+
+	/// <summary>GUI/&lt;boost&gt;, which a bought boost puts on a free slot: its button
+	/// (BOOST_BUTTON_Component, tapped on the buttons' layer) with its in-use and waiting parts.</summary>
+	public static GameObject BoostButton(string boost)
+	{
+		var root = new GameObject(boost) { layer = 10 };
+		root.AddComponent<BoxCollider>().size = new Vector3(2f, 2f, 1f);
+		BOOST_BUTTON_Component button = root.AddComponent<BOOST_BUTTON_Component>();
+		button.BOOST_PREFAB = boost;
+		button.inUse = Child(root, "inUse");
+		button.inWhait = Child(root, "inWhait");
+		return root;
+	}
 }

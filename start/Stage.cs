@@ -108,11 +108,13 @@ public static class Stage
 		Child(hud, "distance").AddComponent<UIPanelAlpha>().alpha = 0f;
 		Child(hud, "HEALTH_PROGRESS").AddComponent<UISlicedSprite>();
 		Child(hud, "boost_BACKGROUND").AddComponent<UISprite>();
-		foreach (string name in new[] { "BUY_DRONES", "BUY_SATELLITE", "BUY_AIRSTRIKE", "BUY_ARTSTRIKE", "BUY_FLAYERS", "BUY_HEAL" })
+		string[] sold = { "BUY_DRONES", "BUY_SATELLITE", "BUY_AIRSTRIKE", "BUY_ARTSTRIKE", "BUY_FLAYERS", "BUY_HEAL" };
+		for (int i = 0; i < sold.Length; i++)
 		{
-			GameObject buy = Child(hud, name);
+			GameObject buy = Child(hud, sold[i]);
 			buy.AddComponent<UIPanelAlpha>();
 			buy.AddComponent<BoxCollider>();
+			StageHud.BuyButton(buy, i);
 		}
 		Clips(Child(hud, "SHOP"), "BOOST_SHOP_FADE ANIM");
 		GameObject pause = Child(hud, "PAUSE_MENU");
@@ -129,6 +131,7 @@ public static class Stage
 		for (int i = 0; i < slots.Length; i++)
 		{
 			slots[i] = Child(hud, "SLOT" + (i + 1));
+			slots[i].transform.localPosition = new Vector3(i * 3f - 3f, -5f, 20f);
 			Child(slots[i], "LOCKED");
 			Child(slots[i], "ACTIVE");
 		}

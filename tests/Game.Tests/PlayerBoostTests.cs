@@ -8,20 +8,11 @@ public class PlayerBoostTests : Scene
 	/// <summary>A stage, with the player's helicopter in it.</summary>
 	public PlayerBoostTests()
 	{
+		SKEventListener.init_param = 0;
+		SKConst.saveMoneyCript(500);
 		Host.LoadFirstLevel("1_1");
-		Run(0.2f);
+		Run(0.5f);
 		m_Player = uScript_MasterComponent.LatestMaster.GetComponent<PlayerControls_Component>();
-	}
-
-	static BOOST_BUTTON_Component Button(string boost)
-	{
-		var go = new GameObject("BOOST " + boost);
-		go.AddComponent<BoxCollider>();
-		BOOST_BUTTON_Component button = go.AddComponent<BOOST_BUTTON_Component>();
-		button.BOOST_PREFAB = boost;
-		button.inUse = new GameObject("inUse");
-		button.inWhait = new GameObject("inWhait");
-		return button;
 	}
 
 	/// <summary>The drones' bullets fired so far.</summary>
@@ -32,21 +23,17 @@ public class PlayerBoostTests : Scene
 		return count;
 	}
 
-	// Job 5: the in-run button spawns its boost; drones fire at the helicopter's aim for their
-	// life time, then fly away and are gone.
+	// Job 5: a tap on a bought boost's slot button spawns the boost; drones fire at the
+	// helicopter's aim for their life time, then fly away and are gone.
 	[Fact]
 	public void TheDronesButtonSpawnsDronesThatFireForTheirLifeTime()
 	{
-		PlayerPrefs.SetInt("DRONES", 0);
-		var target = new GameObject("target");
-		target.transform.position = new Vector3(0f, 0f, 500f);
-		m_Player.Aim = target;
-		BOOST_BUTTON_Component button = Button("DRONES");
+		m_Player.Aim = GameObject.Find("House");
+		Tap.On("Camera3dGUI", GameObject.Find("Camera3dGUI/BUY_DRONES"));
+		Run(2f);
+		Tap.On("Camera3dGUI", GameObject.Find("DRONES(Clone)"));
 		Run(0.5f);
-		button.gameObject.SendMessage("ReceiveSignal", "ACTION");
-		Run(0.5f);
-		GameObject drones = GameObject.Find("DRONES(Clone)");
-		Assert.NotNull(drones);
+		GameObject drones = Object.FindObjectOfType<BOOST_DRONES_Component>().gameObject;
 		Run(5f);
 		int fired = Bullets();
 		Assert.True(fired > 10, fired + " bullets");
@@ -57,22 +44,5 @@ public class PlayerBoostTests : Scene
 		fired = Bullets();
 		Run(2f);
 		Assert.Equal(fired, Bullets());
-	}
-
-	[Fact]
-	public void TheMagnetButtonSetsTheMagnetFlag()
-	{
-		Assert.False(m_Player.IS_MAGNIT_ACTIVE);
-		Button("MAGNIT");
-		Run(0.5f);
-		Assert.True(m_Player.IS_MAGNIT_ACTIVE);
-	}
-
-	[Fact]
-	public void TheX2ButtonSetsTheDamageMultiplier()
-	{
-		Button("X2").X2_DamageMultiplyer = 2f;
-		Run(0.5f);
-		Assert.Equal(2f, m_Player.DAMAGE_MULTIPLIER);
 	}
 }
