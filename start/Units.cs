@@ -59,10 +59,14 @@ public static class Units
 	}
 
 	/// <summary>Points: the bonus a killed unit drops, tagged "bonus" (as the boss's end looks its
-	/// bonuses up).</summary>
+	/// bonuses up), with its fly-out (BonusesUp_Component) and its flight to the player
+	/// (COME_TO_ME_Component, off until the magnet or the boss's end switches it on).</summary>
 	public static GameObject Bonus()
 	{
-		return new GameObject("Points") { tag = "bonus" };
+		var bonus = new GameObject("Points") { tag = "bonus" };
+		bonus.AddComponent<BonusesUp_Component>();
+		bonus.AddComponent<COME_TO_ME_Component>().enabled = false;
+		return bonus;
 	}
 
 	/// <summary>A unit as a level places it, asleep: its spawner marker (under "MARKERS"), which

@@ -73,4 +73,17 @@ public class BonusTests : Scene
 		Assert.Equal(0, m_Data.STARS_COLLECTED);
 		Assert.True(star == null);
 	}
+
+	[Fact]
+	public void SwitchedOnItsFlightBringsTheStagesBonusToTheHelicopter()
+	{
+		Host.LoadFirstLevel("1_1");
+		Run(0.2f);
+		GameObject helic = GameObject.Find("Helic");
+		var star = (GameObject)Object.Instantiate(Resources.Load("Points"), helic.transform.position + new Vector3(60f, 0f, 200f), Quaternion.identity);
+		Run(1f);
+		star.GetComponent<COME_TO_ME_Component>().enabled = true;
+		Run(3f);
+		Assert.True(Vector3.Distance(star.transform.position, helic.transform.position) < 1f, "the bonus is at the helicopter");
+	}
 }
