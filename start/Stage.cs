@@ -114,24 +114,30 @@ public static class Stage
 		Child(hud, "distance").AddComponent<UIPanelAlpha>().alpha = 0f;
 		Child(hud, "HEALTH_PROGRESS").AddComponent<UISlicedSprite>();
 		Child(hud, "boost_BACKGROUND").AddComponent<UISprite>();
-		foreach (string name in new[] { "BUY_DRONES", "BUY_SATELLITE", "BUY_AIRSTRIKE", "BUY_ARTSTRIKE", "BUY_FLAYERS", "BUY_HEAL" })
+		string[] sold = { "BUY_DRONES", "BUY_SATELLITE", "BUY_AIRSTRIKE", "BUY_ARTSTRIKE", "BUY_FLAYERS", "BUY_HEAL" };
+		for (int i = 0; i < sold.Length; i++)
 		{
-			GameObject buy = Child(hud, name);
+			GameObject buy = Child(hud, sold[i]);
 			buy.AddComponent<UIPanelAlpha>();
 			buy.AddComponent<BoxCollider>();
+			StageHud.BuyButton(buy, i);
 		}
 		Clips(Child(hud, "SHOP"), "BOOST_SHOP_FADE ANIM");
 		GameObject pause = Child(hud, "PAUSE_MENU");
 		pause.AddComponent<UIPanelAlpha>().alpha = 0f;
-		GameObject buttons = Child(hud, "P_BUTTONS_CONTAINER");
-		Child(buttons, "P_PLAY");
-		Child(buttons, "P_STOP");
-		Child(Child(hud, "touch_controls"), "joystick").tag = "active";
-		Child(Child(hud, "relative_controls"), "pad").tag = "active";
+		StageHud.PauseMenu(hud, pause);
+		StageHud.Countdown(hud);
+		GameObject joystick = Child(Child(hud, "touch_controls"), "joystick");
+		joystick.tag = "active";
+		joystick.AddComponent<UIPanel>();
+		GameObject pad = Child(Child(hud, "relative_controls"), "pad");
+		pad.tag = "active";
+		pad.AddComponent<UIPanel>();
 		var slots = new GameObject[3];
 		for (int i = 0; i < slots.Length; i++)
 		{
 			slots[i] = Child(hud, "SLOT" + (i + 1));
+			slots[i].transform.localPosition = new Vector3(i * 3f - 3f, -5f, 20f);
 			Child(slots[i], "LOCKED");
 			Child(slots[i], "ACTIVE");
 		}
