@@ -48,6 +48,7 @@ public static class Levels
 		{ "_explosions/d13_carier_death", () => Units.Blank("d13_carier_death") },
 		{ "_explosions/CARIER_explosion", () => Units.Blank("CARIER_explosion") },
 		{ "UNLOCK_CONTENT", Shop.UnlockContent },
+		{ "_Level components/IAPShop", Shop.IapShop },
 		{ "BUTTON_CONTENT", Menu.ButtonContent },
 		{ "UNLOCK_CONTENT/UNLOCK_CONTENT", Shop.UnlockContent },
 		{ "Missions/CHALANGES_DATA", Missions.Data },
@@ -60,13 +61,14 @@ public static class Levels
 		{ "Missions/CX/CX", () => Missions.Card("CX") },
 	};
 
-	/// <summary>Hands the table to the engine stand-in.</summary>
+	/// <summary>Hands the table to the engine stand-in and the catalog to the store's.</summary>
 	public static void Install()
 	{
 		Host.Levels.Clear();
 		foreach (string level in Build) Host.Levels.Add(level);
 		Host.LevelBuilder = name => { if (s_Levels.TryGetValue(name, out Action build)) build(); };
 		Host.PrefabBuilder = path => s_Prefabs.TryGetValue(path, out Func<GameObject> build) ? build() : null;
+		Shop.Catalog();
 	}
 
 	/// <summary>A level's uScript master object, which holds the level's graph components.</summary>

@@ -58,6 +58,7 @@ public static partial class Menu
 		new GameObject("_PlayerDATA").AddComponent<_PlayerDATA_Component>();
 		GlobalData();
 		FuseBoxx();
+		Shop.Iap();
 
 		// The map's stages, which the menu's map camera sees: "1", "2" and "3".
 		GameObject stages = new GameObject("Stages");

@@ -45,6 +45,7 @@ public static partial class Menu
 		Button(null, "PLAY", PanelLayer, p + new Vector3(3f, 2f, 0f));
 		Button(null, "SETTINGS", PanelLayer, p + new Vector3(1.5f, -2f, 0f));
 		Button(null, "tech", PanelLayer, p + new Vector3(3f, -2f, 0f));
+		Button(null, "IAP_SHOP", PanelLayer, p + new Vector3(1.5f, 2f, 0f));
 		GameObject tech = new GameObject("TECH WINDOW");
 		Button(tech, "addRank", PanelLayer, p + new Vector3(-2f, -1f, 0f));
 		Button(tech, "addMoney", PanelLayer, p + new Vector3(-1f, -1f, 0f));
@@ -67,7 +68,7 @@ public static partial class Menu
 			Button(frame, "BUY_HELIC", ShopLayer, s + new Vector3(3f * i, 1f, 0f));
 			Button(frame, "EQUIP_HELIC", ShopLayer, s + new Vector3(3f * i, -1f, 0f));
 		}
-		foreach (string name in new[] { "Helics_ScrollArrows_L", "Helics_ScrollArrows_R", "HelicArrowL", "HelicArrowR", "AmmoLots", "CHALANGES_CONTAINER", "ChalangesButton", "CHAL_LOCKED", "BoostsUpgrade", "close_BU", "CLOSE_BOOSTUOGRADE", "IAP_SHOP", "GAME_CENTRE", "THUMZ", "next", "prev", "QUIT_WINDOW" })
+		foreach (string name in new[] { "Helics_ScrollArrows_L", "Helics_ScrollArrows_R", "HelicArrowL", "HelicArrowR", "AmmoLots", "CHALANGES_CONTAINER", "ChalangesButton", "CHAL_LOCKED", "BoostsUpgrade", "close_BU", "CLOSE_BOOSTUOGRADE", "GAME_CENTRE", "THUMZ", "next", "prev", "QUIT_WINDOW" })
 			new GameObject(name);
 		GameObject[] lots = WeaponCards(s + new Vector3(0f, -3.5f, 0f));
 		Missions.Window(true);

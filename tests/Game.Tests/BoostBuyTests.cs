@@ -63,7 +63,7 @@ public class BoostBuyTests : Scene
 		button.gameObject.SendMessage("ReceiveSignal", "BUY");
 		Run(1f);
 		Assert.Equal(50, SKConst.loadMoneyCript());
-		Assert.NotNull(GameObject.Find("IAPShop(Clone)"));
+		Assert.NotNull(GameObject.Find("IAPShop"));
 		Assert.Null(GameObject.Find("DRONES(Clone)"));
 	}
 }

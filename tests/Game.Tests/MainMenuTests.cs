@@ -19,6 +19,7 @@ public class MainMenuTests : Scene
 
 	void Open(int coins)
 	{
+		SKConst.saveMoneyCript(coins);
 		Host.LoadFirstLevel("MainMenu");
 		Player.PlayerMoney = coins;
 		GameObject.Find("HelicsBar/H01").AddComponent<uScript_ReceiveSignal>().OnReceiveSignal += (o, e) => m_Card.Add(e.Signal);

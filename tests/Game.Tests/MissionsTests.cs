@@ -93,7 +93,7 @@ public class MissionsTests : Scene
 		Card(0).gameObject.SendMessage("ReceiveSignal", "SKIP_BUY");
 		Run(1f);
 		Assert.Equal(50, SKConst.loadMoneyCript());
-		Assert.NotNull(GameObject.Find("IAPShop(Clone)"));
+		Assert.NotNull(GameObject.Find("IAPShop"));
 		Assert.False(PlayerPrefs.HasKey("S1_M_DONE"));
 		Assert.Equal("AA", Card(0).MISSION_TYPE);
 	}

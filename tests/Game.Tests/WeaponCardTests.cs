@@ -17,6 +17,7 @@ public class WeaponCardTests : Scene
 	/// <summary>The menu with the coins given, in the hangar.</summary>
 	static void Open(int coins)
 	{
+		SKConst.saveMoneyCript(coins);
 		Host.LoadFirstLevel("MainMenu");
 		Player.PlayerMoney = coins;
 		Run(2f);
