@@ -25,7 +25,8 @@ public static partial class Menu
 	/// <summary>_GlobalDATA, which the graphs find by name: the achievement dispatcher, the
 	/// Google Play buttons, the language tables and the achievement reporter; the Android
 	/// platform hub (the boost shop, coin shop and challenges signal it here) with the prices and
-	/// briefings it fills in.</summary>
+	/// briefings it fills in; and, by rank, the content a new rank unlocks (the missions show it):
+	/// rank 2 opens the map's stage 3 and the gun G2.</summary>
 	public static GameObject GlobalData()
 	{
 		var go = new GameObject("_GlobalDATA");
@@ -35,6 +36,9 @@ public static partial class Menu
 		go.AddComponent<GOOGLE_PLAY_Component>();
 		go.AddComponent<GlobalVaraibles_Collection_Component>();
 		go.AddComponent<android_INTEGRATION_Component>();
+		UNLOCK_NEW_CONTENT_Component unlock = go.AddComponent<UNLOCK_NEW_CONTENT_Component>();
+		unlock.STAGES = new[] { "", "", "STAGE_3" };
+		unlock.GUNS = new[] { "", "", "G2" };
 		return go;
 	}
 

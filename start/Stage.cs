@@ -27,6 +27,7 @@ public static class Stage
 		data.STAGE_NUMBER = 1;
 		data.Z_MissionStatistic = master;
 		data.DISTANCE_STAGE_COEF = new[] { 1f, 1f };
+		Menu.GlobalData();
 		Player(master);
 
 		// The follower the level scrolls; the player's zones ride ahead of it.

@@ -18,14 +18,11 @@ public class MissionsTests : Scene
 	}
 
 	/// <summary>A stage with the given units killed, ended with "FS": the results screen comes up
-	/// and has its mission cards check the run. A stage has no _GlobalDATA of its own; the one
-	/// added here holds the content each rank unlocks and notes the signals it gets.</summary>
+	/// and has its mission cards check the run; the stage's _GlobalDATA notes the signals it gets.</summary>
 	void FinishStage(int unitsKilled)
 	{
 		Load("1_1");
-		var global = new GameObject("_GlobalDATA");
-		global.AddComponent<UNLOCK_NEW_CONTENT_Component>().STAGES = new[] { "", "", "STAGE_3" };
-		global.AddComponent<uScript_ReceiveSignal>().OnReceiveSignal += (o, e) => m_Global.Add(e.Signal);
+		GameObject.Find("_GlobalDATA").AddComponent<uScript_ReceiveSignal>().OnReceiveSignal += (o, e) => m_Global.Add(e.Signal);
 		m_Data.UNITS_KILLED = unitsKilled;
 		Run(1f);
 		Assert.True(Card(1).ExposedVariables.COMPLETED);
