@@ -68,10 +68,14 @@ public static partial class Menu
 			Button(frame, "BUY_HELIC", ShopLayer, s + new Vector3(3f * i, 1f, 0f));
 			Button(frame, "EQUIP_HELIC", ShopLayer, s + new Vector3(3f * i, -1f, 0f));
 		}
-		foreach (string name in new[] { "Helics_ScrollArrows_L", "Helics_ScrollArrows_R", "HelicArrowL", "HelicArrowR", "AmmoLots", "CHALANGES_CONTAINER", "ChalangesButton", "CHAL_LOCKED", "BoostsUpgrade", "close_BU", "CLOSE_BOOSTUOGRADE", "GAME_CENTRE", "THUMZ", "next", "prev", "QUIT_WINDOW" })
+		foreach (string name in new[] { "Helics_ScrollArrows_L", "Helics_ScrollArrows_R", "HelicArrowL", "HelicArrowR", "AmmoLots", "CHALANGES_CONTAINER", "CHAL_LOCKED", "BoostsUpgrade", "close_BU", "CLOSE_BOOSTUOGRADE", "GAME_CENTRE", "THUMZ", "next", "prev", "QUIT_WINDOW" })
 			new GameObject(name);
 		GameObject[] lots = WeaponCards(s + new Vector3(0f, -3.5f, 0f));
-		Missions.Window(true);
+		// The missions window, on the top panel in front of its buttons, with the button that opens it.
+		Button(null, "ChalangesButton", PanelLayer, p + new Vector3(-1.5f, 3.5f, 0f));
+		GameObject missions = Child(null, "MissionsPanel");
+		missions.transform.position = p + new Vector3(0f, 0f, -2f);
+		Missions.Window(true).transform.parent = missions.transform;
 		SettingsWindow(new Vector3(3000f, 0f, 0f));
 
 		MainMenu_Component menu = master.AddComponent<MainMenu_Component>();

@@ -11,7 +11,7 @@ public static class Missions
 
 	/// <summary>The missions window "Chalanges" (the mission screen's graph on it, in the menu or on
 	/// a stage's results screen) with its rank and mission count labels and its task slots A, B
-	/// and C under "MissionsSlots", where the cards go (and where the stage's HUD reads them); and
+	/// and C under "MissionsSlots", side by side, where the cards go (and where the stage's HUD reads them); and
 	/// the scene's CHALANGES_SETTINGS, which the Android build has in the scene (only the iOS hub
 	/// spawns it).</summary>
 	public static GameObject Window(bool inMainMenu)
@@ -24,6 +24,7 @@ public static class Missions
 		CHALANGES_Component screen = window.AddComponent<CHALANGES_Component>();
 		screen.IN_MAIN_MENU = inMainMenu;
 		screen.taskSlots = new[] { Child(slots, "A"), Child(slots, "B"), Child(slots, "C") };
+		for (int i = 0; i < 3; i++) screen.taskSlots[i].transform.localPosition = new Vector3(3f * i - 3f, 0f, 0f);
 		return window;
 	}
 
@@ -72,13 +73,16 @@ public static class Missions
 	}
 
 	/// <summary>Missions/&lt;type&gt;/&lt;type&gt;: a mission card, with its progress bar, task text,
-	/// skip menu and skip price label.</summary>
+	/// skip menu (the button the top panel's camera sees under the card) and skip price label.</summary>
 	public static GameObject Card(string type)
 	{
 		var root = new GameObject(type);
 		Child(root, "proggres");
 		Child(root, "MISSION TASK").AddComponent<TextMesh>();
-		Child(root, "skipMenu");
+		GameObject skip = Child(root, "skipMenu");
+		skip.transform.localPosition = new Vector3(0f, -1f, 0f);
+		skip.layer = Menu.PanelLayer;
+		skip.AddComponent<BoxCollider>().size = new Vector3(1f, 0.5f, 0.2f);
 		GameObject price = Child(root, "SKIP_PRICE");
 		price.AddComponent<UILabel>();
 		CHALANGE_BUTTON_Component card = root.AddComponent<CHALANGE_BUTTON_Component>();

@@ -38,20 +38,39 @@ public class MissionsTests : Scene
 		return task.GetChild(0).GetComponent<CHALANGE_BUTTON_Component>();
 	}
 
-	[Fact]
-	public void TheMenuLoadsTheStagesMissionsAndASkipIsPaidInCoins()
+	/// <summary>The menu with the saved coins, its missions window opened from the top panel.</summary>
+	void OpenInMenu(int coins)
 	{
-		SKConst.saveMoneyCript(150);
+		SKConst.saveMoneyCript(coins);
+		PlayerPrefs.SetInt("RATED", 1);
 		Load("MainMenu");
 		Run(1f);
+		Tap.On("TopPanel_Camera", GameObject.Find("ChalangesButton"));
+		Run(1f);
+	}
+
+	void Skip(int slot)
+	{
+		Tap.On("TopPanel_Camera", Card(slot).transform.Find("skipMenu").gameObject);
+		Run(1f);
+	}
+
+	[Fact]
+	public void TheMenuLoadsTheStagesMissionsAndASkipIsPaidInCoinsAndRaisesTheRank()
+	{
+		PlayerPrefs.SetInt("PLAYER_LEVEL", 1);
+		PlayerPrefs.SetInt("PLAYER_XP", 4);
+		OpenInMenu(150);
 		Assert.Equal(new[] { "AA0", "BB0", "CC0" }, m_Screen.STAGEMIS_ACTIVE);
 		Assert.Equal("Destroy 50 units", Card(1).taskGoal_TEXT);
-		Card(1).gameObject.SendMessage("ReceiveSignal", "SKIP_BUY");
-		Run(1f);
+		Skip(1);
 		Assert.Equal(50, SKConst.loadMoneyCript());
 		Assert.Equal("BB0", PlayerPrefs.GetString("S1_M_DONE"));
 		Assert.Equal("_AA0_BX0_CC0", PlayerPrefs.GetString("S1_M_ACTIVE"));
 		Assert.Equal("BX", Card(1).MISSION_TYPE);
+		Assert.Equal(2, PlayerPrefs.GetInt("PLAYER_LEVEL"));
+		Assert.Equal(0, PlayerPrefs.GetInt("PLAYER_XP"));
+		Assert.Equal("STAGE_3", GameObject.Find("UNLOCK_CONTENT(Clone)").GetComponent<UNLOCK_CONTENT_TAB_Component>().UNLOCK_NAME);
 	}
 
 	[Fact]
@@ -84,11 +103,8 @@ public class MissionsTests : Scene
 	[Fact]
 	public void ASkipShortOfCoinsOpensTheCoinShopAndKeepsTheMission()
 	{
-		SKConst.saveMoneyCript(50);
-		Load("MainMenu");
-		Run(1f);
-		Card(0).gameObject.SendMessage("ReceiveSignal", "SKIP_BUY");
-		Run(1f);
+		OpenInMenu(50);
+		Skip(0);
 		Assert.Equal(50, SKConst.loadMoneyCript());
 		Assert.NotNull(GameObject.Find("IAPShop"));
 		Assert.False(PlayerPrefs.HasKey("S1_M_DONE"));
