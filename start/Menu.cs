@@ -25,7 +25,7 @@ public static partial class Menu
 	/// <summary>_GlobalDATA, which the graphs find by name: the achievement dispatcher, the
 	/// Google Play buttons, the language tables and the achievement reporter; the Android
 	/// platform hub (the boost shop, coin shop and challenges signal it here) with the prices and
-	/// briefings it fills in; and, by rank, the content a new rank unlocks (the missions show it):
+	/// briefings it fills in, and the ad and push objects it pops in; and, by rank, the content a new rank unlocks (the missions show it):
 	/// rank 2 opens the map's stage 3 and the gun G2.</summary>
 	public static GameObject GlobalData()
 	{
@@ -36,6 +36,8 @@ public static partial class Menu
 		go.AddComponent<GOOGLE_PLAY_Component>();
 		go.AddComponent<GlobalVaraibles_Collection_Component>();
 		go.AddComponent<android_INTEGRATION_Component>();
+		Child(go, "SHOWADDDS");
+		Child(go, "SHOWPUSH");
 		UNLOCK_NEW_CONTENT_Component unlock = go.AddComponent<UNLOCK_NEW_CONTENT_Component>();
 		unlock.STAGES = new[] { "", "", "STAGE_3" };
 		unlock.GUNS = new[] { "", "", "G2" };

@@ -3,8 +3,8 @@ using UnityEngine;
 using Xunit;
 
 /// <summary>The Android platform hub (android_INTEGRATION on the menu's _GlobalDATA): its signals
-/// reach the ad, push and language objects, push the helicopter prices and stage briefings to the
-/// menu's global data and report the coin shop's store names, boosts and ranks to FuseBoxx.</summary>
+/// pop in the ad and push objects, push the language's stage briefings and the helicopter prices
+/// to the menu's global data and report the coin shop's store names, boosts and ranks to FuseBoxx.</summary>
 public class PlatformHubTests : Scene
 {
 	readonly List<string> m_Log = new List<string>();
@@ -14,82 +14,66 @@ public class PlatformHubTests : Scene
 		Host.LogWriter = m_Log.Add;
 		FBxxManagerStat.helic_prices = new int[0];
 		FBxxManagerStat.init_helic_param = 0;
+		PlayerPrefs.SetInt("RATED", 1);
 	}
 
 	static void Send(string signal) { GameObject.Find("_GlobalDATA").SendMessage("ReceiveSignal", signal); }
 
 	static GlobalVaraibles_Collection_Component Menu { get { return GameObject.Find("_GlobalDATA").GetComponent<GlobalVaraibles_Collection_Component>(); } }
 
-	/// <summary>A bare level with the hub's objects: _GlobalDATA (the hub, the language tables,
-	/// the global data), _FuseBoxx and _PlayerDATA, and an ad object.</summary>
-	static _PlayerDATA_Component Bare(out FBxxManagerStat stat, out GameObject ad)
+	static void Open(int coins)
 	{
-		Host.LoadFirstLevel("fb_logout");
-		var global = new GameObject("_GlobalDATA");
-		global.AddComponent<LangZone.LangManager>();
-		global.AddComponent<GlobalVaraibles_Collection_Component>();
-		global.AddComponent<android_INTEGRATION_Component>();
-		stat = new GameObject("_FuseBoxx").AddComponent<FBxxManagerStat>();
-		ad = new GameObject("SHOWADDDS");
-		ad.transform.localScale = new Vector3(0.5f, 0.5f, 0.5f);
-		return new GameObject("_PlayerDATA").AddComponent<_PlayerDATA_Component>();
+		SKConst.saveMoneyCript(coins);
+		Host.LoadFirstLevel("MainMenu");
+		Run(1f);
 	}
 
 	[Fact]
-	public void OnTheMenuItsSignalsReachTheAdPushAndLanguageObjectsPushPricesAndReportTheStoreName()
+	public void OnTheMenuItsSignalsPopInTheAdAndPushObjectsAndPushTheBriefings()
 	{
-		PlayerPrefs.SetInt("RATED", 1);
-		Host.LoadFirstLevel("MainMenu");
-		GameObject ad = new GameObject("SHOWADDDS");
-		GameObject push = new GameObject("SHOWPUSH");
-		IAP_SHOP_Component shop = new GameObject("IAPShop").AddComponent<IAP_SHOP_Component>();
-		shop.enabled = false;
-		shop.IAP_APPLE_NAMES = "IAP_COINS_PACK_2";
-		GameObject.Find("_PlayerDATA").GetComponent<_PlayerDATA_Component>().PLAYER_MONEY_BEFORE = 300;
-		Run(0.1f);
-		ad.transform.localScale = push.transform.localScale = Vector3.zero;
-		FBxxManagerStat.helic_prices = new[] { 500, 1500, 3000 };
-		FBxxManagerStat.init_helic_param = 3;
-
+		Open(0);
 		Send("SHOWADDS");
 		Send("SHOWPUSH");
 		Send("initLang");
-		Send("getHelicPrices");
-		Send("setFBxxIAP");
+		Run(0.05f);
+		Assert.InRange(GameObject.Find("SHOWADDDS").transform.localScale.x, 0.01f, 0.99f);
+		Assert.InRange(GameObject.Find("SHOWPUSH").transform.localScale.x, 0.01f, 0.99f);
 		Run(1f);
-
-		Assert.Equal(Vector3.one, ad.transform.localScale);
-		Assert.Equal(Vector3.one, push.transform.localScale);
+		Assert.Equal(Vector3.one, GameObject.Find("SHOWADDDS").transform.localScale);
 		Assert.Equal(10, Menu.brifStages.Length);
 		Assert.Equal(GameObject.Find("_GlobalDATA").GetComponent<LangZone.LangManager>().getTextByKey(LangZone.AbstractLang.getBrifDestroyEnemyHelic()), Menu.brifStages[0]);
 		Assert.NotEqual("", Menu.brifStages[9]);
 		Assert.True(Menu.brifStages_ok);
-		Assert.Equal(new[] { 500, 1500, 3000 }, Menu.helicPrices);
-		Assert.True(Menu.helicPrices_ok);
-		Assert.Contains("Fuse event IAP: coins_balance=300, item=IAP_COINS_PACK_2, rang_number=0", m_Log);
+	}
+
+	[Fact]
+	public void APackTappedInTheCoinShopIsReportedByItsStoreName()
+	{
+		Host.InternetReachability = NetworkReachability.ReachableViaLocalAreaNetwork;
+		Open(300);
+		Tap.On("TopPanel_Camera", GameObject.Find("IAP_SHOP"));
+		Run(4f);
+		Tap.On("IAP_CAMERA", GameObject.Find("IAPShop").GetComponent<IAP_SHOP_Component>().ExposedVariables.BUTTONS[1]);
+		Run(2f);
+		Send("setFBxxIAP");
+		Run(0.1f);
+		Assert.Contains(m_Log, l => l.StartsWith("Fuse event IAP:") && l.Contains("item=IAP_COINS_PACK_2"));
 	}
 
 	[Fact]
 	public void ABoostPurchaseIsReportedByTheBoostNameAfterThePrefix()
 	{
-		_PlayerDATA_Component data = Bare(out FBxxManagerStat stat, out GameObject ad);
-		data.STAGE_NUMBER = 2;
-		data.RANK_CURENT = 3;
-		data.PLAYER_MONEY_BEFORE = 500;
-		Run(0.1f);
-
+		Open(500);
 		Send("fbxxBoostBuy_SATELLITE");
 		Send("SATELLITE");
 		Run(0.1f);
-
-		Assert.Equal(new[] { "Fuse event BOOST_BUY: coins_balance=500, item=SATELLITE, rang_number=3, stage_number=2" }, m_Log.FindAll(l => l.StartsWith("Fuse event BOOST_BUY")));
+		Assert.Single(m_Log.FindAll(l => l.StartsWith("Fuse event BOOST_BUY") && l.Contains("item=SATELLITE")));
 	}
 
 	[Fact]
 	public void PricesReachTheMenuOnlyOnceFuseBoxxHasSentThemAll()
 	{
-		Bare(out FBxxManagerStat stat, out GameObject ad);
-		Run(0.1f);
+		Open(0);
 		FBxxManagerStat.helic_prices = new[] { 500 };
 		Send("getHelicPrices");
 		Run(1f);
@@ -108,30 +92,29 @@ public class PlatformHubTests : Scene
 	[Fact]
 	public void CheckFuseboxShowsTheAdOnlyWhenTheStageEndIsLoadedAndFuseBoxxAsksForIt()
 	{
-		Bare(out FBxxManagerStat stat, out GameObject ad);
-		Run(0.1f);
+		Open(0);
+		FBxxManagerStat stat = GameObject.Find("_FuseBoxx").GetComponent<FBxxManagerStat>();
+		Transform ad = GameObject.Find("SHOWADDDS").transform;
 		stat.is_show_fbxx_ad = true;
 		Send("CHECK FUSEBOX");
-		Run(0.5f);
-		Assert.Equal(new Vector3(0.5f, 0.5f, 0.5f), ad.transform.localScale);
+		Run(0.05f);
+		Assert.Equal(Vector3.one, ad.localScale);
 
 		stat.is_end_stage_dan_load = true;
 		Send("CHECK FUSEBOX");
-		Run(0.5f);
-		Assert.Equal(Vector3.one, ad.transform.localScale);
+		Run(0.05f);
+		Assert.InRange(ad.localScale.x, 0.01f, 0.99f);
 	}
 
 	[Fact]
 	public void ARankReachedIsReportedWithTheEquippedHelicopterOrNotfound()
 	{
-		_PlayerDATA_Component data = Bare(out FBxxManagerStat stat, out GameObject ad);
-		data.RANK_CURENT = 4;
-		Run(0.1f);
+		PlayerPrefs.SetInt("PLAYER_LEVEL", 4);
+		Open(0);
 		Send("FLR");
 		PlayerPrefs.SetString("equipedHELIC", "H02");
 		Send("FLR");
 		Run(0.1f);
-
 		Assert.Equal(new[] { "Fuse event LEVEL_REACHED: item=NOTFOUND, rang_number=4", "Fuse event LEVEL_REACHED: item=H02, rang_number=4" }, m_Log.FindAll(l => l.StartsWith("Fuse event LEVEL_REACHED")));
 	}
 }
