@@ -35,7 +35,7 @@ public class BoostBuyTests : Scene
 		Tap.On("Camera3dGUI", GameObject.Find("Camera3dGUI/BUY_DRONES"));
 		Run(1f);
 		Assert.Equal(50, SKConst.loadMoneyCript());
-		Assert.NotNull(GameObject.Find("IAPShop(Clone)"));
+		Assert.NotNull(GameObject.Find("IAPShop"));
 		Assert.Null(GameObject.Find("DRONES(Clone)"));
 	}
 }
