@@ -35,8 +35,16 @@ public static partial class Menu
 		go.AddComponent<Achivements_Component>();
 		go.AddComponent<GOOGLE_PLAY_Component>();
 		go.AddComponent<GlobalVaraibles_Collection_Component>();
-		go.AddComponent<android_INTEGRATION_Component>();
+		go.AddComponent<android_INTEGRATION_Component>().StartCoroutine(Device(go));
 		return go;
+	}
+
+	/// <summary>The device's side: no graph sends the hub "initLang"; the Android build's native
+	/// plug-in does (UnitySendMessage to _GlobalDATA's ReceiveSignal) once the hub has started.</summary>
+	static System.Collections.IEnumerator Device(GameObject global)
+	{
+		yield return null;
+		global.SendMessage("ReceiveSignal", "initLang");
 	}
 
 	/// <summary>_FuseBoxx, the rate-us and analytics bridge (and the statistics side the hub

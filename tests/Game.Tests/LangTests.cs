@@ -4,6 +4,8 @@ using Xunit;
 
 public class LangTests : Scene
 {
+	public LangTests() { LangManager.lang_settings = new System.Collections.Generic.Dictionary<string, string>(); }
+
 	/// <summary>
 	/// The briefing list comes from the table picked by the device's language; a language with no
 	/// table of its own (Polish, an unknown code) falls back to English, Portuguese gets the Brazilian one.
@@ -27,10 +29,22 @@ public class LangTests : Scene
 	public void DeviceLanguagePicksTheBriefingTable(string device, string firstBriefing)
 	{
 		Host.DeviceLanguage = device;
-		LangManager lang = new GameObject("_GlobalDATA").AddComponent<LangManager>();
-		lang.initLang();
-		string[] briefings = lang.getMasBrif();
+		Host.LoadFirstLevel("MainMenu");
+		Run(0.1f);
+		string[] briefings = GameObject.Find("_GlobalDATA").GetComponent<LangManager>().getMasBrif();
 		Assert.Equal(15, briefings.Length);
 		Assert.Equal(firstBriefing, briefings[0]);
+	}
+
+	/// <summary>From the start the menu's hub sets up the device's language: its stage briefings and
+	/// the rate-us text are Russian on a Russian device.</summary>
+	[Fact]
+	public void TheMenuStartsInTheDeviceLanguage()
+	{
+		Host.DeviceLanguage = "rus";
+		Host.LoadFirstLevel("MainMenu");
+		Run(0.5f);
+		Assert.Equal("уничтожить вражеский вертолёт", GameObject.Find("_GlobalDATA").GetComponent<GlobalVaraibles_Collection_Component>().brifStages[0]);
+		Assert.StartsWith("нравится Heli Hell", FBxxManager.getRateText(0));
 	}
 }

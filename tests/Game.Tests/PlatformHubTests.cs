@@ -53,7 +53,6 @@ public class PlatformHubTests : Scene
 
 		Send("SHOWADDS");
 		Send("SHOWPUSH");
-		Send("initLang");
 		Send("getHelicPrices");
 		Send("setFBxxIAP");
 		Run(1f);

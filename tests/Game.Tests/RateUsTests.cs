@@ -1,4 +1,3 @@
-using LangZone;
 using UnityEngine;
 using Xunit;
 
@@ -13,7 +12,6 @@ public class RateUsTests : Scene
 	{
 		Host.DeviceLanguage = "rus";
 		Host.LoadFirstLevel("MainMenu");
-		GameObject.Find("_GlobalDATA").GetComponent<LangManager>().initLang();
 		m_Menu = GameObject.Find("_uScript").GetComponent<MainMenu_Component>();
 		Run(2f);
 		GameObject.Find("_GlobalDATA").SendMessage("ReceiveSignal", "getRateWindow1");
