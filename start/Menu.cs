@@ -36,13 +36,22 @@ public static partial class Menu
 		go.AddComponent<Achivements_Component>();
 		go.AddComponent<GOOGLE_PLAY_Component>();
 		go.AddComponent<GlobalVaraibles_Collection_Component>();
-		go.AddComponent<android_INTEGRATION_Component>();
+		go.AddComponent<android_INTEGRATION_Component>().StartCoroutine(Device(go));
 		Child(go, "SHOWADDDS");
 		Child(go, "SHOWPUSH");
 		UNLOCK_NEW_CONTENT_Component unlock = go.AddComponent<UNLOCK_NEW_CONTENT_Component>();
 		unlock.STAGES = new[] { "", "", "STAGE_3" };
 		unlock.GUNS = new[] { "", "", "G2" };
 		return go;
+	}
+
+	/// <summary>The device's side: no graph of src/ sends the hub "initLang", so it can only come from
+	/// the platform (a native UnitySendMessage to _GlobalDATA's ReceiveSignal); the start, doing the
+	/// host's part, sends it once the hub has started.</summary>
+	static System.Collections.IEnumerator Device(GameObject global)
+	{
+		yield return null;
+		global.SendMessage("ReceiveSignal", "initLang");
 	}
 
 	/// <summary>_FuseBoxx, the rate-us and analytics bridge (and the statistics side the hub

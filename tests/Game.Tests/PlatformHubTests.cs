@@ -34,7 +34,6 @@ public class PlatformHubTests : Scene
 		Open(0);
 		Send("SHOWADDS");
 		Send("SHOWPUSH");
-		Send("initLang");
 		Run(0.05f);
 		Assert.InRange(GameObject.Find("SHOWADDDS").transform.localScale.x, 0.01f, 0.99f);
 		Assert.InRange(GameObject.Find("SHOWPUSH").transform.localScale.x, 0.01f, 0.99f);
