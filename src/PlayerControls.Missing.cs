@@ -611,6 +611,11 @@ public partial class PlayerControls : uScriptLogic
       }
    }
 
+   /// <summary>
+   /// The last name test: any other signal goes on to the carrier's end (Relay_In_476, which acts
+   /// on MISSION FAILED in carrier mode: damage blocked, the distance kept, FINAL_STATISTIC after
+   /// 4 seconds).
+   /// </summary>
    private void Relay_In_271()
    {
       logic_uScriptCon_CompareString_A_271 = local_SIGNAL_System_String;
@@ -619,6 +624,10 @@ public partial class PlayerControls : uScriptLogic
       if (logic_uScriptCon_CompareString_uScriptCon_CompareString_271.Same == true)
       {
          Relay_In_95();
+      }
+      if (logic_uScriptCon_CompareString_uScriptCon_CompareString_271.Different == true)
+      {
+         Relay_In_476();
       }
    }
 

@@ -44,6 +44,8 @@ public static class Levels
 		{ "UnitHP", Units.HealthBar },
 		{ "UnitDamagedFX", Units.DamagedFX },
 		{ "Points", Units.Bonus },
+		{ "FAKE Points", () => Bosses.FakePoints("FAKE Points", 1) },
+		{ "FAKE Points 5", () => Bosses.FakePoints("FAKE Points 5", 5) },
 		{ "Wave_01", Units.Wave },
 		{ "_explosions/d13_carier_death", () => Units.Blank("d13_carier_death") },
 		{ "_explosions/CARIER_explosion", () => Units.Blank("CARIER_explosion") },

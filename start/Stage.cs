@@ -29,7 +29,7 @@ public static class Stage
 		data.DISTANCE_STAGE_COEF = new[] { 1f, 1f };
 		Player(master);
 
-		// The follower the level scrolls; the player's zones ride ahead of it.
+		// The follower the level scrolls; the player's zones ride with it, the deactivation zone behind.
 		var follower = new GameObject("DEFAULT FOLOWER");
 		follower.transform.position = new Vector3(0f, 0f, 500f);
 		follower.AddComponent<DEFAULT_FOLOWER_Component>().ScrollSpeed = 65f;
@@ -38,6 +38,7 @@ public static class Stage
 		Zone(zones, "ACTION_ZONE", 1500f);
 		Zone(zones, "STOP_ACTION_ZONE", 2500f);
 		Zone(zones, "ACTIVATION_ZONE", 3000f);
+		Zone(zones, "DEACTIVATION_ZONE", -325.6f);
 		zones.AddComponent<ActionZone_Component>();
 		Enemies();
 

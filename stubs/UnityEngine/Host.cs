@@ -322,6 +322,8 @@ namespace UnityEngine
 		internal static GameObject LoadPrefab(string path)
 		{
 			if (s_PrefabCache.TryGetValue(path, out GameObject cached)) return cached;
+			// A path with no asset name (an empty prefab name) loads nothing.
+			if (path.EndsWith("/") || path.Length == 0) return null;
 			GameObject prefab = PrefabBuilder == null ? null : BuildPrefab(() => PrefabBuilder(path));
 			// Art that the table does not make is a blank object named as the asset.
 			if (prefab == null) prefab = BuildPrefab(() => new GameObject(path.Substring(path.LastIndexOf('/') + 1)));

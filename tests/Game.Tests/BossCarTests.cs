@@ -4,9 +4,6 @@ using Xunit;
 
 public class BossCarTests : Scene
 {
-	/// <summary>A part's unit graph, switched on by its type name when the part's turn comes.</summary>
-	class Unit_ForwardMove_Component : MonoBehaviour { }
-
 	readonly List<string> m_Statistic = new List<string>();
 	readonly _PlayerDATA_Component m_Data;
 	readonly DEFAULT_FOLOWER_Component m_Follower;

@@ -4,10 +4,6 @@ using Xunit;
 
 public class ZoneTests : Scene
 {
-	/// <summary>A unit graph's component, switched by its type name as the zones switch the
-	/// units' graphs.</summary>
-	class Unit_Air_Component : MonoBehaviour { }
-
 	readonly GameObject m_Helic;
 
 	public ZoneTests()

@@ -1,0 +1,175 @@
+// The start's table for the bosses a stage places as level data (each at the point given, its
+// layout here), and the coins they drop, the Resources prefabs "FAKE Points" and "FAKE Points 5".
+// Art is a blank placeholder (an animation clip is a blank clip of one second).
+using UnityEngine;
+using static Levels;
+
+public static class Bosses
+{
+	/// <summary>FAKE Points / FAKE Points 5: the coins a boss's end throws out (tagged "bonus", as
+	/// the end step looks them up): a pickup (Bonuses) that is fake, as the boss pays its reward
+	/// itself, so it counts no stars.</summary>
+	public static GameObject FakePoints(string name, int points)
+	{
+		var coin = new GameObject(name) { tag = "bonus" };
+		Bonuses_Component bonus = coin.AddComponent<Bonuses_Component>();
+		bonus.Points = points;
+		bonus.fake = true;
+		bonus.COUNT_COINS = false;
+		return coin;
+	}
+
+	/// <summary>A trigger box the level places at a point (the carrier's horn and dock).</summary>
+	static void Marker(string name, Vector3 at)
+	{
+		var marker = new GameObject(name);
+		marker.transform.position = at;
+		BoxCollider box = marker.AddComponent<BoxCollider>();
+		box.isTrigger = true;
+		box.size = new Vector3(50f, 50f, 50f);
+	}
+
+	/// <summary>An escorted carrier's body: tagged "CARIER" (as the player's graph looks it up to
+	/// take the mission's failure from it), its hit box and kinematic body; with the horn marker
+	/// ("CARIER gudok") 200 ahead and the dock ("CARIER DOCKED") 400 ahead.</summary>
+	static GameObject CarierBody(Vector3 at)
+	{
+		var carier = new GameObject("CARIER") { tag = "CARIER" };
+		carier.transform.position = at;
+		carier.AddComponent<BoxCollider>().size = new Vector3(10f, 10f, 10f);
+		carier.AddComponent<Rigidbody>().isKinematic = true;
+		Marker("CARIER gudok", at + new Vector3(0f, 0f, 200f));
+		Marker("CARIER DOCKED", at + new Vector3(0f, 0f, 400f));
+		return carier;
+	}
+
+	/// <summary>The escorted carrier (CARIER): its coins' locator, its art and its health bar
+	/// (HEALTH and the BACK sprite), a reward of 100 and its horn's clip.</summary>
+	public static CARIER_Component Carier(Vector3 at)
+	{
+		GameObject carier = CarierBody(at);
+		Child(carier, "COINS SPAWN LOCATOR");
+		Child(carier, "ART");
+		GameObject hp = Child(carier, "CARIER_HP");
+		Child(hp, "HEALTH");
+		Child(hp, "BACK").AddComponent<UISprite>();
+		CARIER_Component graph = carier.AddComponent<CARIER_Component>();
+		graph.ExposedVariables.REWARD = 100;
+		graph.ExposedVariables.sGudok = new AudioClip { name = "gudok" };
+		return graph;
+	}
+
+	/// <summary>Stage 12's carrier (CARIER_st12) of 30 health and a reward of 100: its art, health
+	/// bar parts and coins' locator.</summary>
+	public static CARIER_st12_Component Carier12(Vector3 at)
+	{
+		GameObject carier = CarierBody(at);
+		CARIER_st12_Component graph = carier.AddComponent<CARIER_st12_Component>();
+		CARIER_st12 c = graph.ExposedVariables;
+		c.HEALTH = 30;
+		c.REWARD = 100;
+		c.ART = Child(carier, "ART");
+		c.BACK = Child(carier, "BACK");
+		c.HP = Child(carier, "HP");
+		c.CARIER_HP = Child(carier, "CARIER_HP");
+		c.COINS_SPAWN_LOCATOR = Child(carier, "COINS");
+		return graph;
+	}
+
+	static GameObject Part(GameObject parent, string name, params string[] clips)
+	{
+		GameObject go = Child(parent, name);
+		go.transform.localPosition = Vector3.zero;
+		if (clips.Length > 0) Clips(go, clips);
+		return go;
+	}
+
+	/// <summary>A gun of the stage 12 station: a wagon turret (UNIT_VAGON_TURRET, its gun with
+	/// the shot locator) in its container (Unit_BOSS_CONTAINER), both off until the station
+	/// switches them on.</summary>
+	public static GameObject StationGun(string name, Vector3 at)
+	{
+		var gun = new GameObject(name);
+		gun.transform.position = at;
+		GameObject barrel = Part(gun, "gun");
+		Part(barrel, "locator").tag = "shootlocator";
+		UNIT_VAGON_TURRET_Component turret = gun.AddComponent<UNIT_VAGON_TURRET_Component>();
+		turret.z_GUN = barrel;
+		turret.enabled = false;
+		gun.AddComponent<Unit_BOSS_CONTAINER_Component>().enabled = false;
+		return gun;
+	}
+
+	/// <summary>The stage 12 station (BOSS_stage12) of 100 health: its collider, dome and doors
+	/// with their clips, the destroyed station (hidden), the coins' locator and its guns; a second
+	/// passes before the orbit and the doors start, and each door phase lasts a second.</summary>
+	public static BOSS_stage12 Station(Vector3 at, params GameObject[] guns)
+	{
+		var station = new GameObject("STATION");
+		station.transform.position = at;
+		BOSS_stage12 graph = station.AddComponent<BOSS_stage12_Component>().ExposedVariables;
+		graph.COLLIDER = Part(station, "collider");
+		graph.COLLIDER.AddComponent<BoxCollider>().size = new Vector3(10f, 10f, 10f);
+		graph.DOME = Part(station, "DOME", "d12_boss_openDOME");
+		graph.DOORS = Part(station, "eng_dors", "d12_boss_open");
+		graph.DESTROYED3 = Part(station, "DESTROYED 12_3");
+		graph.DESTROYED3.SetActive(false);
+		graph.COINS_SPAWN_LOCATOR = Part(station, "coins");
+		graph.GUNS = guns;
+		graph.Health = 100;
+		graph.ORBIT_START_DELAY = 1f;
+		graph.DOORS_DELAY_CLOSED = 1f;
+		graph.DOORS_DELAY_OPEN = 1f;
+		graph.SPAWNED_LIMIT = 3;
+		return graph;
+	}
+
+	/// <summary>The stage 15 boss (BOSS_STAGE15) coming on over the given seconds: its rig with
+	/// d15Boss, the fail effect and the final explosion (both hidden), the amtrac it fails the
+	/// mission on (BOSS_STAGE15_AMTRAC, its FAIL_RECIVER, with two targets), and four parts, each a
+	/// container (activate_me) holding three targets, boss parts (Unit_BossPart) of 10 health with
+	/// their "enemy" hit box, inactive until their part opens.</summary>
+	public static BOSS_STAGE15 Boss15(Vector3 at, float timeToBoss)
+	{
+		var rig = new GameObject("BOSS15");
+		rig.transform.position = at;
+		BOSS_STAGE15 graph = rig.AddComponent<BOSS_STAGE15_Component>().ExposedVariables;
+		graph.d15Boss = Part(rig, "d15Boss");
+		graph.FAIL_FX = Part(rig, "FAIL_FX");
+		graph.FAIL_FX.SetActive(false);
+		graph.FINAL_EXPLOSION = Part(rig, "FINAL_EXPLOSION");
+		graph.FINAL_EXPLOSION.SetActive(false);
+		var amtrac = new GameObject("AMTRAC");
+		amtrac.transform.position = at - new Vector3(0f, 0f, 300f);
+		amtrac.AddComponent<BOSS_STAGE15_AMTRAC_Component>().ExposedVariables.TARGETS = new[] { Part(amtrac, "front"), Part(amtrac, "back") };
+		graph.FAIL_RECIVER = amtrac;
+		graph.TimeToBoss = timeToBoss;
+		var containers = new GameObject[4];
+		var targets = new GameObject[4][];
+		for (int i = 0; i < 4; i++)
+		{
+			containers[i] = Part(graph.d15Boss, "PART" + (i + 1));
+			containers[i].AddComponent<activate_me_Component>().enabled = false;
+			targets[i] = new GameObject[3];
+			for (int t = 0; t < 3; t++)
+			{
+				GameObject target = Part(containers[i], "t" + (t + 1));
+				target.transform.localPosition = new Vector3(t * 20f - 20f, 0f, 0f);
+				Part(target, "body").tag = "enemy";
+				target.transform.Find("body").gameObject.AddComponent<BoxCollider>().size = new Vector3(4f, 4f, 4f);
+				target.AddComponent<Unit_BossPart_Component>().ExposedVariables.Health = 10;
+				target.SetActive(false);
+				targets[i][t] = target;
+			}
+		}
+		graph.PART1_CONTAINER = containers[0];
+		graph.PART2_CONTAINER = containers[1];
+		graph.PART3_CONTAINER = containers[2];
+		graph.PART4_CONTAINER = containers[3];
+		graph.PART1_CHECKED_LIST = targets[0];
+		graph.PART2_CHECKED_LIST = targets[1];
+		graph.PART3_CHECKED_LIST = targets[2];
+		graph.PART4_CHECKED_LIST = targets[3];
+		return graph;
+	}
+}
