@@ -16,6 +16,7 @@ public static class Bosses
 		bonus.Points = points;
 		bonus.fake = true;
 		bonus.COUNT_COINS = false;
+		coin.AddComponent<COME_TO_ME_Component>().enabled = false;
 		return coin;
 	}
 
@@ -30,11 +31,13 @@ public static class Bosses
 	}
 
 	/// <summary>An escorted carrier's body: tagged "CARIER" (as the player's graph looks it up to
-	/// take the mission's failure from it), its hit box and kinematic body; with the horn marker
-	/// ("CARIER gudok") 200 ahead and the dock ("CARIER DOCKED") 400 ahead.</summary>
+	/// take the mission's failure from it), on the player's layer (its graphs take hits as the
+	/// player's does, from what carries damage, so the player's own shots pass it), its hit box and
+	/// kinematic body; with the horn marker ("CARIER gudok") 200 ahead and the dock ("CARIER
+	/// DOCKED") 400 ahead.</summary>
 	static GameObject CarierBody(Vector3 at)
 	{
-		var carier = new GameObject("CARIER") { tag = "CARIER" };
+		var carier = new GameObject("CARIER") { tag = "CARIER", layer = Player };
 		carier.transform.position = at;
 		carier.AddComponent<BoxCollider>().size = new Vector3(10f, 10f, 10f);
 		carier.AddComponent<Rigidbody>().isKinematic = true;

@@ -29,8 +29,8 @@ public class Boss12And15Tests : Scene
 		Hit(station.COLLIDER.transform.position, damage);
 	}
 
-	/// <summary>The station's end waits for its coins' COME_TO_ME_Component (the FAKE Points
-	/// prefabs get it with issue 21), so the stage's completion is left out here.</summary>
+	/// <summary>The station's stage completion is left out: its first update (from the master)
+	/// comes before its uScriptStart, so its death chain runs once at start and not at its death.</summary>
 	[Fact]
 	public void TheStationOpensItsDomeAndDoorsTakesHitsOnlyWhileOpenAndOnDeathPaysItsReward()
 	{
