@@ -55,6 +55,8 @@ public static class Levels
 		{ "UnitHP", Units.HealthBar },
 		{ "UnitDamagedFX", Units.DamagedFX },
 		{ "Points", Units.Bonus },
+		{ "FAKE Points", () => Bosses.FakePoints("FAKE Points", 1) },
+		{ "FAKE Points 5", () => Bosses.FakePoints("FAKE Points 5", 5) },
 		{ "Bullets/EMI BULLET", Units.EmiBullet },
 		{ "Wave_01", Units.Wave },
 		{ "_explosions/d13_carier_death", () => Units.Blank("d13_carier_death") },
