@@ -7,11 +7,15 @@ using UnityEngine;
 
 public static class Levels
 {
-	/// <summary>The layer of the player's helicopter and its shots.</summary>
-	internal const int Player = 9;
+	/// <summary>The layer of the player's helicopter, and that of its shots and their blasts.</summary>
+	internal const int Player = 9, PlayerShots = 11;
 
 	/// <summary>The layer of the enemies' shots.</summary>
 	internal const int EnemyShots = 12;
+
+	/// <summary>The layer of what is spent (a shot that hit, a dead unit, a bonus taken), and the
+	/// bonuses' layer, which the helicopter's body picks up.</summary>
+	internal const int Spent = 16, Bonus = 18;
 
 	/// <summary>The build's levels in build-index order; index 0 is the splash scene.</summary>
 	public static readonly string[] Build = { "Splash", "MainMenu", "1_1", "fb_logout" };
@@ -79,12 +83,19 @@ public static class Levels
 		foreach (string level in Build) Host.Levels.Add(level);
 		Host.LevelBuilder = name => { if (s_Levels.TryGetValue(name, out Action build)) build(); };
 		Host.PrefabBuilder = path => s_Prefabs.TryGetValue(path, out Func<GameObject> build) ? build() : null;
-		// The project's collision matrix: the player's layer (the helicopter, its shots and their
-		// blasts) does not touch itself; the enemies' shots touch neither the units and the scene
+		// The project's collision matrix: the player's shots and their blasts touch neither the
+		// helicopter nor each other; the enemies' shots touch neither the units and the scene
 		// (the default layer) nor each other.
-		Physics.IgnoreLayerCollision(Player, Player);
+		Physics.IgnoreLayerCollision(PlayerShots, Player);
+		Physics.IgnoreLayerCollision(PlayerShots, PlayerShots);
 		Physics.IgnoreLayerCollision(EnemyShots, 0);
 		Physics.IgnoreLayerCollision(EnemyShots, EnemyShots);
+		// What is spent touches nothing; a bonus touches only the player's layer.
+		for (int layer = 0; layer < 32; layer++)
+		{
+			Physics.IgnoreLayerCollision(Spent, layer);
+			if (layer != Player) Physics.IgnoreLayerCollision(Bonus, layer);
+		}
 	}
 
 	/// <summary>A level's uScript master object, which holds the level's graph components.</summary>

@@ -59,11 +59,16 @@ public static class Units
 	}
 
 	/// <summary>Points: the bonus a killed unit drops, tagged "bonus" (as the boss's end looks its
-	/// bonuses up), with its fly-out (BonusesUp_Component) and its flight to the player
-	/// (COME_TO_ME_Component, off until the magnet or the boss's end switches it on).</summary>
+	/// bonuses up), with its pickup (Bonuses_Component: a box and a body that the helicopter's body
+	/// touches), its fly-out (BonusesUp_Component, which moves it from the spent layer 16, where it
+	/// touches nothing, to the bonus layer 18) and its flight to the player (COME_TO_ME_Component,
+	/// off until the magnet or the boss's end switches it on).</summary>
 	public static GameObject Bonus()
 	{
-		var bonus = new GameObject("Points") { tag = "bonus" };
+		var bonus = new GameObject("Points") { tag = "bonus", layer = Levels.Spent };
+		bonus.AddComponent<BoxCollider>().size = new Vector3(6f, 6f, 6f);
+		bonus.AddComponent<Rigidbody>().useGravity = false;
+		bonus.AddComponent<Bonuses_Component>();
 		bonus.AddComponent<BonusesUp_Component>();
 		bonus.AddComponent<COME_TO_ME_Component>().enabled = false;
 		return bonus;

@@ -95,17 +95,17 @@ public static class Weapons
 	/// <summary>A shot's box (the size given) and its body, which flies without gravity.</summary>
 	static GameObject Shot(string name, float size)
 	{
-		var root = new GameObject(name) { layer = Levels.Player };
+		var root = new GameObject(name) { layer = Levels.PlayerShots };
 		root.AddComponent<BoxCollider>().size = new Vector3(size, size, size);
 		root.AddComponent<Rigidbody>().useGravity = false;
 		return root;
 	}
 
 	/// <summary>The scene's effects the shots emit on (found by name): the bullets' impact and
-	/// smoke, the dark smoke and the rockets' launch flash.</summary>
+	/// smoke, the dark smoke, the rockets' launch flash and the glow of a bonus taken.</summary>
 	public static void Effects(GameObject parent)
 	{
-		foreach (string name in new[] { "impFX", "smlS", "SMOKE_DARK", "RshootFX" }) Child(parent, name).AddComponent<ParticleSystem>();
+		foreach (string name in new[] { "impFX", "smlS", "SMOKE_DARK", "RshootFX", "glowFX" }) Child(parent, name).AddComponent<ParticleSystem>();
 	}
 
 	/// <summary>A gun's or missile's model ("G1_m", "M1_m"...) with the locator its shots leave
@@ -120,14 +120,14 @@ public static class Weapons
 	}
 
 	/// <summary>_explosions/Explosion, which the player's air-to-ground rocket spawns where it hits:
-	/// the blast (on the player's layer), with its damage sphere (the child tagged "range") that
+	/// the blast (on the player's shots' layer), with its damage sphere (the child tagged "range") that
 	/// takes the rocket's damage and hits what it meets.</summary>
 	public static GameObject Explosion()
 	{
-		var root = new GameObject("Explosion") { layer = Levels.Player };
+		var root = new GameObject("Explosion") { layer = Levels.PlayerShots };
 		GameObject range = Child(root, "range");
 		range.tag = "range";
-		range.layer = Levels.Player;
+		range.layer = Levels.PlayerShots;
 		range.AddComponent<GlobalVariables_Component>();
 		range.AddComponent<SphereCollider>().radius = 12f;
 		range.AddComponent<Rigidbody>().useGravity = false;

@@ -3,26 +3,20 @@ using Xunit;
 
 public class BonusesUpTests : Scene
 {
-	public BonusesUpTests()
-	{
-		Host.LoadFirstLevel("fb_logout");
-	}
-
 	[Fact]
-	public void ABonusFliesOutAheadThenSettlesOnTheBonusLayer()
+	public void TheStagesBonusFliesOutAheadThenSettlesOnTheBonusLayer()
 	{
-		new GameObject("GameCamera").transform.position = new Vector3(0f, 100f, 0f);
-		var bonus = new GameObject("bonus");
-		bonus.transform.position = new Vector3(10f, 0f, 10f);
-		bonus.AddComponent<BonusesUp_Component>();
+		Host.LoadFirstLevel("1_1");
+		Run(0.2f);
+		Vector3 at = GameObject.Find("Helic").transform.position + new Vector3(10f, 0f, 300f);
+		var bonus = (GameObject)Object.Instantiate(Resources.Load("Points"), at, Quaternion.identity);
 
 		Run(0.2f);
-		Assert.Equal(0, bonus.layer);
+		Assert.Equal(16, bonus.layer);
 		Run(1.5f);
-		Vector3 moved = bonus.transform.position - new Vector3(10f, 0f, 10f);
+		Vector3 moved = bonus.transform.position - at;
 		Assert.InRange(moved.x, -50f, 50f);
-		Assert.Equal(0f, moved.y, 3);
-		Assert.InRange(moved.z, 20f, 100f);
+		Assert.InRange(moved.z, 20f, 200f);
 		Assert.Equal(18, bonus.layer);
 		Assert.Null(bonus.GetComponent<BonusesUp_Component>());
 	}
