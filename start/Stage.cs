@@ -54,14 +54,19 @@ public static class Stage
 	}
 
 	/// <summary>The stage's enemies, asleep ahead of the scroll: two EMI turrets and a building,
-	/// which the activation zone wakes at once and the helicopter reaches where the boss's marker
-	/// stops the scroll (near z 3550), then the boss.</summary>
+	/// which the activation zone wakes at once, the tutorial's targets (the first part's two
+	/// buildings "tut_aim1" beside them, the second part's "tut_aim2" past the mark z 6000 where
+	/// the tutorial shows its shop hint), then the boss, whose marker stops the scroll with the
+	/// helicopter near z 6550.</summary>
 	static void Enemies()
 	{
 		Units.Turret("TurretEMI", new Vector3(-40f, 0f, 3600f));
 		Units.Turret("TurretEMI", new Vector3(40f, 0f, 3650f));
 		Units.Building("House", new Vector3(0f, 0f, 3700f));
-		Units.Boss(new Vector3(0f, 0f, 6500f));
+		Units.Building("tut_aim1", new Vector3(-120f, 0f, 3800f));
+		Units.Building("tut_aim1", new Vector3(120f, 0f, 3800f));
+		Units.Building("tut_aim2", new Vector3(0f, 0f, 6400f));
+		Units.Boss(new Vector3(0f, 0f, 9500f));
 	}
 
 	/// <summary>The player (PlayerControls_Component on the master, which finds its parts by name):

@@ -50,7 +50,7 @@ public class StageRunTests : Scene
 	{
 		GameObject boss = GameObject.Find("BOSS");
 		BossLogic_Component logic = boss.GetComponent<BossLogic_Component>();
-		Run(50f);
+		Run(96f);
 		Assert.False(logic.enabled);
 		Run(5f);
 		Assert.True(logic.enabled);
@@ -61,7 +61,7 @@ public class StageRunTests : Scene
 		Assert.Equal(0f, GameObject.Find("DEFAULT FOLOWER").GetComponent<DEFAULT_FOLOWER_Component>().ScrollSpeed);
 		GameObject wave = GameObject.Find("Wave_01(Clone)");
 		Assert.NotNull(wave);
-		Assert.Equal(6700f, wave.transform.position.z, 1);
+		Assert.Equal(9700f, wave.transform.position.z, 1);
 
 		GameObject part = boss.transform.Find("part").gameObject;
 		Shot(part.transform.position, 100);

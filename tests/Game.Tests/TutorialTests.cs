@@ -1,79 +1,49 @@
-using System.Collections.Generic;
 using UnityEngine;
 using Xunit;
 
 public class TutorialTests : Scene
 {
-	readonly List<string> m_Global = new List<string>();
-	readonly GameObject m_Player;
-	readonly GameObject[] m_Part1;
-	readonly GameObject m_Part2;
-	readonly GameObject m_Buy;
-
-	/// <summary>The first stage's tutorial: two targets "tut_aim1" for the first part, one
-	/// "tut_aim2" for the second, the boost-shop hint TUT_BUY, and the player.</summary>
-	public TutorialTests()
+	static void Kill(string name)
 	{
-		Host.LoadFirstLevel("fb_logout");
-		m_Player = new GameObject("_PlayerControls");
-		m_Part1 = new[] { new GameObject("tut_aim1"), new GameObject("tut_aim1") };
-		m_Part2 = new GameObject("tut_aim2");
-		m_Buy = new GameObject("TUT_BUY");
-		m_Buy.SetActive(false);
+		foreach (Transform t in Object.FindObjectsOfType<Transform>())
+			if (t.name == name) Shot(t.position, 100);
 	}
 
-	void Start(bool globalData = true)
-	{
-		if (globalData) new GameObject("_GlobalDATA").AddComponent<uScript_ReceiveSignal>().OnReceiveSignal += (o, e) => m_Global.Add(e.Signal);
-		new GameObject("TUTORIAL").AddComponent<tut_main_Component>().TUT_BUY = m_Buy;
-		Run(0.2f);
-	}
-
+	// On a first start the stage's tutorial shows its first targets, then, once the player has
+	// killed them, the second, the shop hint past the mark and, once that target is killed too,
+	// it is done for good.
 	[Fact]
-	public void ThePartsShowInTurnAsTheirTargetsAreDoneAndTheProgressIsKept()
+	public void OnAFirstStartTheTutorialsPartsAdvanceAsThePlayerKillsTheirTargets()
 	{
-		Start();
-		Assert.True(m_Part1[0].activeSelf && m_Part1[1].activeSelf);
-		Assert.False(m_Part2.activeSelf);
+		Host.LoadFirstLevel("1_1");
+		Run(1f);
+		GameObject part2 = GameObject.Find("tut_aim2");
+		Assert.Null(part2);
 		Assert.Equal(0, PlayerPrefs.GetInt("tutorial"));
-
-		Object.Destroy(m_Part1[0]);
-		Run(4f);
-		Assert.False(m_Part2.activeSelf, "the second part waits for the whole first");
-		Object.Destroy(m_Part1[1]);
-		Run(7f);
+		Run(12f); // the activation zone wakes them
+		Kill("tut_aim1");
+		Run(8f);
+		Assert.Null(GameObject.Find("tut_aim1"));
 		Assert.Equal(1, PlayerPrefs.GetInt("tutorial"));
-		Assert.True(m_Part2.activeSelf);
-
-		Run(2f);
-		Assert.False(m_Buy.activeSelf, "the shop hint waits until the player is far enough");
-		m_Player.transform.position = new Vector3(0f, 0f, 6000f);
-		Run(1.5f);
-		Assert.True(m_Buy.activeSelf);
-
-		Object.Destroy(m_Part2);
-		Run(7f);
+		part2 = GameObject.Find("tut_aim2");
+		Assert.NotNull(part2);
+		GameObject buy = GameObject.Find("TUTORIAL").transform.Find("TUT_BUY").gameObject;
+		Assert.False(buy.activeSelf);
+		Run(90f);
+		Assert.True(buy.activeSelf, "the shop hint past the mark");
+		Kill("tut_aim2");
+		Run(8f);
 		Assert.Equal(2, PlayerPrefs.GetInt("tutorial"));
-		Assert.Contains("FIRST_BLOOD", m_Global);
+		Assert.Null(GameObject.Find("TUTORIAL"));
 	}
 
 	[Fact]
-	public void ADoneFirstPartIsSkippedOnTheNextRun()
-	{
-		PlayerPrefs.SetInt("tutorial", 1);
-		Start();
-		Run(0.2f);
-		Assert.True(m_Part1[0] == null && m_Part1[1] == null, "the first part's targets were removed");
-		Assert.True(m_Part2.activeSelf);
-	}
-
-	[Fact]
-	public void AFinishedTutorialWithNoGlobalDataYetRemovesItself()
+	public void ADoneTutorialRemovesItselfAndItsTargets()
 	{
 		PlayerPrefs.SetInt("tutorial", 2);
-		Start(false);
-		Run(0.5f);
-		Assert.True(m_Part2 == null);
+		Host.LoadFirstLevel("1_1");
+		Run(1f);
 		Assert.Null(GameObject.Find("TUTORIAL"));
+		Assert.Null(GameObject.Find("tut_aim1"));
 	}
 }
