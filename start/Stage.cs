@@ -183,6 +183,7 @@ public static class Stage
 		FINAL_STATISTIC results = master.AddComponent<FINAL_STATISTIC_Component>().ExposedVariables;
 		results.HIDED = hided.ToArray();
 		results.Z_Chalanges = Missions.Window(false);
+		new GameObject("_FACEBOOK").AddComponent<FbFriends>();
 	}
 
 	/// <summary>BOOSTS/REVIVE, which the player's graph spawns after a death: the revive offer

@@ -65,6 +65,20 @@ public class ResultsTests : Scene
 	}
 
 	[Fact]
+	public void SignedInToFacebookThePlayerIsRankedAmongTheFriendsTopFive()
+	{
+		FB.SignIn("me");
+		FB.SetScore("f1", "Ann", 500);
+		FB.SetScore("f2", "Bob", 10);
+		Load(0, 0);
+		SKEventListener.init_param = 1; // the store has answered
+		Finish(true);
+		Run(10f);
+		FB.SignOut();
+		Assert.Equal(new[] { "Ann", FbFriends.fb_user_name, "Bob" }, FbFriends.buf_list_names_arr);
+	}
+
+	[Fact]
 	public void ALostRunShowsTheLosePanel()
 	{
 		Load(0, 0);
