@@ -762,15 +762,15 @@ public class Unit_Building : uScriptLogic
    }
    
    /// <summary>
-   /// Hooks uScriptStart, which launches the setup chain, on the latest uScript master. Update
-   /// calls this every frame, so while no master exists the hook is retried each frame. Once
-   /// hooked, it is not repeated until a disable clears the flag.
+   /// Hooks uScriptStart, which launches the setup chain, on the building itself (as the other
+   /// units' start events are wired: the master's fires once, on the first frame, so a building
+   /// added later never started). Once hooked, it is not repeated until a disable clears the flag.
    /// </summary>
    private void SyncEventListeners()
    {
       if ((null == event_UnityEngine_GameObject_Instance_0) || !m_RegisteredForEvents)
       {
-         event_UnityEngine_GameObject_Instance_0 = uScript_MasterComponent.LatestMaster;
+         event_UnityEngine_GameObject_Instance_0 = parentGameObject;
          if (null != event_UnityEngine_GameObject_Instance_0)
          {
             uScript_Global hookScript = null;

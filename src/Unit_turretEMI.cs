@@ -281,7 +281,7 @@ public partial class Unit_turretEMI : uScriptLogic
    float logic_uScriptAct_PlayAnimation_SpeedFactor_166 = (float)1;
    UnityEngine.WrapMode logic_uScriptAct_PlayAnimation_AnimWrapMode_166 = UnityEngine.WrapMode.Once;
    float logic_uScriptAct_PlayAnimation_SpeedFactor_167 = (float)0.5;
-   UnityEngine.WrapMode logic_uScriptAct_PlayAnimation_AnimWrapMode_167 = UnityEngine.WrapMode.Loop;
+   UnityEngine.WrapMode logic_uScriptAct_PlayAnimation_AnimWrapMode_167 = UnityEngine.WrapMode.Once;
    /// <summary>
    /// Both divide nodes use 1.33333 as the divisor. For example, 4 / 1.33333 is about 3.0, and 2 /
    /// 1.33333 is about 1.5.

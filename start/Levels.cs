@@ -7,8 +7,11 @@ using UnityEngine;
 
 public static class Levels
 {
-	/// <summary>The layer of the player's helicopter and its shots.</summary>
+	/// <summary>The layer of the player's helicopter.</summary>
 	internal const int Player = 9;
+
+	/// <summary>The layer of the player's shots and their blasts.</summary>
+	internal const int PlayerShots = 11;
 
 	/// <summary>The layer of the enemies' shots.</summary>
 	internal const int EnemyShots = 12;
@@ -76,11 +79,14 @@ public static class Levels
 		foreach (string level in Build) Host.Levels.Add(level);
 		Host.LevelBuilder = name => { if (s_Levels.TryGetValue(name, out Action build)) build(); };
 		Host.PrefabBuilder = path => s_Prefabs.TryGetValue(path, out Func<GameObject> build) ? build() : null;
-		// The project's collision matrix: the player's layer (the helicopter, its shots and their
-		// blasts) does not touch itself; the enemies' shots touch neither the units and the scene
-		// (the default layer) nor each other.
-		Physics.IgnoreLayerCollision(Player, Player);
+		// The project's collision matrix: the player's shots and their blasts touch neither the
+		// helicopter, each other nor the enemies' shots; the enemies' shots touch neither the units
+		// and the scene (the default layer), the player's air plane (cast on by touches) nor each other.
+		Physics.IgnoreLayerCollision(PlayerShots, Player);
+		Physics.IgnoreLayerCollision(PlayerShots, PlayerShots);
+		Physics.IgnoreLayerCollision(PlayerShots, EnemyShots);
 		Physics.IgnoreLayerCollision(EnemyShots, 0);
+		Physics.IgnoreLayerCollision(EnemyShots, 8);
 		Physics.IgnoreLayerCollision(EnemyShots, EnemyShots);
 	}
 

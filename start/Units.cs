@@ -154,24 +154,27 @@ public static class Units
 	}
 
 	/// <summary>Bullets/EMI BULLET, the EMI turret's shot: the field (a trigger) that slows the player
-	/// (EMI_BULLET) and its charge, a body that hurts the helicopter it meets by its Damage.</summary>
+	/// (EMI_BULLET) and its charge, a body of the field's size that hurts the helicopter it meets by
+	/// its Damage.</summary>
 	public static GameObject EmiBullet()
 	{
 		var root = new GameObject("EMI BULLET");
-		BoxCollider field = Child(root, "field", "Untagged").AddComponent<BoxCollider>();
+		GameObject zone = Child(root, "field", "Untagged");
+		zone.layer = Levels.EnemyShots;
+		BoxCollider field = zone.AddComponent<BoxCollider>();
 		field.isTrigger = true;
 		field.size = new Vector3(30f, 10f, 30f);
-		Charge(Child(root, "charge", "Untagged"), 10);
+		Charge(Child(root, "charge", "Untagged"), 10, field.size);
 		root.AddComponent<EMI_BULLET_Component>();
 		return root;
 	}
 
 	/// <summary>A shot's box and body on the enemies' shots' layer, carrying the damage the
 	/// helicopter's hit handling reads.</summary>
-	static void Charge(GameObject shot, int damage)
+	static void Charge(GameObject shot, int damage, Vector3 size)
 	{
 		shot.layer = Levels.EnemyShots;
-		shot.AddComponent<BoxCollider>().size = new Vector3(2f, 2f, 2f);
+		shot.AddComponent<BoxCollider>().size = size;
 		shot.AddComponent<Rigidbody>().useGravity = false;
 		shot.AddComponent<GlobalVariables_Component>().Damage = damage;
 	}

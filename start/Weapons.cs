@@ -95,7 +95,7 @@ public static class Weapons
 	/// <summary>A shot's box (the size given) and its body, which flies without gravity.</summary>
 	static GameObject Shot(string name, float size)
 	{
-		var root = new GameObject(name) { layer = Levels.Player };
+		var root = new GameObject(name) { layer = Levels.PlayerShots };
 		root.AddComponent<BoxCollider>().size = new Vector3(size, size, size);
 		root.AddComponent<Rigidbody>().useGravity = false;
 		return root;
@@ -120,14 +120,14 @@ public static class Weapons
 	}
 
 	/// <summary>_explosions/Explosion, which the player's air-to-ground rocket spawns where it hits:
-	/// the blast (on the player's layer), with its damage sphere (the child tagged "range") that
+	/// the blast (on the player's shots' layer), with its damage sphere (the child tagged "range") that
 	/// takes the rocket's damage and hits what it meets.</summary>
 	public static GameObject Explosion()
 	{
-		var root = new GameObject("Explosion") { layer = Levels.Player };
+		var root = new GameObject("Explosion") { layer = Levels.PlayerShots };
 		GameObject range = Child(root, "range");
 		range.tag = "range";
-		range.layer = Levels.Player;
+		range.layer = Levels.PlayerShots;
 		range.AddComponent<GlobalVariables_Component>();
 		range.AddComponent<SphereCollider>().radius = 12f;
 		range.AddComponent<Rigidbody>().useGravity = false;

@@ -3,8 +3,9 @@ using Xunit;
 
 public class EmpTests : Scene
 {
-	// Job 6: an EMP field slows the player's helicopter and the scroll while the helicopter is in
-	// it, and puts both back when its active time is over, removing itself.
+	// Job 6: the EMI turret's shot (Bullets/EMI BULLET) slows the player's helicopter and the scroll
+	// while the helicopter is in it, hurts it by its charge, and puts both back when its active time
+	// is over, removing itself.
 	[Fact]
 	public void TheEmpFieldSlowsThePlayerWhileInsideThenRestoresAndGoes()
 	{
@@ -13,19 +14,14 @@ public class EmpTests : Scene
 		PlayerControls_Component player = uScript_MasterComponent.LatestMaster.GetComponent<PlayerControls_Component>();
 		DEFAULT_FOLOWER_Component follower = GameObject.Find("DEFAULT FOLOWER").GetComponent<DEFAULT_FOLOWER_Component>();
 		Transform helic = GameObject.Find("Helic").transform;
-		var field = new GameObject("EMI_BULLET");
+		var field = (GameObject)Object.Instantiate(Resources.Load("Bullets/EMI BULLET"));
 		field.transform.parent = helic.parent;
 		field.transform.localPosition = helic.localPosition;
-		var zone = new GameObject("field");
-		zone.transform.parent = field.transform;
-		zone.transform.localPosition = Vector3.zero;
-		BoxCollider trigger = zone.AddComponent<BoxCollider>();
-		trigger.isTrigger = true;
-		trigger.size = new Vector3(30f, 10f, 30f);
-		field.AddComponent<EMI_BULLET_Component>().ACTIVE_TIME = 1f;
+		field.GetComponent<EMI_BULLET_Component>().ACTIVE_TIME = 1f;
 		Run(0.3f);
 		Assert.Equal(1f, player.MoveLerpDelta);
 		Assert.Equal(1f, follower.ScrollSpeed);
+		Assert.Equal(90, player.PlayerHealth);
 
 		Run(1f);
 		Assert.True(field == null, "the field removed itself");

@@ -33,7 +33,7 @@ public class PlayerWeaponsTests : Scene
 		Assert.True(bullet.activeSelf);
 		Run(1.1f);
 		Assert.False(bullet.activeSelf);
-		Assert.Equal(9, bullet.layer);
+		Assert.Equal(11, bullet.layer);
 	}
 
 	[Fact]
@@ -54,7 +54,7 @@ public class PlayerWeaponsTests : Scene
 		Wall(50f, "deactivate");
 		Run(0.5f);
 		Assert.False(bullet.activeSelf);
-		Assert.Equal(9, bullet.layer);
+		Assert.Equal(11, bullet.layer);
 	}
 
 	// Job 7: ShrapnelMaker fires its pellets from the cache.

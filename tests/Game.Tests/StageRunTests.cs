@@ -55,9 +55,10 @@ public class StageRunTests : Scene
 		Assert.True(logic.enabled);
 		Assert.True(boss.GetComponent<AudioSource>().enabled);
 
-		Run(8f);
+		while (boss.transform.Find("SlowDown") != null && Time.time < 65f) Host.Frame(1f / 60f);
 		Assert.Null(boss.transform.Find("SlowDown"));
 		Assert.Equal(0f, GameObject.Find("DEFAULT FOLOWER").GetComponent<DEFAULT_FOLOWER_Component>().ScrollSpeed);
+		Run(7f);
 		GameObject wave = GameObject.Find("Wave_01(Clone)");
 		Assert.NotNull(wave);
 		Assert.Equal(6700f, wave.transform.position.z, 1);

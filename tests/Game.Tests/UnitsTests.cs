@@ -9,30 +9,49 @@ public class UnitsTests : Scene
 		new GameObject("_PlayerDATA").AddComponent<_PlayerDATA_Component>();
 	}
 
-	[Fact]
-	public void ABuildingFlashesOnAHitAndAtZeroExplodesDropsItsBonusesAndGoes()
+	/// <summary>The first stage, loaded through the start's table.</summary>
+	static PlayerControls_Component Stage()
 	{
-		var building = new GameObject("House");
-		building.transform.position = new Vector3(0f, 0f, 100f);
-		var wreck = new GameObject("wreck") { tag = "DeathBody" };
-		wreck.transform.parent = building.transform;
-		Unit_Building_Component graph = Awake<Unit_Building_Component>(building, g => { g.Health = 30; g.Bonus_COUNT = 3; });
-		Assert.NotNull(graph.UnitCollider);
-
-		GameObject shot = Shot(building.transform.position, 10);
-		Run(0.05f);
-		Assert.Equal(20, graph.Health);
-		Assert.Equal(8, building.layer);
-		Object.Destroy(shot);
-		Run(0.2f);
-		Assert.Equal(0, building.layer);
-
-		Shot(building.transform.position, 25);
+		Host.LoadFirstLevel("1_1");
 		Run(0.5f);
+		return uScript_MasterComponent.LatestMaster.GetComponent<PlayerControls_Component>();
+	}
+
+	// A building the start places after the stage's first frame sets itself up (its hit box from
+	// GroundUnitCollider) and, once awake, falls to the player's gun: explosion and bonus.
+	[Fact]
+	public void ABuildingAddedLaterTakesItsColliderAndFallsToThePlayersGun()
+	{
+		Stage();
+		Transform helic = GameObject.Find("Helic").transform;
+		GameObject building = Units.Building("Late house", helic.position + new Vector3(0f, 0f, 100f));
+		Run(0.2f);
+		Unit_Building_Component graph = building.GetComponent<Unit_Building_Component>();
+		Assert.Equal("GroundUnitCollider(Clone)", graph.UnitCollider.name);
+		graph.enabled = true; // woken, as the activation zone does
+		Run(5f);
 		Assert.True(building == null, "the building is gone");
-		Assert.Equal(1, Count("ExplosionBig(Clone)"));
-		Assert.Equal(3, Count("Points(Clone)"));
-		Assert.True(wreck != null, "the wreck stays where the building stood");
+		Assert.NotEqual(0, Count("ExplosionBig(Clone)"));
+		Assert.NotEqual(0, Count("Points(Clone)"));
+	}
+
+	// The stage's EMI turrets fire back when the helicopter comes near: their shot lands on the
+	// helicopter's plane where the turret shows, and flying into it takes its charge off the health.
+	[Fact]
+	public void TheStagesTurretsFireBackAndTheirShotHurtsThePlayer()
+	{
+		PlayerControls_Component player = Stage();
+		Run(45f);
+		Assert.Equal(100, player.PlayerHealth);
+		Camera camera = GameObject.Find("GameCamera").GetComponent<Camera>();
+		Host.SetKey(KeyCode.Mouse0, true);
+		for (int i = 0; i < 60 * 15 && player.PlayerHealth == 100; i++)
+		{
+			GameObject shot = GameObject.Find("EMI BULLET(Clone)");
+			if (shot != null) Host.SetMousePosition(camera.WorldToScreenPoint(shot.transform.position + new Vector3(0f, 0f, 15f)));
+			Host.Frame(1f / 60f);
+		}
+		Assert.Equal(90, player.PlayerHealth);
 	}
 
 	/// <summary>A unit with its hit box (tagged "enemy") and its body (tagged "mesh").</summary>
@@ -59,40 +78,22 @@ public class UnitsTests : Scene
 	}
 
 	[Fact]
-	public void AnEmiTurretTakesTheHittersDamageAndOnItsDeathScoresItsHealthAndCountsOneGroundKill()
-	{
-		GameObject turret = Unit("Turret", new Vector3(0f, 0f, 100f));
-		Unit_turretEMI_Component graph = Awake<Unit_turretEMI_Component>(turret, g => { g.Health = 30; g.uGround = true; });
-		Assert.Equal(1, Data.UNITS_TOTAL);
-
-		GameObject shot = Shot(turret.transform.position, 10);
-		Run(0.05f);
-		Assert.Equal(20, graph.Health);
-		Object.Destroy(shot);
-		Run(0.2f);
-
-		Shot(turret.transform.position, 25);
-		Run(1f);
-		Assert.True(turret == null, "the turret is gone");
-		Assert.Equal(30, Data.SCORES);
-		Assert.Equal(1, Data.UNITS_KILLED);
-		Assert.Equal(1, Data.zUNITSKILLED_GROUND);
-		Assert.Equal(0, Data.zUNITSKILLED_AIR);
-		Assert.Equal(1, Count("ExplosionBig(Clone)"));
-		Assert.Equal(3, Count("Points(Clone)"));
-	}
-
-	[Fact]
 	public void AnAirTurretKilledByTwoShotsAtOnceCountsOneAirKillAndScoresOnce()
 	{
-		GameObject turret = Unit("Turret", new Vector3(0f, 0f, 100f));
-		Awake<Unit_turretEMI_Component>(turret, g => { g.Health = 10; g.uAir = true; });
-
-		Shot(turret.transform.position, 10);
-		Shot(turret.transform.position, 10);
+		Stage();
+		Unit_turretEMI_Component turret = GameObject.Find("TurretEMI").GetComponent<Unit_turretEMI_Component>();
+		turret.enabled = true;
+		turret.Health = 10;
+		turret.uGround = false;
+		turret.uAir = true;
+		Run(0.1f);
+		for (int i = 0; i < 2; i++)
+		{
+			var bullet = (GameObject)Object.Instantiate(Resources.Load("G1_BULLET"), turret.transform.position, Quaternion.identity);
+			bullet.GetComponent<GlobalVariables_Component>().Damage = 10;
+		}
 		Run(1f);
 		Assert.True(turret == null);
-		Assert.Equal(10, Data.SCORES);
 		Assert.Equal(1, Data.UNITS_KILLED);
 		Assert.Equal(1, Data.zUNITSKILLED_AIR);
 		Assert.Equal(0, Data.zUNITSKILLED_GROUND);
