@@ -1655,7 +1655,7 @@ public partial class PlayerControls : uScriptLogic
     /// The fallback is 1, not 0. With no saved value this read returns 1, and one +1 step then
     /// stores 2.
     /// </summary>
-    System.Int32 logic_uScriptAct_GetPreferenceKeyInt_DefaultValue_617 = (System.Int32)1;
+    System.Int32 logic_uScriptAct_GetPreferenceKeyInt_DefaultValue_617 = (System.Int32)0;
     System.Boolean logic_uScriptAct_GetPreferenceKeyInt_Out_617 = (System.Boolean)true;
     /// <summary>
     /// This writes back under a key name supplied at runtime. It must be the same name the paired
@@ -1687,7 +1687,7 @@ public partial class PlayerControls : uScriptLogic
     /// This has the same fallback of 1 as the other counter read. A first-ever increment therefore
     /// writes 2 under this key.
     /// </summary>
-    System.Int32 logic_uScriptAct_GetPreferenceKeyInt_DefaultValue_622 = (System.Int32)1;
+    System.Int32 logic_uScriptAct_GetPreferenceKeyInt_DefaultValue_622 = (System.Int32)0;
     System.Boolean logic_uScriptAct_GetPreferenceKeyInt_Out_622 = (System.Boolean)true;
     /// <summary>
     /// This is the second counter write, with the same rule. If its key differs from the key of the

@@ -94,6 +94,7 @@ public partial class PlayerControls : uScriptLogic
 
    void Instance_KeyEvent_342(object o, System.EventArgs e)
    {
+      Relay_KeyEvent_342();
    }
 
    void Instance_KeyEvent_441(object o, System.EventArgs e)
@@ -176,6 +177,45 @@ public partial class PlayerControls : uScriptLogic
    private void Relay_KeyEvent_0()
    {
       Relay_In_133();
+   }
+
+   private void Relay_KeyEvent_342()
+   {
+      Relay_In_343();
+   }
+
+   /// <summary>
+   /// The buttons on Camera3dGUI (layer 10): going down records the button under the finger
+   /// (Relay_In_344), and the revive offer takes its BUY at once (Relay_In_371); coming up on the
+   /// same button sends it BUY (Relay_In_377).
+   /// </summary>
+   private void Relay_In_343()
+   {
+      logic_uScriptAct_OnInputEventFilter_uScriptAct_OnInputEventFilter_343.In(logic_uScriptAct_OnInputEventFilter_KeyCode_343);
+      if (logic_uScriptAct_OnInputEventFilter_uScriptAct_OnInputEventFilter_343.KeyDown == true)
+      {
+         Relay_In_344();
+      }
+      if (logic_uScriptAct_OnInputEventFilter_uScriptAct_OnInputEventFilter_343.KeyUp == true)
+      {
+         Relay_In_377();
+         Relay_In_379();
+      }
+   }
+
+   /// <summary>
+   /// The button pressed (HITED_BUTTON): the ray through the finger from Camera3dGUI.
+   /// </summary>
+   private void Relay_In_344()
+   {
+      logic_uScriptAct_RaycastFromCursor_Camera_344 = local_328_UnityEngine_Camera;
+      logic_uScriptAct_RaycastFromCursor_uScriptAct_RaycastFromCursor_344.In(logic_uScriptAct_RaycastFromCursor_Camera_344, logic_uScriptAct_RaycastFromCursor_Distance_344, logic_uScriptAct_RaycastFromCursor_layerMask_344, logic_uScriptAct_RaycastFromCursor_include_344, logic_uScriptAct_RaycastFromCursor_showRay_344, out logic_uScriptAct_RaycastFromCursor_HitObject_344, out logic_uScriptAct_RaycastFromCursor_HitDistance_344, out logic_uScriptAct_RaycastFromCursor_HitLocation_344, out logic_uScriptAct_RaycastFromCursor_HitNormal_344);
+      local_HITED_BUTTON_UnityEngine_GameObject = logic_uScriptAct_RaycastFromCursor_HitObject_344;
+      if (logic_uScriptAct_RaycastFromCursor_uScriptAct_RaycastFromCursor_344.Obstructed == true)
+      {
+         Relay_In_371();
+         Relay_In_374();
+      }
    }
 
    /// <summary>

@@ -66,11 +66,12 @@ public static class Stage
 
 	/// <summary>The player (PlayerControls_Component on the master, which finds its parts by name):
 	/// "_PlayerControls", which the scroller moves, holding "Helic" (the body that is hit, with
-	/// "HelicGeom", where the equipped helicopter is spawned, the missiles' locator and the gun's
-	/// muzzle flash), the point it flies to, the air plane (layer 8) the touches are cast on, seen
-	/// by GameCamera from above and behind, the relative controls' markers and the revive point;
-	/// "_SystemObjects" with the weapon and impact sounds and the shots' effects, and the bullets'
-	/// container.</summary>
+	/// "HelicGeom", where the equipped helicopter is spawned, the missiles' locator, the gun's
+	/// muzzle flash, and "_MG_locator" and "aiming point", which the enemies' guns aim at), the
+	/// point it flies to, the air plane (layer 8) the touches are cast on, seen by GameCamera from
+	/// above and behind, and the relative controls' markers;
+	/// "_SystemObjects" with the weapon and impact sounds and the shots' effects, the bullets'
+	/// container and "Bulletspawn location", which the enemies' guns move to their muzzle.</summary>
 	static void Player(GameObject master)
 	{
 		var player = new GameObject("_PlayerControls");
@@ -81,6 +82,8 @@ public static class Stage
 		Child(helic, "HelicGeom");
 		Child(helic, "_Rocket_locator").transform.localPosition = new Vector3(0f, -3f, 6f);
 		Child(helic, "mgSplash").AddComponent<ParticleSystem>();
+		Child(helic, "_MG_locator");
+		Child(helic, "aiming point");
 		Child(player, "HelicMovePos");
 		GameObject air = Child(player, "air");
 		air.layer = 8;
@@ -89,15 +92,17 @@ public static class Stage
 		camera.transform.localPosition = new Vector3(0f, 100f, -60f);
 		camera.transform.localRotation = Quaternion.Euler(60f, 0f, 0f);
 		camera.AddComponent<Camera>();
-		foreach (string name in new[] { "_RELATIVE_TOUCH", "_RELATIVECONTROLSOFFSET", "_RELATIVEHELICOFFSET", "REVIVE_POS" }) Child(player, name);
+		foreach (string name in new[] { "_RELATIVE_TOUCH", "_RELATIVECONTROLSOFFSET", "_RELATIVEHELICOFFSET" }) Child(player, name);
 		var system = new GameObject("_SystemObjects");
 		system.AddComponent<_SOUND_COLLECTION_Component>();
 		Weapons.Effects(system);
 		new GameObject("BULLETS_CONTAINER");
+		new GameObject("Bulletspawn location");
 		master.AddComponent<PlayerControls_Component>();
 	}
 
-	/// <summary>Camera3dGUI (the camera the HUD's buttons are tapped through), the HUD and its graph
+	/// <summary>Camera3dGUI (the camera the HUD's buttons are tapped through, with the point in front
+	/// of it where the revive offer comes up), the HUD and its graph
 	/// (INGAME_GUI_PREPARE_Component): its screen
 	/// layouts, its two cameras (which the boss's fall zooms with GameCamera), the coin and score
 	/// labels, the distance panel, the buy bar with its background, the shop button, the pause
@@ -109,6 +114,7 @@ public static class Stage
 		hud.AddComponent<Camera>();
 		Clips(hud, "INGAME 4X3", "INGAME 16X10", "INGAME 16x9");
 		foreach (string name in new[] { "3dGUICamera_Front", "3dGUICamera_Back" }) Child(hud, name).AddComponent<Camera>();
+		Child(hud, "REVIVE_POS").transform.localPosition = new Vector3(0f, 0f, 20f);
 		Child(hud, "PLAYERMONEY").AddComponent<UILabel>();
 		Child(hud, "PLAYERSCORES").AddComponent<UILabel>();
 		Child(hud, "distance").AddComponent<UIPanelAlpha>().alpha = 0f;
@@ -175,11 +181,11 @@ public static class Stage
 	}
 
 	/// <summary>BOOSTS/REVIVE, which the player's graph spawns after a death: the revive offer
-	/// (REVIVE_Component) on a fading panel with its button collider, its "PRICE" label and its
-	/// "PROGRESS" bar.</summary>
+	/// (REVIVE_Component) on a fading panel with its button collider (on the buttons' layer, 10),
+	/// its "PRICE" label and its "PROGRESS" bar.</summary>
 	public static GameObject Revive()
 	{
-		var root = new GameObject("REVIVE");
+		var root = new GameObject("REVIVE") { layer = 10 };
 		root.AddComponent<UIPanelAlpha>().alpha = 0f;
 		root.AddComponent<BoxCollider>().enabled = false;
 		Child(root, "PRICE").AddComponent<UILabel>();

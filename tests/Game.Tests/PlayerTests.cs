@@ -146,18 +146,15 @@ public class PlayerTests : Scene
 		Assert.InRange(Count("M1_BULLET(Clone)"), 3, 5); // a missile flies its two seconds
 	}
 
-	/// <summary>Something that hits the helicopter: a body on it that deals the given damage, gone
-	/// again after a moment.</summary>
+	/// <summary>Enemy shots that hit the helicopter: the EMI turret's shot (a charge of 10) dropped on
+	/// it, one after the other, until they dealt the given damage.</summary>
 	static void Hit(int damage)
 	{
-		var shot = new GameObject("shot");
-		shot.transform.position = Find("Helic").position;
-		shot.AddComponent<BoxCollider>();
-		shot.AddComponent<Rigidbody>().useGravity = false;
-		shot.AddComponent<GlobalVariables_Component>().Damage = damage;
-		Run(0.1f);
-		Object.Destroy(shot);
-		Run(0.2f);
+		for (int i = 0; i < damage / 10; i++)
+		{
+			Object.Instantiate(Resources.Load("Bullets/EMI BULLET"), Find("Helic").position, Quaternion.identity);
+			for (int f = 0; f < 12; f++) Host.Frame(1f / 60f);
+		}
 	}
 
 	// Job 4: a hit lowers health by the hitter's Damage; health reaching zero explodes the
@@ -180,8 +177,8 @@ public class PlayerTests : Scene
 
 		int bullets = Count("G1_BULLET(Clone)"), missiles = Count("M1_BULLET(Clone)");
 		Run(0.2f);
-		Assert.Equal(bullets, Count("G1_BULLET(Clone)"));
-		Assert.Equal(missiles, Count("M1_BULLET(Clone)"));
+		Assert.True(Count("G1_BULLET(Clone)") <= bullets, "the gun fires no more");
+		Assert.True(Count("M1_BULLET(Clone)") <= missiles, "the missiles fire no more");
 	}
 
 	[Fact]

@@ -1,28 +1,27 @@
-using System.Collections.Generic;
 using UnityEngine;
 using Xunit;
 
 public class ReviveTests : Scene
 {
-	/// <summary>The outcome signals that reach the level's master.</summary>
-	readonly List<string> m_MasterSignals = new List<string>();
-	readonly _PlayerDATA_Component m_Data;
+	PlayerControls_Component m_Player;
 
-	public ReviveTests()
+	/// <summary>The first stage, where the helicopter meets the EMI turret's shots until it falls;
+	/// the revive offer then comes up in front of Camera3dGUI. The coins earned in the run so far
+	/// are given.</summary>
+	GameObject Die(int earned = 0)
 	{
-		Host.LoadFirstLevel("fb_logout");
-		uScript_MasterComponent.LatestMaster.AddComponent<uScript_ReceiveSignal>().OnReceiveSignal += (o, e) =>
+		Host.LoadFirstLevel("1_1");
+		Run(0.5f);
+		Data.EARNED_MONEY = earned;
+		m_Player = uScript_MasterComponent.LatestMaster.GetComponent<PlayerControls_Component>();
+		Transform helic = GameObject.Find("Helic").transform;
+		for (int i = 0; i < 20 && !m_Player.PlayerDestroyed; i++)
 		{
-			if (e.Signal.EndsWith("REVIVED")) m_MasterSignals.Add(e.Signal);
-		};
-		m_Data = new GameObject("_PlayerDATA").AddComponent<_PlayerDATA_Component>();
-	}
-
-	static GameObject Offer()
-	{
-		var offer = (GameObject)Object.Instantiate(Resources.Load("BOOSTS/REVIVE"));
-		Host.Frame(1f / 60f);
-		return offer;
+			Object.Instantiate(Resources.Load("Bullets/EMI BULLET"), helic.position, Quaternion.identity);
+			for (int f = 0; f < 20 && !m_Player.PlayerDestroyed; f++) Host.Frame(1f / 60f);
+		}
+		for (int f = 0; f < 120 && GameObject.Find("REVIVE(Clone)") == null; f++) Host.Frame(1f / 60f);
+		return GameObject.Find("REVIVE(Clone)");
 	}
 
 	static void RunReal(float seconds)
@@ -33,65 +32,73 @@ public class ReviveTests : Scene
 
 	static string Price() { return GameObject.Find("PRICE").GetComponent<UILabel>().text; }
 
+	// One death (the health run out by the turrets' shots) counts once and brings the revive offer,
+	// which slows the game.
 	[Fact]
-	public void AFreeOfferTakenSendsRevivedRestoresTimeAndGoes()
+	public void OneDeathCountsOnceAndBringsTheReviveOffer()
 	{
-		GameObject offer = Offer();
+		GameObject offer = Die();
+		Assert.True(m_Player.PlayerHealth <= 0);
+		Assert.Equal(1, PlayerPrefs.GetInt("DEATHS"));
+		Assert.NotNull(offer);
 		Assert.Equal(0.1f, Time.timeScale, 3);
+	}
+
+	// A tap on a free offer revives the helicopter (full health, the game back to speed), counts
+	// the revive and takes no coins.
+	[Fact]
+	public void ATapOnAFreeOfferRevives()
+	{
+		SKConst.saveMoneyCript(500);
+		GameObject offer = Die();
 		RunReal(0.5f);
 		Assert.Equal("FREE", Price());
-		Assert.True(offer.GetComponent<BoxCollider>().enabled, "the button works once the panel is in");
-
-		offer.SendMessage("ReceiveSignal", "BUY");
+		Tap.On("Camera3dGUI", offer);
 		RunReal(1f);
-		Assert.Equal(new[] { "REVIVED" }, m_MasterSignals.ToArray());
+		Assert.False(m_Player.PlayerDestroyed);
+		Assert.Equal(100, m_Player.PlayerHealth);
 		Assert.Equal(1f, Time.timeScale, 3);
 		Assert.True(offer == null, "the offer removed itself");
-		Assert.Equal(0, SKConst.loadMoneyCript());
+		Assert.Equal(1, PlayerPrefs.GetInt("REVIVES"));
+		Assert.Equal(500, SKConst.loadMoneyCript());
 	}
 
+	// Past the free revives the offer costs half the coins earned in the run, taken once.
 	[Fact]
-	public void PastTheFreeRevivesTheOfferCostsHalfTheEarnedCoins()
+	public void PastTheFreeRevivesATapPaysHalfTheEarnedCoins()
 	{
 		PlayerPrefs.SetInt("REVIVES", 3);
-		m_Data.EARNED_MONEY = 200;
 		SKConst.saveMoneyCript(500);
-		GameObject offer = Offer();
+		GameObject offer = Die(200);
 		RunReal(0.5f);
 		Assert.Equal("@100", Price());
-
-		offer.SendMessage("ReceiveSignal", "BUY");
+		Tap.On("Camera3dGUI", offer);
 		RunReal(1f);
+		Assert.False(m_Player.PlayerDestroyed);
 		Assert.Equal(400, SKConst.loadMoneyCript());
-		Assert.Equal(400, m_Data.PlayerMoney);
-		Assert.Equal(new[] { "REVIVED" }, m_MasterSignals.ToArray());
 	}
 
 	[Fact]
-	public void WithTooFewCoinsNothingIsPaidAndTheOfferRunsOut()
+	public void WithTooFewCoinsATapPaysNothingAndDoesNotRevive()
 	{
 		PlayerPrefs.SetInt("REVIVES", 5);
-		m_Data.EARNED_MONEY = 200;
 		SKConst.saveMoneyCript(50);
-		GameObject offer = Offer();
+		GameObject offer = Die(200);
 		RunReal(0.5f);
-		offer.SendMessage("ReceiveSignal", "BUY");
+		Tap.On("Camera3dGUI", offer);
 		RunReal(0.2f);
-		Assert.Empty(m_MasterSignals);
+		Assert.True(m_Player.PlayerHealth <= 0, "not revived");
 		Assert.Equal(50, SKConst.loadMoneyCript());
 	}
 
+	// An offer left alone runs out after its time and the run ends in the results.
 	[Fact]
-	public void AnOfferLeftAloneSendsNotRevivedAfterItsTime()
+	public void AnOfferLeftAloneLeadsToTheResults()
 	{
-		GameObject offer = Offer();
-		RunReal(4f);
-		Assert.Empty(m_MasterSignals);
-		Assert.True(offer != null);
-
-		RunReal(2.5f);
-		Assert.Equal(new[] { "NOT REVIVED" }, m_MasterSignals.ToArray());
+		Assert.NotNull(Die());
+		RunReal(8f);
+		Assert.True(m_Player.PlayerHealth <= 0, "not revived");
 		Assert.Equal(1f, Time.timeScale, 3);
-		Assert.True(offer == null);
+		Assert.NotNull(GameObject.Find("LOSE"));
 	}
 }
