@@ -7,8 +7,11 @@ using UnityEngine;
 
 public static class Levels
 {
-	/// <summary>The layer of the player's helicopter, and that of its shots and their blasts.</summary>
-	internal const int Player = 9, PlayerShots = 11;
+	/// <summary>The layer of the player's helicopter.</summary>
+	internal const int Player = 9;
+
+	/// <summary>The layer of the player's shots and their blasts.</summary>
+	internal const int PlayerShots = 11;
 
 	/// <summary>The layer of the enemies' shots.</summary>
 	internal const int EnemyShots = 12;
@@ -87,11 +90,13 @@ public static class Levels
 		Host.LevelBuilder = name => { if (s_Levels.TryGetValue(name, out Action build)) build(); };
 		Host.PrefabBuilder = path => s_Prefabs.TryGetValue(path, out Func<GameObject> build) ? build() : null;
 		// The project's collision matrix: the player's shots and their blasts touch neither the
-		// helicopter nor each other; the enemies' shots touch neither the units and the scene
-		// (the default layer) nor each other.
+		// helicopter, each other nor the enemies' shots; the enemies' shots touch neither the units
+		// and the scene (the default layer), the player's air plane (cast on by touches) nor each other.
 		Physics.IgnoreLayerCollision(PlayerShots, Player);
 		Physics.IgnoreLayerCollision(PlayerShots, PlayerShots);
+		Physics.IgnoreLayerCollision(PlayerShots, EnemyShots);
 		Physics.IgnoreLayerCollision(EnemyShots, 0);
+		Physics.IgnoreLayerCollision(EnemyShots, 8);
 		Physics.IgnoreLayerCollision(EnemyShots, EnemyShots);
 		// What is spent touches nothing; a bonus touches only the player's layer.
 		for (int layer = 0; layer < 32; layer++)
