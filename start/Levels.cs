@@ -65,6 +65,7 @@ public static class Levels
 		{ "FAKE Points", () => Bosses.FakePoints("FAKE Points", 1) },
 		{ "FAKE Points 5", () => Bosses.FakePoints("FAKE Points 5", 5) },
 		{ "Bullets/EMI BULLET", Units.EmiBullet },
+		{ "Bullets/Bullet01_X1RED", () => Units.UnitBullet("Bullet01_X1RED", 10) },
 		{ "Wave_01", Units.Wave },
 		{ "_explosions/d13_carier_death", () => Units.Blank("d13_carier_death") },
 		{ "_explosions/CARIER_explosion", () => Units.Blank("CARIER_explosion") },

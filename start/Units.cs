@@ -162,6 +162,20 @@ public static class Units
 		return wave;
 	}
 
+	/// <summary>A unit's bullet ("Bullets/Bullet01_X1RED", UNIT_UH1's BULLET_TYPE): the game's shot
+	/// graph (_simpleBulet), which pushes it once along its muzzle's facing at its Speed (250 a
+	/// second, as the player's gun bullets) and removes it after its DestroyDelay (3 s) or on a hit,
+	/// on a charge that carries its damage.</summary>
+	public static GameObject UnitBullet(string name, int damage)
+	{
+		var root = new GameObject(name);
+		Charge(root, damage, new Vector3(1f, 1f, 1f));
+		_simpleBulet_Component graph = root.AddComponent<_simpleBulet_Component>();
+		graph.Speed = 250f;
+		graph.DestroyDelay = 3f;
+		return root;
+	}
+
 	/// <summary>Bullets/EMI BULLET, the EMI turret's shot: the field (a trigger) that slows the player
 	/// (EMI_BULLET) and its charge, a body of the field's size that hurts the helicopter it meets by
 	/// its Damage.</summary>

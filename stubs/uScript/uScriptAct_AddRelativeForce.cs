@@ -1,5 +1,6 @@
 // Stand-in for the uScript node uScriptAct_AddRelativeForce: pushes a target's rigidbody by a
-// force in its own space, scaled, with the force mode asked for or the plain force.
+// force in its own space, scaled (a scale of 0, the node's default, leaves the force as it is),
+// with the force mode asked for or the plain force.
 using UnityEngine;
 
 public class uScriptAct_AddRelativeForce : uScriptLogic
@@ -11,7 +12,8 @@ public class uScriptAct_AddRelativeForce : uScriptLogic
 		if (Target == null) return;
 		Rigidbody body = Target.GetComponent<Rigidbody>();
 		if (body == null) return;
-		if (UseForceMode) body.AddRelativeForce(Force * Scale, ForceModeType);
-		else body.AddRelativeForce(Force * Scale);
+		if (Scale != 0f) Force *= Scale;
+		if (UseForceMode) body.AddRelativeForce(Force, ForceModeType);
+		else body.AddRelativeForce(Force);
 	}
 }

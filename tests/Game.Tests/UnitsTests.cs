@@ -54,6 +54,23 @@ public class UnitsTests : Scene
 		Assert.Equal(90, player.PlayerHealth);
 	}
 
+	// A unit's bullet as UH1 fires it (its BULLET_TYPE from "Bullets" into BULLETS_CONTAINER, at a
+	// muzzle facing the helicopter) flies at its speed and takes its damage off the health it meets.
+	[Fact]
+	public void AUnitsBulletFliesAndHurtsThePlayerByItsDamage()
+	{
+		PlayerControls_Component player = Stage();
+		Transform helic = GameObject.Find("Helic").transform;
+		new uScriptAct_SpawnChildPrefabAtLocation().In(new UNIT_UH1().BULLET_TYPE, "Bullets", helic.position + new Vector3(0f, 0f, 200f),
+			Quaternion.Euler(0f, 180f, 0f), "", GameObject.Find("BULLETS_CONTAINER"), out GameObject bullet, out int id);
+		float z = bullet.transform.position.z;
+		Run(0.2f);
+		Assert.InRange(z - bullet.transform.position.z, 40f, 60f);
+		Run(1f);
+		Assert.True(bullet == null, "the bullet is gone");
+		Assert.Equal(90, player.PlayerHealth);
+	}
+
 	/// <summary>A unit with its hit box (tagged "enemy") and its body (tagged "mesh").</summary>
 	static GameObject Unit(string name, Vector3 at)
 	{
