@@ -88,9 +88,12 @@ public class ResultsTests : Scene
 		Assert.Null(GameObject.Find("WIN"));
 	}
 
+	/// <summary>The stage the first start saved (STAGE "1") is kept: the menu writes STAGE only
+	/// when another stage is tapped on its map.</summary>
 	[Fact]
-	public void ToMapLeavesForTheMenuAtTheMap()
+	public void ToMapLeavesForTheMenuAtTheMapKeepingTheSavedStage()
 	{
+		PlayerPrefs.SetString("STAGE", "1");
 		Load(0, 0);
 		Finish(true);
 		Run(10f);
@@ -98,6 +101,8 @@ public class ResultsTests : Scene
 		Assert.Equal("TO MAP", PlayerPrefs.GetString("GO_TO"));
 		Run(5f);
 		Assert.Equal("MainMenu", Application.loadedLevelName);
+		Run(5f);
+		Assert.Equal("1", PlayerPrefs.GetString("STAGE"));
 	}
 
 	[Fact]
