@@ -66,6 +66,7 @@ public static class Levels
 		{ "FAKE Points 5", () => Bosses.FakePoints("FAKE Points 5", 5) },
 		{ "Bullets/EMI BULLET", Units.EmiBullet },
 		{ "Wave_01", Units.Wave },
+		{ "SPAWN_WAVES/Wave_01", Units.Wave },
 		{ "_explosions/d13_carier_death", () => Units.Blank("d13_carier_death") },
 		{ "_explosions/CARIER_explosion", () => Units.Blank("CARIER_explosion") },
 		{ "UNLOCK_CONTENT", Shop.UnlockContent },

@@ -44,6 +44,7 @@ public static class Stage
 		Enemies();
 
 		master.AddComponent<_Scrolling_Component>();
+		master.AddComponent<UNIT_PATH_FOLOW_Component>();
 		Hud();
 
 		new GameObject("_ActivatedUnits");
@@ -59,7 +60,8 @@ public static class Stage
 	/// which the activation zone wakes at once, the tutorial's targets (the first part's two
 	/// buildings "tut_aim1" beside them, the second part's "tut_aim2" past the mark z 6000 where
 	/// the tutorial shows its shop hint), then the boss, whose marker stops the scroll with the
-	/// helicopter near z 6550.</summary>
+	/// helicopter near z 6550; aside, out of the zones' reach (x 1500), a wave spawner and the
+	/// drive with its activator and the building it wakes.</summary>
 	static void Enemies()
 	{
 		Units.Turret("TurretEMI", new Vector3(-40f, 0f, 3600f));
@@ -69,6 +71,8 @@ public static class Stage
 		Units.Building("tut_aim1", new Vector3(120f, 0f, 3800f));
 		Units.Building("tut_aim2", new Vector3(0f, 0f, 6400f));
 		Units.Boss(new Vector3(0f, 0f, 9500f));
+		Units.WaveSpawner(new Vector3(1500f, 0f, 900f));
+		Units.Drive(new Vector3(1500f, 0f, 600f));
 	}
 
 	/// <summary>The player (PlayerControls_Component on the master, which finds its parts by name):

@@ -162,6 +162,44 @@ public static class Units
 		return wave;
 	}
 
+	/// <summary>A wave spawner (UNIT_SPAWN_WAVES): an empty object, as its waves come as its
+	/// children and the next comes once it is empty again, bringing SPAWN_WAVES/Wave_01 on each "S",
+	/// the signal a turret boss's gun turn sends its guns (BOSS_STAGE6/9 node 53).</summary>
+	public static GameObject WaveSpawner(Vector3 at)
+	{
+		var spawner = new GameObject("SPAWN_WAVES");
+		spawner.transform.position = at;
+		spawner.AddComponent<UNIT_SPAWN_WAVES_Component>().WAVES_LIST = new[] { "Wave_01" };
+		return spawner;
+	}
+
+	/// <summary>The drive that UNIT_PATH_FOLOW runs (it finds its parts by name): the path
+	/// (PathManager) from the point to 100 ahead, the mover "CarmOVER" on it (hoMove, 10 a second,
+	/// set off by the graph), "HUMMER_02" that follows the mover and the camera rig "CAM CONT" with
+	/// its "Camera"; the mover carries an activator (Unit_Activator, a trigger box with a kinematic
+	/// body), which wakes the sleeping building 80 ahead on the path when it meets its marker.</summary>
+	public static void Drive(Vector3 at)
+	{
+		PathManager path = new GameObject("PATH").AddComponent<PathManager>();
+		path.waypoints = new[] { Child(path.gameObject, "wp0", "Untagged").transform, Child(path.gameObject, "wp1", "Untagged").transform };
+		path.transform.position = at;
+		path.waypoints[1].localPosition = new Vector3(0f, 0f, 100f);
+		var mover = new GameObject("CarmOVER");
+		mover.transform.position = at;
+		mover.AddComponent<hoMove>().pathContainer = path;
+		mover.GetComponent<hoMove>().speed = 10f;
+		BoxCollider box = mover.AddComponent<BoxCollider>();
+		box.isTrigger = true;
+		box.size = new Vector3(10f, 10f, 10f);
+		mover.AddComponent<Rigidbody>().isKinematic = true;
+		mover.AddComponent<Unit_Activator_Component>();
+		new GameObject("HUMMER_02").transform.position = at - new Vector3(0f, 0f, 10f);
+		var rig = new GameObject("CAM CONT");
+		rig.transform.position = at + new Vector3(0f, 50f, -50f);
+		Child(rig, "Camera", "Untagged");
+		Building("Depot", at + new Vector3(0f, 0f, 80f));
+	}
+
 	/// <summary>Bullets/EMI BULLET, the EMI turret's shot: the field (a trigger) that slows the player
 	/// (EMI_BULLET) and its charge, a body of the field's size that hurts the helicopter it meets by
 	/// its Damage.</summary>

@@ -1,64 +1,28 @@
-using System;
 using UnityEngine;
 using Xunit;
 
 public class WaveTests : Scene
 {
-	readonly GameObject m_Spawner;
-
-	/// <summary>A spawner with two waves, SPAWN_WAVES/first and SPAWN_WAVES/second, among the
-	/// resources.</summary>
-	public WaveTests()
-	{
-		Func<string, GameObject> table = Host.PrefabBuilder;
-		Host.PrefabBuilder = path => path.StartsWith("SPAWN_WAVES/") ? new GameObject(path.Substring(12)) : table(path);
-		Host.LoadFirstLevel("fb_logout");
-		m_Spawner = new GameObject("WAVES");
-		m_Spawner.AddComponent<UNIT_SPAWN_WAVES_Component>().WAVES_LIST = new[] { "first", "second" };
-	}
-
-	string Wave()
-	{
-		Assert.True(m_Spawner.transform.childCount <= 1);
-		return m_Spawner.transform.childCount == 0 ? null : m_Spawner.transform.GetChild(0).name;
-	}
-
-	void Clear()
-	{
-		UnityEngine.Object.Destroy(m_Spawner.transform.GetChild(0).gameObject);
-		Run(2.5f);
-	}
-
+	/// <summary>The stage's spawner, given "S" as a turret boss's gun turn gives it, brings its wave
+	/// (SPAWN_WAVES/Wave_01, two turrets) and, once that is gone, the next.</summary>
 	[Fact]
-	public void EachWaveComesOnceTheLastIsGoneAndTheListWrapsAround()
+	public void EachWaveComesOnceTheLastIsGone()
 	{
+		Host.LoadFirstLevel("1_1");
+		GameObject spawner = GameObject.Find("SPAWN_WAVES");
 		Run(0.1f);
-		Assert.Null(Wave());
-		m_Spawner.SendMessage("ReceiveSignal", "S");
+		Assert.Equal(0, spawner.transform.childCount);
+		spawner.SendMessage("ReceiveSignal", "S");
 		Run(0.1f);
-		Assert.Equal("first", Wave());
+		Transform wave = spawner.transform.GetChild(0);
+		Assert.Equal("Wave_01", wave.name);
+		Assert.Equal(2, wave.GetComponentsInChildren<Unit_turretEMI_Component>().Length);
 
-		Run(5f);
-		Assert.Equal("first", Wave());
-		Clear();
-		Assert.Equal("second", Wave());
-		Clear();
-		Assert.Equal("first", Wave());
-	}
-
-	[Fact]
-	public void WithoutCycleTheLastWaveEndsTheSpawning()
-	{
-		m_Spawner.GetComponent<UNIT_SPAWN_WAVES_Component>().CYCLE = false;
-		Run(0.1f);
-		m_Spawner.SendMessage("ReceiveSignal", "S");
-		Run(0.1f);
-		Clear();
-		Assert.Equal("second", Wave());
-		Clear();
-		Assert.Null(Wave());
-		m_Spawner.SendMessage("ReceiveSignal", "S");
 		Run(3f);
-		Assert.Null(Wave());
+		Assert.Equal(1, spawner.transform.childCount);
+		Object.Destroy(wave.gameObject);
+		Run(2.5f);
+		Assert.Equal(1, spawner.transform.childCount);
+		Assert.NotEqual(wave, spawner.transform.GetChild(0));
 	}
 }

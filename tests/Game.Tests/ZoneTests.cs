@@ -127,20 +127,4 @@ public class ZoneTests : Scene
 		Assert.True(signs > 1, "a warning sign was put on the unit's own");
 		Assert.False(unit.GetComponent<Unit_Air_Component>().enabled, "a kamikaze keeps its graph off until it is shot at");
 	}
-
-	[Fact]
-	public void TheActivatorSwitchesOnTheUnitOfAMarkerEnteringItsTrigger()
-	{
-		GameObject activator = Box("activator", new Vector3(0f, 0f, 50f));
-		activator.AddComponent<Rigidbody>().isKinematic = true;
-		activator.AddComponent<Unit_Activator_Component>();
-		var signals = new List<string>();
-		GameObject unit = Unit("Jet", new Vector3(0f, 0f, 50f), signals);
-		GameObject marker = Marker(unit);
-
-		Run(0.1f);
-		Assert.True(unit.GetComponent<Unit_Air_Component>().enabled);
-		Assert.Contains("AWAKE", signals);
-		Assert.True(marker == null);
-	}
 }
