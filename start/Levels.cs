@@ -67,6 +67,7 @@ public static class Levels
 		{ "Bullets/EMI BULLET", Units.EmiBullet },
 		{ "Bullets/Bullet01_X1RED", () => Units.UnitBullet("Bullet01_X1RED", 10) },
 		{ "Wave_01", Units.Wave },
+		{ "SPAWN_WAVES/Wave_01", Units.Wave },
 		{ "_explosions/d13_carier_death", () => Units.Blank("d13_carier_death") },
 		{ "_explosions/CARIER_explosion", () => Units.Blank("CARIER_explosion") },
 		{ "UNLOCK_CONTENT", Shop.UnlockContent },
