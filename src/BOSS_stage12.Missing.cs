@@ -315,7 +315,7 @@ public partial class BOSS_stage12 : uScriptLogic
    void uScriptAct_ToggleComponent_OnOut_132(object o, System.EventArgs e) { Relay_OnOut_132(); }
    void uScriptAct_ToggleComponent_OffOut_132(object o, System.EventArgs e) { Relay_OffOut_132(); }
    void uScriptAct_ToggleComponent_ToggleOut_132(object o, System.EventArgs e) { Relay_ToggleOut_132(); }
-   // Start: UNIT_DESTROYED (set at first) is cleared, the health bar is sized from Health, the
+   // Start: UNIT_DESTROYED is cleared, the health bar is sized from Health, the
    // guns' check (CGS) starts, and the HUD's distance ruler is told to stop (SRR);
    // ORBIT_START_DELAY later the dome opens, the orbit starts and the boss starts its door cycle
    // (START_BOSS).

@@ -79,10 +79,10 @@ public partial class BOSS_stage12 : uScriptLogic
     /// </summary>
     private int local_SPAWNED_COUNT_System_Int32 = (int)0;
     /// <summary>
-    /// Starts true, so any branch that tests it before the boss is actually set up behaves as if
-    /// the unit were already destroyed until it is cleared.
+    /// Set by the death; each update with it set reaches the one-pass death gate (node 99), so it
+    /// starts false (set at first, the master's update ran the death chain before the start).
     /// </summary>
-    private bool local_UNIT_DESTROYED_System_Boolean = (bool)true;
+    private bool local_UNIT_DESTROYED_System_Boolean = (bool)false;
     //owner nodes
     GameObject owner_Connection_6 = null;
     GameObject owner_Connection_22 = null;

@@ -29,14 +29,13 @@ public class Boss12And15Tests : Scene
 		Hit(station.COLLIDER.transform.position, damage);
 	}
 
-	/// <summary>The station's stage completion is left out: its first update (from the master)
-	/// comes before its uScriptStart, so its death chain runs once at start and not at its death.</summary>
 	[Fact]
 	public void TheStationOpensItsDomeAndDoorsTakesHitsOnlyWhileOpenAndOnDeathPaysItsReward()
 	{
 		BOSS_stage12 station = Station(100f);
 		GameObject gun = station.GUNS[0];
 		Run(0.5f);
+		Assert.False(station.DESTROYED3.activeSelf);
 		Assert.True(gun.GetComponent<UNIT_VAGON_TURRET_Component>().enabled);
 		Hit(station, 10);
 		Assert.Equal(100, station.Health);
@@ -58,7 +57,10 @@ public class Boss12And15Tests : Scene
 		Run(1f);
 		Assert.Equal(1, Count("REWARDfx(Clone)"));
 		Assert.Equal(150, Data.EXTRA_EARNED_MONEY);
-		Assert.True(Count("FAKE Points(Clone)") + Count("FAKE Points 5(Clone)") > 0);
+		Run(3f);
+		Assert.Equal(3, Count("FAKE Points(Clone)") + Count("FAKE Points 5(Clone)"));
+		Assert.True(Data.STAGE_COMPLETE);
+		Assert.NotNull(GameObject.Find("WIN"));
 	}
 
 	[Fact]
