@@ -58,8 +58,8 @@ public static class Stage
 	/// <summary>The stage's enemies, asleep ahead of the scroll: two EMI turrets and a building,
 	/// which the activation zone wakes at once, the tutorial's targets (the first part's two
 	/// buildings "tut_aim1" beside them, the second part's "tut_aim2" past the mark z 6000 where
-	/// the tutorial shows its shop hint), then the boss, whose marker stops the scroll with the
-	/// helicopter near z 6550.</summary>
+	/// the tutorial shows its shop hint), then the boss at z 6850, whose marker stops the scroll with
+	/// the helicopter near z 6550.</summary>
 	static void Enemies()
 	{
 		Units.Turret("TurretEMI", new Vector3(-40f, 0f, 3600f));
@@ -68,7 +68,7 @@ public static class Stage
 		Units.Building("tut_aim1", new Vector3(-120f, 0f, 3800f));
 		Units.Building("tut_aim1", new Vector3(120f, 0f, 3800f));
 		Units.Building("tut_aim2", new Vector3(0f, 0f, 6400f));
-		Units.Boss(new Vector3(0f, 0f, 9500f));
+		Units.Boss(new Vector3(0f, 0f, 6850f));
 	}
 
 	/// <summary>The player (PlayerControls_Component on the master, which finds its parts by name):

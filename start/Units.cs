@@ -129,9 +129,10 @@ public static class Units
 	/// <summary>The stage's boss (BossLogic, off until its "bossActivator" marker meets the
 	/// activation zone; the last boss, so it ends the stage): its music, its "SlowDown" marker
 	/// (SlowDown_Component, off until the zone meets it, stops the scroll and then removes the
-	/// marker; while it is there, the boss counts its parts; once it is gone, the boss's waves, Wave_01,
+	/// marker; both markers 2650 ahead of the boss, so that the zone, 3000 ahead of the scroll,
+	/// meets them and the scroll stops with the boss some 300 ahead of the helicopter; while it is there, the boss counts its parts; once it is gone, the boss's waves, Wave_01,
 	/// come at "SpawnPos"), and its one part (tagged "unit", and in its BOSS_UNITS from the start,
-	/// as its first count comes before it looks its parts up), an EMI turret of 60 health.</summary>
+	/// as its first count comes before it looks its parts up), an EMI turret of 200 health.</summary>
 	public static GameObject Boss(Vector3 at)
 	{
 		var boss = new GameObject("BOSS");
@@ -139,12 +140,13 @@ public static class Units
 		boss.AddComponent<AudioSource>().enabled = false;
 		Marker(boss, "activator", "bossActivator");
 		Marker(boss, "SlowDown", "slowDown");
+		foreach (string marker in new[] { "activator", "SlowDown" }) boss.transform.Find(marker).localPosition = new Vector3(0f, 0f, 2650f);
 		boss.transform.Find("SlowDown").gameObject.AddComponent<SlowDown_Component>().enabled = false;
 		Child(boss, "SpawnPos", "Untagged").transform.localPosition = new Vector3(0f, 0f, 200f);
 		GameObject part = Turret("part", at);
 		part.tag = "unit";
 		part.transform.parent = boss.transform;
-		part.GetComponent<Unit_turretEMI_Component>().Health = 60;
+		part.GetComponent<Unit_turretEMI_Component>().Health = 200;
 		BossLogic_Component logic = boss.AddComponent<BossLogic_Component>();
 		logic.BOSS_UNITS = new[] { part };
 		logic.ExposedVariables.SpawnUnits = true;

@@ -45,6 +45,7 @@ public class StageRunTests : Scene
 		Assert.NotEqual(0, Count("Points(Clone)"));
 	}
 
+	// The boss's markers stop the scroll with the boss within reach: the player's gun kills its part.
 	[Fact]
 	public void TheBossAtTheEndWakesSendsItsWaveAndWhenItsPartIsKilledCompletesTheStage()
 	{
@@ -62,12 +63,12 @@ public class StageRunTests : Scene
 		Run(8f);
 		GameObject wave = GameObject.Find("Wave_01(Clone)");
 		Assert.NotNull(wave);
-		Assert.Equal(9700f, wave.transform.position.z, 1);
+		Assert.Equal(7050f, wave.transform.position.z, 1);
 
 		GameObject part = boss.transform.Find("part").gameObject;
-		Shot(part.transform.position, 100);
-		Run(1f);
-		Assert.True(part == null, "the part is gone");
+		Assert.True(GameObject.Find("Helic").transform.position.z > part.transform.position.z - 400f, "the boss is within reach");
+		Run(3f);
+		Assert.True(part == null, "the player's gun killed the part");
 		Assert.False(m_Data.STAGE_COMPLETE);
 		Run(5f);
 		Assert.True(m_Data.STAGE_COMPLETE);
