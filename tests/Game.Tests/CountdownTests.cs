@@ -27,6 +27,8 @@ public class CountdownTests : Scene
 		Run(1.5f);
 		Assert.True(m_Timer.WARNING_FX.activeSelf, "the warning comes on near the end");
 
+		Host.SetKey(KeyCode.Mouse0, true); // the player keeps to the right, out of line with the boss
+		Host.SetMousePosition(new Vector3(1250f, 360f, 0f));
 		Run(141f);
 		Assert.Equal("0:00", Shown());
 		Assert.False(Data.STAGE_COMPLETE);
