@@ -2,6 +2,7 @@
 // player's helicopter, the scrolling follower with the player's zones, the enemies ahead, the
 // in-game HUD on Camera3dGUI, the results screen and the tutorial, and the Resources prefabs the
 // stage's graphs spawn. Art is a blank placeholder (an animation clip is a blank clip of one second).
+using System.Collections.Generic;
 using UnityEngine;
 using static Levels;
 
@@ -38,7 +39,10 @@ public static class Stage
 		Zone(zones, "ACTION_ZONE", 1500f);
 		Zone(zones, "STOP_ACTION_ZONE", 2500f);
 		Zone(zones, "ACTIVATION_ZONE", 3000f);
-		zones.AddComponent<ActionZone_Component>();
+		// The components the stage's zone switches on: the graph's own list and the stage's
+		// sleeping units that it lacks.
+		ActionZone zone = zones.AddComponent<ActionZone_Component>().ExposedVariables;
+		zone.UNITS_COMPONENTS = new List<string>(zone.UNITS_COMPONENTS) { "Unit_With2PlusGuns_Component", "Unit_TURRETHIDED_Component" }.ToArray();
 		Enemies();
 
 		master.AddComponent<_Scrolling_Component>();

@@ -148,6 +148,296 @@ public static class Units
 		return wave;
 	}
 
+	/// <summary>A projector (Unit_Projector) of 30 health: its hit box and body, its gun "Prog"
+	/// with the "RayCastDir" it casts along, and the "AimSpot".</summary>
+	public static GameObject Projector(string name, Vector3 at)
+	{
+		GameObject unit = Placed(name, at);
+		Body(unit);
+		Child(Child(unit, "Prog", "Untagged"), "RayCastDir", "Untagged").transform.localPosition = Vector3.forward;
+		Child(unit, "AimSpot", "Untagged");
+		unit.AddComponent<Unit_Projector_Component>().Health = 30;
+		return unit;
+	}
+
+	/// <summary>A plane (Unit_Air) of 30 health: its animated container with the body, the engine
+	/// trail and the gun's shoot locator.</summary>
+	public static GameObject Plane(string name, Vector3 at)
+	{
+		GameObject unit = Placed(name, at);
+		GameObject container = Child(unit, "animationContainer", "animationContainer");
+		Child(container, "body", "mesh");
+		Child(container, "trail", "FX");
+		Child(container, "gun", "shootlocator").transform.localPosition = new Vector3(0f, 0f, 5f);
+		Unit_Air_Component graph = unit.AddComponent<Unit_Air_Component>();
+		graph.Health = 30;
+		graph.uAir = true;
+		return unit;
+	}
+
+	/// <summary>A ground unit with guns (Unit_With2PlusGuns) of 30 health: its hit box and body
+	/// and its gun (tagged "gun") with the gun's shoot locator.</summary>
+	public static GameObject GunUnit(string name, Vector3 at)
+	{
+		GameObject unit = Placed(name, at);
+		Body(unit);
+		Child(Child(unit, "gun", "gun"), "locator", "shootlocator");
+		Unit_With2PlusGuns_Component graph = unit.AddComponent<Unit_With2PlusGuns_Component>();
+		graph.Health = 30;
+		graph.is_ground = true;
+		return unit;
+	}
+
+	/// <summary>A hiding turret (Unit_TURRETHIDED) of 20 health: its body, its gun, and its hit box
+	/// (its UnitCollider) with the aiming plane (tagged "aim_ground", on the aim layer 8) that is on
+	/// while it shows; it fires Bullet01.</summary>
+	public static GameObject TurretHided(string name, Vector3 at)
+	{
+		GameObject unit = Placed(name, at);
+		Child(unit, "mesh", "mesh");
+		GameObject gun = Child(unit, "gun", "Untagged");
+		gun.transform.localPosition = new Vector3(0f, 1f, 0f);
+		GameObject body = Child(unit, "collider", "enemy");
+		body.AddComponent<BoxCollider>().size = new Vector3(10f, 10f, 10f);
+		GameObject aim = Child(body, "aim", "aim_ground");
+		aim.layer = 8;
+		aim.transform.localPosition = new Vector3(0f, 5f, 0f);
+		aim.AddComponent<BoxCollider>();
+		Unit_TURRETHIDED_Component graph = unit.AddComponent<Unit_TURRETHIDED_Component>();
+		graph.Z_GUN = gun;
+		graph.UnitCollider = body;
+		graph.Bullet_Type = "Bullet01";
+		graph.Health = 20;
+		graph.uGround = true;
+		return unit;
+	}
+
+	/// <summary>A rising turret (Unit_turretHIDE) of 20 health: its body and its hit box with the
+	/// aiming plane (tagged "aim_ground") that is on while it is up; it fires Bullet01.</summary>
+	public static GameObject TurretHide(string name, Vector3 at)
+	{
+		GameObject unit = Placed(name, at);
+		Child(unit, "mesh", "mesh");
+		GameObject body = Child(unit, "collider", "enemy");
+		body.AddComponent<BoxCollider>().size = new Vector3(10f, 10f, 10f);
+		Child(body, "aim", "aim_ground");
+		Unit_turretHIDE_Component graph = unit.AddComponent<Unit_turretHIDE_Component>();
+		graph.Health = 20;
+		graph.Bullet_Type = "Bullet01";
+		return unit;
+	}
+
+	/// <summary>An attack helicopter (Unit_Helicopter): its rotor ("vint") and its animated container
+	/// (with the clip it plays when it acts) holding the body and the gun's shoot locator.</summary>
+	public static GameObject Helicopter(string name, Vector3 at)
+	{
+		GameObject unit = Placed(name, at);
+		Child(unit, "vint", "Untagged").transform.localPosition = Vector3.up;
+		GameObject container = Child(unit, "animationContainer", "animationContainer");
+		Levels.Clips(container, "h_st_1");
+		Child(container, "body", "mesh");
+		Child(container, "gun", "shootlocator").transform.localPosition = new Vector3(0f, 0f, 5f);
+		unit.AddComponent<Unit_Helicopter_Component>().Health = 30;
+		return unit;
+	}
+
+	/// <summary>A car (Unit_CAR) of 20 health that drives a 100-long path (hoMove on its waypoints):
+	/// its body, hit box, shoot locator and smoke; it fires bursts of Bullet01.</summary>
+	public static GameObject Car(string name, Vector3 at)
+	{
+		GameObject unit = Placed(name, at);
+		Child(unit, "mesh", "mesh");
+		Child(unit, "collider", "enemy").AddComponent<BoxCollider>().size = new Vector3(10f, 10f, 10f);
+		Child(unit, "locator", "shootlocator");
+		Child(unit, "smoke", "FX");
+		GameObject path = Child(unit, "path", "waypoint");
+		Transform end = Child(path, "wp1", "Untagged").transform;
+		end.localPosition = new Vector3(0f, 0f, 100f);
+		PathManager manager = path.AddComponent<PathManager>();
+		manager.waypoints = new[] { Child(path, "wp0", "Untagged").transform, end };
+		hoMove move = unit.AddComponent<hoMove>();
+		move.pathContainer = manager;
+		move.onStart = true;
+		move.enabled = false;
+		Unit_CAR_Component graph = unit.AddComponent<Unit_CAR_Component>();
+		graph.Health = 20;
+		graph.Bullet_Type = "Bullet01";
+		graph.BulletsDelay = 0.1f;
+		graph.ShootDelay = 2f;
+		graph.uGround = true;
+		return unit;
+	}
+
+	/// <summary>A three-gun unit (Unit_3Guns): guns "gun1".."gun3" in a row, each of 10 health with
+	/// its hit box, muzzle and "BIGcANON" barrel; all three turn to the player and fire Bullet01.</summary>
+	public static GameObject ThreeGuns(string name, Vector3 at)
+	{
+		GameObject unit = Placed(name, at);
+		for (int i = 0; i < 3; i++)
+		{
+			GameObject gun = Child(unit, "gun" + (i + 1), "Untagged");
+			gun.transform.localPosition = new Vector3(10f * (i - 1), 0f, 0f);
+			Child(gun, "hit", "enemy").AddComponent<BoxCollider>().size = new Vector3(8f, 8f, 8f);
+			Child(gun, "muzzle", "shootlocator");
+			Child(gun, "BIGcANON", "Untagged");
+		}
+		Unit_3Guns_Component graph = unit.AddComponent<Unit_3Guns_Component>();
+		graph.G1_Health = 10;
+		graph.G2_Health = 10;
+		graph.G3_Health = 10;
+		graph.BULLET_TYPE = "Bullet01";
+		graph.FIRST_SHOOT_INTERVAL = 0.5f;
+		graph.SHOOT_INTERVAL = 0.5f;
+		graph.SHOOT_ORDER = new[] { "S6" };
+		graph.uGround = true;
+		return unit;
+	}
+
+	/// <summary>A forward-moving unit (Unit_ForwardMove) of 30 health: its hit box, body and gun
+	/// (tagged "gun") with its shoot locator; it drives on and fires bursts of Bullet01.</summary>
+	public static GameObject ForwardMove(string name, Vector3 at)
+	{
+		GameObject unit = Placed(name, at);
+		Body(unit);
+		Child(Child(unit, "gun", "gun"), "locator", "shootlocator");
+		Unit_ForwardMove graph = unit.AddComponent<Unit_ForwardMove_Component>().ExposedVariables;
+		graph.Health = 30;
+		graph.Speed = 10f;
+		graph.Bullet_Type = "Bullet01";
+		graph.BulletsDelay = 0.1f;
+		graph.uGround = true;
+		return unit;
+	}
+
+	/// <summary>A UH1 helicopter (UNIT_UH1) of 30 health: its body with the two shoot locators, and
+	/// its hit box.</summary>
+	public static GameObject Uh1(string name, Vector3 at)
+	{
+		GameObject unit = Placed(name, at);
+		GameObject mesh = Child(unit, "mesh", "mesh");
+		Child(mesh, "ShootLocatorL", "Untagged");
+		Child(mesh, "ShootLocatorR", "Untagged");
+		Child(unit, "collider", "enemy").AddComponent<BoxCollider>().size = new Vector3(10f, 10f, 10f);
+		UNIT_UH1_Component graph = unit.AddComponent<UNIT_UH1_Component>();
+		graph.Health = 30;
+		graph.uAir = true;
+		return unit;
+	}
+
+	/// <summary>A mine layer (UNIT_H05) of 20 health: its body with the gun, and its hit box.</summary>
+	public static GameObject H05(string name, Vector3 at)
+	{
+		GameObject unit = Placed(name, at);
+		UNIT_H05_Component graph = unit.AddComponent<UNIT_H05_Component>();
+		graph.Z_MESH = Child(unit, "mesh", "mesh");
+		graph.Z_GUN = Child(graph.Z_MESH, "gun", "Untagged");
+		graph.Z_COLLIDER = Child(unit, "collider", "enemy");
+		graph.Z_COLLIDER.AddComponent<BoxCollider>().size = new Vector3(10f, 10f, 10f);
+		graph.HEALTH = 20;
+		graph.uAir = true;
+		return unit;
+	}
+
+	/// <summary>A fighter (UNIT_H03) of 20 health: its body and hit box; it fires Bullet01.</summary>
+	public static GameObject H03(string name, Vector3 at)
+	{
+		GameObject unit = Placed(name, at);
+		UNIT_H03_Component graph = unit.AddComponent<UNIT_H03_Component>();
+		graph.Z_MESH = Child(unit, "mesh", "mesh");
+		graph.Z_COLLIDER = Child(unit, "collider", "enemy");
+		graph.Z_COLLIDER.AddComponent<BoxCollider>().size = new Vector3(10f, 10f, 10f);
+		graph.BULLET_TYPE = "Bullet01";
+		graph.HEALTH = 20;
+		graph.uAir = true;
+		return unit;
+	}
+
+	/// <summary>A geared fighter (UNIT_H04) of 30 health: its body with the gun (and its shoot
+	/// locator) and two gears, and its hit box; it fires Bullet01 and Bullet02.</summary>
+	public static GameObject H04(string name, Vector3 at)
+	{
+		GameObject unit = Placed(name, at);
+		UNIT_H04_Component graph = unit.AddComponent<UNIT_H04_Component>();
+		graph.Z_MESH = Child(unit, "mesh", "mesh");
+		graph.Z_GUN = Child(graph.Z_MESH, "gun", "Untagged");
+		Child(graph.Z_GUN, "locator", "shootlocator");
+		graph.Z_GEAR1 = Child(graph.Z_MESH, "gear1", "Untagged");
+		graph.Z_GEAR2 = Child(graph.Z_MESH, "gear2", "Untagged");
+		graph.Z_COLLIDER = Child(unit, "collider", "enemy");
+		graph.Z_COLLIDER.AddComponent<BoxCollider>().size = new Vector3(10f, 10f, 10f);
+		graph.BULLET_TYPE = "Bullet01";
+		graph.BULLET_TYPE_2 = "Bullet02";
+		graph.BULLETS_COUNT = 3;
+		graph.HEALTH = 30;
+		graph.RELOAD_TIME = 1f;
+		graph.uGround = true;
+		return unit;
+	}
+
+	/// <summary>A wagon turret (UNIT_VAGON_TURRET, or with health UNIT_VAGON_TURRET_HP of 20 health
+	/// with its hit box and its wreck): its gun with the shoot locator; it fires Bullet01.</summary>
+	public static GameObject VagonTurret(string name, Vector3 at, bool health)
+	{
+		GameObject unit = Placed(name, at);
+		GameObject gun = Child(unit, "gun", "Untagged");
+		Child(gun, "locator", "shootlocator");
+		if (!health)
+		{
+			UNIT_VAGON_TURRET_Component turret = unit.AddComponent<UNIT_VAGON_TURRET_Component>();
+			turret.z_GUN = gun;
+			turret.Bullet_Type = "Bullet01";
+			return unit;
+		}
+		UNIT_VAGON_TURRET_HP_Component graph = unit.AddComponent<UNIT_VAGON_TURRET_HP_Component>();
+		graph.z_GUN = gun;
+		graph.Bullet_Type = "Bullet01";
+		graph.Health = 20;
+		graph.UnitCollider = Child(unit, "collider", "enemy");
+		graph.UnitCollider.AddComponent<BoxCollider>().size = new Vector3(10f, 10f, 10f);
+		graph.COLLIDER = graph.UnitCollider;
+		graph.DESTROYED = Child(unit, "wreck", "Untagged");
+		graph.DESTROYED.SetActive(false);
+		return unit;
+	}
+
+	/// <summary>Electric towers (unit_electricTowers) of 30 health: two towers 100 apart, each with
+	/// its hit box, and the beam between them (the electricity and its damager, of 5 damage).</summary>
+	public static GameObject ElectricTowers(string name, Vector3 at)
+	{
+		GameObject unit = Placed(name, at);
+		GameObject damager = Child(unit, "electrDamager", "Untagged");
+		damager.AddComponent<BoxCollider>().size = new Vector3(100f, 10f, 10f);
+		damager.AddComponent<GlobalVariables_Component>();
+		unit_electricTowers_Component graph = unit.AddComponent<unit_electricTowers_Component>();
+		graph.electrDamager = damager;
+		graph.z_electricity = Child(unit, "electricity", "Untagged");
+		graph.DAMAGE = 5;
+		graph.HEALTH = 30;
+		GameObject[] towers = new GameObject[2];
+		for (int i = 0; i < 2; i++)
+		{
+			towers[i] = Child(unit, "tower" + (i + 1), "Untagged");
+			towers[i].transform.localPosition = new Vector3(i * 100f - 50f, 0f, 0f);
+			Child(towers[i], "hitbox", "enemy").AddComponent<BoxCollider>().size = new Vector3(10f, 10f, 10f);
+		}
+		graph.z_tower1 = towers[0];
+		graph.zT1_collider = towers[0].transform.GetChild(0).gameObject;
+		graph.z_tower2 = towers[1];
+		graph.zT2_collider = towers[1].transform.GetChild(0).gameObject;
+		return unit;
+	}
+
+	/// <summary>Flame towers (unit_flameTowers): the flame's damager, of 7 damage.</summary>
+	public static GameObject FlameTowers(string name, Vector3 at)
+	{
+		GameObject unit = Placed(name, at);
+		GameObject damager = Child(unit, "electrDamager", "Untagged");
+		damager.AddComponent<BoxCollider>().size = new Vector3(10f, 10f, 10f);
+		damager.AddComponent<GlobalVariables_Component>();
+		unit.AddComponent<unit_FlameTowers_Component>().DAMAGE = 7;
+		return unit;
+	}
+
 	/// <summary>A plain effect or bonus prefab of the given name.</summary>
 	public static GameObject Blank(string name)
 	{
