@@ -310,15 +310,17 @@ public static class Units
 	}
 
 	/// <summary>A UH1 helicopter (UNIT_UH1) of 30 health: its body with the two shoot locators, and
-	/// its hit box.</summary>
+	/// its hit box (its UnitCollider).</summary>
 	public static GameObject Uh1(string name, Vector3 at)
 	{
 		GameObject unit = Placed(name, at);
 		GameObject mesh = Child(unit, "mesh", "mesh");
 		Child(mesh, "ShootLocatorL", "Untagged");
 		Child(mesh, "ShootLocatorR", "Untagged");
-		Child(unit, "collider", "enemy").AddComponent<BoxCollider>().size = new Vector3(10f, 10f, 10f);
+		GameObject body = Child(unit, "collider", "enemy");
+		body.AddComponent<BoxCollider>().size = new Vector3(10f, 10f, 10f);
 		UNIT_UH1_Component graph = unit.AddComponent<UNIT_UH1_Component>();
+		graph.UnitCollider = body;
 		graph.Health = 30;
 		graph.uAir = true;
 		return unit;
@@ -376,7 +378,7 @@ public static class Units
 
 	/// <summary>A wagon turret (UNIT_VAGON_TURRET, or with health UNIT_VAGON_TURRET_HP of 20 health
 	/// with its hit box and its wreck): its gun with the shoot locator; it fires Bullet01.</summary>
-	public static GameObject VagonTurret(string name, Vector3 at, bool health)
+	public static GameObject VagonTurret(string name, Vector3 at, bool health = false)
 	{
 		GameObject unit = Placed(name, at);
 		GameObject gun = Child(unit, "gun", "Untagged");
@@ -436,6 +438,48 @@ public static class Units
 		damager.AddComponent<GlobalVariables_Component>();
 		unit.AddComponent<unit_FlameTowers_Component>().DAMAGE = 7;
 		return unit;
+	}
+
+	/// <summary>A train: "TRAIN" with its wagon lists (the head LOCO, the tail wagons CAR and
+	/// TANKER) and three wagons (UNIT_TRAINVAGON) 20 apart along x, each with its hit box, the head
+	/// one followed by the next; each takes its body from TRAIN_VAGONS.</summary>
+	public static GameObject Train(Vector3 at)
+	{
+		TRAIN_VAGONS_LISTS_Component lists = new GameObject("TRAIN").AddComponent<TRAIN_VAGONS_LISTS_Component>();
+		lists.HEAD_VAGONS = new[] { "LOCO" };
+		lists.TAIL_VAGONS = new[] { "CAR", "TANKER" };
+		UNIT_TRAINVAGON_Component next = null;
+		for (int i = 2; i >= 0; i--)
+		{
+			GameObject wagon = Placed("VAGON" + i, at + new Vector3(20f * i, 0f, 0f));
+			GameObject box = Child(wagon, "hitbox", "enemy");
+			box.AddComponent<BoxCollider>().size = new Vector3(10f, 10f, 10f);
+			UNIT_TRAINVAGON_Component graph = wagon.AddComponent<UNIT_TRAINVAGON_Component>();
+			graph.Z_COLLIDER = box;
+			graph.HEAD = i == 0;
+			graph.LAST = i == 2;
+			if (next != null) graph.NEXT_VAGON = next.gameObject;
+			next = graph;
+		}
+		return next.gameObject;
+	}
+
+	/// <summary>TRAIN_VAGONS/&lt;name&gt;: a wagon's body of 30 health, with its part that flashes
+	/// (M_SLOT) and its turret (G_SLOT, UNIT_VAGON_TURRET, off until the wagon starts it) with the
+	/// gun and its shoot locator; it fires Bullet01.</summary>
+	public static GameObject Wagon(string name)
+	{
+		var body = new GameObject(name);
+		body.AddComponent<GlobalVariables_Component>().Unit_Health = 30;
+		Child(body, "hull", "M_SLOT");
+		GameObject turret = Child(body, "turret", "G_SLOT");
+		GameObject gun = Child(turret, "gun", "Untagged");
+		Child(gun, "locator", "shootlocator");
+		UNIT_VAGON_TURRET_Component graph = turret.AddComponent<UNIT_VAGON_TURRET_Component>();
+		graph.z_GUN = gun;
+		graph.Bullet_Type = "Bullet01";
+		graph.enabled = false;
+		return body;
 	}
 
 	/// <summary>A plain effect or bonus prefab of the given name.</summary>

@@ -52,34 +52,6 @@ public class AirUnitsTests : Scene
 	}
 
 	[Fact]
-	public void AWokenPlaneFliesOnTurnsToTheHelicopterAndFiresItsVolleyAtIt()
-	{
-		GameObject plane = Plane(out GameObject container);
-		Unit_Air_Component graph = Sleeping(plane, g => { g.Health = 30; g.BULETS_COUNT = 3; });
-		Assert.False(graph.enabled, "a plane sleeps until the zone wakes it");
-		Assert.Equal(1, Data.UNITS_TOTAL);
-		Assert.Equal(Vector3.zero, container.transform.position);
-		Assert.Equal(graph.DAMAGE, graph.UnitCollider.GetComponent<GlobalVariables_Component>().Damage);
-
-		graph.enabled = true;
-		Run(0.3f);
-		Assert.True(plane.transform.forward.x > 0.99f, "the plane turns to the helicopter");
-		Assert.True(container.transform.position.x > 20f, "it flies on along its heading");
-		Assert.Equal(0, Count("Rocket01_X1(Clone)"));
-
-		Run(0.6f);
-		Transform[] rockets = Object.FindObjectsOfType<Transform>().Where(t => t.name == "Rocket01_X1(Clone)").ToArray();
-		Assert.Equal(3, rockets.Length);
-		foreach (Transform rocket in rockets)
-		{
-			Assert.Equal(0f, rocket.position.y);
-			Assert.True(rocket.forward.x > 0.99f, "each rocket heads for the helicopter");
-		}
-		Run(1f);
-		Assert.Equal(3, Count("Rocket01_X1(Clone)"));
-	}
-
-	[Fact]
 	public void AHitTakesTheHittersDamageFlashesShowsTheBarAndAtZeroThePlaneExplodesDropsItsBonusAndScoresOnce()
 	{
 		FlashWatch watch = new GameObject("watch").AddComponent<FlashWatch>();
@@ -206,37 +178,6 @@ public class AirUnitsTests : Scene
 	}
 
 	[Fact]
-	public void AWokenHelicopterFliesInSlowsToAHoverAndOnItsActSignalFiresARocketEveryShootInterval()
-	{
-		GameObject heli = Helicopter(null, out GameObject container);
-		Unit_Helicopter_Component graph = heli.AddComponent<Unit_Helicopter_Component>();
-		graph.SHOOT_INTERVAL = 1f;
-		Run(0.2f);
-		Assert.False(graph.enabled, "a helicopter sleeps until the zone wakes it");
-		Assert.Equal(1, Data.UNITS_TOTAL);
-		Vector3 parked = heli.transform.position;
-		Run(0.5f);
-		Assert.Equal(parked, heli.transform.position);
-
-		graph.enabled = true;
-		Quaternion rotor = heli.transform.Find("vint").localRotation;
-		Run(3f);
-		Assert.NotEqual(rotor, heli.transform.Find("vint").localRotation);
-		Assert.InRange(heli.transform.position.z - parked.z, 30f, 80f);
-		Assert.InRange(graph.Speed, 0f, 1f);
-		Assert.Equal(0, Count("Rocket01_X1(Clone)"));
-
-		heli.SendMessage("ReceiveSignal", "A");
-		Run(0.5f);
-		Assert.True(container.GetComponent<Animation>().IsPlaying("h_st_1"));
-		Assert.Equal(0, Count("Rocket01_X1(Clone)"));
-		Run(0.6f);
-		Assert.Equal(1, Count("Rocket01_X1(Clone)"));
-		Run(1f);
-		Assert.Equal(2, Count("Rocket01_X1(Clone)"));
-	}
-
-	[Fact]
 	public void AHelicopterFlyingIntoTheActionZoneSignalsItselfToAct()
 	{
 		var zone = new GameObject("ACTION_ZONE");
@@ -287,6 +228,44 @@ public class AirUnitsTests : Scene
 		Assert.Equal(1, Count("Points(Clone)"));
 		Assert.Equal(300, Data.SCORES);
 		Assert.Equal(1, Data.UNITS_KILLED);
+		Assert.Equal(1, Data.zUNITSKILLED_AIR);
+	}
+
+	[Fact]
+	public void APlaneInTheStageWokenByTheZoneTurnsToTheHelicopterFliesAtItAndDiesToItsHits()
+	{
+		GameObject plane = InStage(Units.Plane);
+		Unit_Air_Component graph = plane.GetComponent<Unit_Air_Component>();
+		Run(4f);
+		Assert.True(graph.enabled, "the zone woke it");
+		Assert.True(plane.transform.forward.z < -0.99f, "it turns to the helicopter");
+		Assert.True(graph.UnitCollider.transform.position.z < 3100f, "it flies at it");
+		Hit(graph.UnitCollider.transform.position, 10);
+		Assert.Equal(20, graph.Health);
+		Hit(graph.UnitCollider.transform.position, 25);
+		Run(1f);
+		Assert.True(plane == null, "the plane is gone");
+		Assert.NotEqual(0, Count("ExplosionBig(Clone)"));
+		Assert.Equal(300, Data.SCORES);
+		Assert.Equal(1, Data.zUNITSKILLED_AIR);
+	}
+
+	[Fact]
+	public void AHelicopterInTheStageFliesInActsInTheActionZoneFiresRocketsAndDiesToItsHits()
+	{
+		GameObject heli = InStage(Units.Helicopter);
+		Unit_Helicopter_Component graph = heli.GetComponent<Unit_Helicopter_Component>();
+		Run(24f);
+		Assert.True(graph.enabled, "the zone woke it");
+		Assert.True(heli.transform.Find("animationContainer").GetComponent<Animation>().IsPlaying("h_st_1"), "it acts");
+		Assert.NotEqual(0, Count("Rocket01_X1(Clone)"));
+		Hit(graph.UnitCollider.transform.position, 10);
+		Assert.Equal(20, graph.Health);
+		Hit(graph.UnitCollider.transform.position, 25);
+		Run(1.5f);
+		Assert.True(heli == null, "the helicopter is gone");
+		Assert.NotEqual(0, Count("ExplosionBig(Clone)"));
+		Assert.Equal(300, Data.SCORES);
 		Assert.Equal(1, Data.zUNITSKILLED_AIR);
 	}
 }

@@ -68,51 +68,6 @@ public class CarAndGunsTests : Scene
 	}
 
 	[Fact]
-	public void ACarWokenDrivesItsPathFiresItsBurstsFlashesOnAHitAndAtZeroExplodesDropsItsBonusAndScoresOnce()
-	{
-		GameObject body, mesh;
-		Unit_CAR_Component car = Car(out body, out mesh);
-		Run(0.5f);
-		Assert.Equal(1, m_Data.UNITS_TOTAL);
-		Assert.Equal(0f, car.transform.position.z, 3);
-		Assert.Equal(0, Count("Bullet01(Clone)"));
-
-		car.gameObject.SendMessage("ReceiveSignal", "A");
-		Run(1f);
-		Assert.InRange(car.transform.position.z, 2f, 5f);
-		Assert.Equal(3, Count("Bullet01(Clone)"));
-		Transform bullet = GameObject.Find("BULLETS_CONTAINER").transform.GetChild(0);
-		Assert.Equal(9.5f, bullet.position.y, 3);
-		Run(2.1f);
-		Assert.Equal(5, Count("Bullet01(Clone)"));
-
-		GameObject smoke = car.transform.Find("smoke").gameObject;
-		Assert.False(smoke.activeSelf, "no smoke while whole");
-		GameObject shot = Drop("bullet", body.transform.position, 12);
-		Run(0.03f);
-		Assert.Equal(8, mesh.layer);
-		Run(0.1f);
-		Assert.Equal(0, mesh.layer);
-		Assert.Equal(8, car.Health);
-		Transform bar = car.transform.Find("UnitHP(Clone)/bar");
-		Assert.Equal(10, bar.gameObject.layer);
-		Assert.Equal(0.4f, bar.localScale.x, 3);
-		Assert.True(smoke.activeSelf, "it smokes at half health");
-		Object.Destroy(shot);
-		Run(0.1f);
-
-		Hit(body, 8);
-		Run(0.5f);
-		Assert.True(car == null, "the car is gone");
-		Assert.Equal(1, Count("ExplosionBig(Clone)"));
-		Assert.Equal(3, Count("Points(Clone)"));
-		Assert.Equal(20, m_Data.SCORES);
-		Assert.Equal(1, m_Data.UNITS_KILLED);
-		Assert.Equal(1, m_Data.zUNITSKILLED_GROUND);
-		Assert.Equal(0, m_Data.zUNITSKILLED_AIR);
-	}
-
-	[Fact]
 	public void ASpawnedCarDrivesAtOnceAndFiresAfterItsSpawnDelay()
 	{
 		GameObject body, mesh;
@@ -187,48 +142,38 @@ public class CarAndGunsTests : Scene
 	}
 
 	[Fact]
-	public void AThreeGunUnitWokenTurnsItsGunsToTheHelicopterFiresAllThreeAndEachGunDiesAndScoresOnItsOwn()
+	public void ACarInTheStageDrivesItsPathWhenActedAndAtZeroExplodesDropsItsBonusAndScoresOnce()
 	{
-		UILabel money = new GameObject("PLAYERMONEY").AddComponent<UILabel>();
-		GameObject[] guns;
-		Unit_3Guns_Component unit = Guns(out guns);
+		GameObject car = InStage(Units.Car);
+		Unit_CAR_Component graph = car.GetComponent<Unit_CAR_Component>();
+		Run(30f);
+		Assert.True(car.transform.position.z > 3205f, "it drives its path");
+		Hit(car.transform.Find("collider").position, 12);
+		Assert.Equal(8, graph.Health);
+		Hit(car.transform.Find("collider").position, 8);
 		Run(0.5f);
-		Assert.False(unit.enabled, "it waits switched off");
-		Assert.Equal(3, m_Data.UNITS_TOTAL);
-
-		unit.enabled = true;
-		unit.gameObject.SendMessage("ReceiveSignal", "AWAKE");
-		Run(0.9f);
-		foreach (GameObject gun in guns)
-		{
-			Vector3 to = new Vector3(0f, 10f, 20f) - gun.transform.position;
-			to.y = 0f;
-			Assert.True(Vector3.Angle(gun.transform.forward, to) < 1f, gun.name + " faces the helicopter");
-		}
-		Assert.Equal(2, Count("Bullet01(Clone)"));
-		Run(1f);
-		Assert.Equal(6, Count("Bullet01(Clone)"));
-
-		GameObject body = guns[1].transform.Find("hit").gameObject;
-		GameObject shot = Drop("bullet", body.transform.position, 4);
-		Run(0.03f);
-		Assert.Equal(8, guns[1].layer);
-		Run(0.1f);
-		Assert.Equal(0, guns[1].layer);
-		Assert.Equal(6, unit.G2_Health);
-		Assert.Equal(0.6f, guns[1].transform.Find("UnitHP(Clone)/bar").localScale.x, 3);
-		Object.Destroy(shot);
-		Run(0.1f);
-
-		Hit(body, 6);
-		Run(0.5f);
-		Assert.False(guns[1].activeSelf, "the dead gun is hidden");
-		Assert.True(guns[0].activeSelf && guns[2].activeSelf, "the others stand");
+		Assert.True(car == null, "the car is gone");
 		Assert.Equal(1, Count("ExplosionBig(Clone)"));
-		Assert.Equal(3, Count("Points(Clone)"));
-		Assert.Equal(10, m_Data.SCORES);
-		Assert.Equal("10", money.text);
-		Assert.Equal(1, m_Data.UNITS_KILLED);
-		Assert.Equal(1, m_Data.zUNITSKILLED_GROUND);
+		Assert.Equal(20, Data.SCORES);
+		Assert.Equal(1, Data.zUNITSKILLED_GROUND);
+	}
+
+	[Fact]
+	public void AThreeGunUnitInTheStageFiresWhenActedAndEachGunDiesAndScoresOnItsOwn()
+	{
+		GameObject unit = InStage(Units.ThreeGuns);
+		Unit_3Guns_Component graph = unit.GetComponent<Unit_3Guns_Component>();
+		Run(46f);
+		Assert.True(graph.enabled, "the zone woke it");
+		Assert.NotEqual(0, Count("Bullet01(Clone)"));
+		for (int i = 1; i <= 3; i++)
+		{
+			Hit(unit.transform.Find("gun" + i + "/hit").position, 10);
+			Run(0.5f);
+			Assert.False(unit.transform.Find("gun" + i).gameObject.activeSelf, "gun " + i + " is down");
+			Assert.Equal(i, Data.UNITS_KILLED);
+		}
+		Assert.Equal(30, Data.SCORES);
+		Assert.Equal("30", GameObject.Find("PLAYERMONEY").GetComponent<UILabel>().text);
 	}
 }

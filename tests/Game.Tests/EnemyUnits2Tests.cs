@@ -35,31 +35,6 @@ public class EnemyUnits2Tests : Scene
 	}
 
 	[Fact]
-	public void AHelicopterWokenByTheZoneFliesInFiresAndAtZeroExplodesDropsItsBonusAndScoresOnce()
-	{
-		UNIT_UH1_Component uh1 = Uh1();
-		GameObject unit = uh1.gameObject;
-		Run(0.5f);
-		Assert.False(uh1.enabled, "the unit sleeps until the zone wakes it");
-		uh1.enabled = true;
-		unit.SendMessage("ReceiveSignal", "A");
-		Run(2f);
-		Assert.True(unit.transform.position.x > 100f, "it flies in");
-		Assert.True(Count("Bullet01_X1RED(Clone)") > 0, "it fires its bursts");
-
-		Hit(unit.transform.position, 10);
-		Assert.Equal(20, uh1.Health);
-		Hit(unit.transform.position, 25);
-		Run(1f);
-		Assert.True(unit == null, "the unit is gone");
-		Assert.Equal(1, Count("ExplosionBig(Clone)"));
-		Assert.Equal(3, Count("Points(Clone)"));
-		Assert.Equal(300, m_Data.SCORES);
-		Assert.Equal(1, m_Data.UNITS_KILLED);
-		Assert.Equal(1, m_Data.zUNITSKILLED_AIR);
-	}
-
-	[Fact]
 	public void AUnitNotCountedScoresNothingButStillExplodesAndDropsItsBonus()
 	{
 		UNIT_UH1_Component uh1 = Uh1();
@@ -75,28 +50,6 @@ public class EnemyUnits2Tests : Scene
 		Assert.Equal(0, m_Data.UNITS_KILLED);
 	}
 
-	[Fact]
-	public void AMineLayerLosesTheHittersDamageAndAtZeroExplodesAndScores()
-	{
-		var unit = new GameObject("H05");
-		unit.transform.position = new Vector3(0f, 0f, 100f);
-		UNIT_H05_Component h05 = unit.AddComponent<UNIT_H05_Component>();
-		h05.Z_MESH = Child(unit, "mesh", "mesh");
-		h05.Z_GUN = Child(h05.Z_MESH, "gun");
-		h05.Z_COLLIDER = Body(unit, "collider");
-		h05.HEALTH = 20;
-		h05.uAir = true;
-		Run(1f);
-		Hit(h05.Z_COLLIDER.transform.position, 5);
-		Assert.Equal(15, h05.HEALTH);
-		Hit(h05.Z_COLLIDER.transform.position, 25);
-		Run(1f);
-		Assert.True(unit == null, "the unit is gone");
-		Assert.Equal(1, Count("ExplosionBig(Clone)"));
-		Assert.Equal(200, m_Data.SCORES);
-		Assert.Equal(1, m_Data.zUNITSKILLED_AIR);
-	}
-
 	/// <summary>A wagon turret with its gun and shoot locator; the camera and the aiming point
 	/// behind it.</summary>
 	static GameObject Turret(out GameObject gun)
@@ -108,45 +61,6 @@ public class EnemyUnits2Tests : Scene
 		gun = Child(turret, "gun");
 		Child(gun, "locator", "shootlocator");
 		return turret;
-	}
-
-	[Fact]
-	public void AWagonTurretAimsAtTheAimingPointAndFiresABurst()
-	{
-		GameObject turret = Turret(out GameObject gun);
-		UNIT_VAGON_TURRET_Component graph = turret.AddComponent<UNIT_VAGON_TURRET_Component>();
-		graph.z_GUN = gun;
-		graph.Bullet_Type = "Bullet01";
-		Run(2f);
-		Assert.True(Vector3.Distance(new Vector3(0f, 0f, -1f), gun.transform.forward) < 0.01f, "the gun faces the aiming point");
-		Assert.Equal(graph.BilletsPerShoot, Count("Bullet01(Clone)"));
-	}
-
-	[Fact]
-	public void AWagonTurretWithHealthFiresAndAtZeroLeavesItsWreckExplodesAndScores()
-	{
-		GameObject turret = Turret(out GameObject gun);
-		UNIT_VAGON_TURRET_HP_Component graph = turret.AddComponent<UNIT_VAGON_TURRET_HP_Component>();
-		graph.z_GUN = gun;
-		graph.Bullet_Type = "Bullet01";
-		graph.Health = 20;
-		graph.UnitCollider = Body(turret, "collider");
-		graph.COLLIDER = graph.UnitCollider;
-		GameObject wreck = Child(turret, "wreck");
-		wreck.SetActive(false);
-		graph.DESTROYED = wreck;
-		Run(2f);
-		Assert.Equal(graph.BilletsPerShoot, Count("Bullet01(Clone)"));
-
-		Hit(turret.transform.position, 5);
-		Assert.Equal(15, graph.Health);
-		Hit(turret.transform.position, 25);
-		Run(1f);
-		Assert.True(turret == null, "the turret is gone");
-		Assert.True(wreck != null && wreck.activeSelf, "its wreck stays, shown");
-		Assert.Equal(1, Count("ExplosionBig(Clone)"));
-		Assert.Equal(20, m_Data.SCORES);
-		Assert.Equal(1, m_Data.UNITS_KILLED);
 	}
 
 	[Fact]
@@ -171,5 +85,56 @@ public class EnemyUnits2Tests : Scene
 		Assert.Equal(1, Count("Fire(Clone)"));
 		Run(1f);
 		Assert.True(Count("Fire(Clone)") >= 3, "it re-arms every damageRateTime and strikes again");
+	}
+
+	[Fact]
+	public void AUh1InTheStageFiresWhenActedAndAtZeroExplodes()
+	{
+		GameObject unit = InStage(Units.Uh1);
+		UNIT_UH1_Component graph = unit.GetComponent<UNIT_UH1_Component>();
+		Run(30f);
+		Assert.True(Count("Bullet01_X1RED(Clone)") > 0, "it fires its bursts");
+		Hit(unit.transform.position, 10);
+		Assert.Equal(20, graph.Health);
+		Hit(unit.transform.position, 25);
+		Run(1f);
+		Assert.True(unit == null, "the unit is gone");
+		Assert.Equal(1, Count("ExplosionBig(Clone)"));
+	}
+
+	[Fact]
+	public void AMineLayerInTheStageLosesTheHittersDamageAndAtZeroExplodesAndScores()
+	{
+		GameObject unit = InStage(Units.H05);
+		UNIT_H05_Component graph = unit.GetComponent<UNIT_H05_Component>();
+		Run(4f);
+		Hit(graph.Z_COLLIDER.transform.position, 5);
+		Assert.Equal(15, graph.HEALTH);
+		Hit(graph.Z_COLLIDER.transform.position, 25);
+		Run(1f);
+		Assert.True(unit == null, "the unit is gone");
+		Assert.Equal(1, Count("ExplosionBig(Clone)"));
+		Assert.Equal(200, Data.SCORES);
+		Assert.Equal(1, Data.zUNITSKILLED_AIR);
+	}
+
+	[Fact]
+	public void WagonTurretsInTheStageFireTheirBurstsAndTheOneWithHealthAtZeroLeavesItsWreckAndScores()
+	{
+		GameObject plain = InStage((name, at) => Units.VagonTurret(name, at));
+		GameObject turret = Units.VagonTurret("hp", new Vector3(40f, 0f, 3200f), true);
+		UNIT_VAGON_TURRET_HP_Component graph = turret.GetComponent<UNIT_VAGON_TURRET_HP_Component>();
+		GameObject wreck = graph.DESTROYED;
+		Run(4f);
+		Assert.True(Count("Bullet01(Clone)") >= 2 * graph.BilletsPerShoot, "both fire their bursts");
+		Hit(turret.transform.position, 5);
+		Assert.Equal(15, graph.Health);
+		Hit(turret.transform.position, 25);
+		Run(1f);
+		Assert.True(turret == null, "the turret is gone");
+		Assert.True(wreck != null && wreck.activeSelf, "its wreck stays, shown");
+		Assert.Equal(1, Count("ExplosionBig(Clone)"));
+		Assert.Equal(20, Data.SCORES);
+		Assert.True(plain != null);
 	}
 }

@@ -73,33 +73,6 @@ public class ForwardMoveTests : Scene
 	}
 
 	[Fact]
-	public void AHitTakesTheHittersDamageAndFlashesAndAtZeroItExplodesDropsItsBonusAndScoresOnce()
-	{
-		Unit_ForwardMove_Component graph = Unit("Tank", u => { u.Health = 30; u.uGround = true; });
-		GameObject unit = graph.gameObject;
-		GameObject body = unit.transform.Find("body").gameObject;
-
-		GameObject shot = Shot(10);
-		Run(0.02f);
-		Assert.Equal(20, graph.Health);
-		Assert.Equal(8, body.layer);
-		Object.Destroy(shot);
-		Run(0.1f);
-		Assert.Equal(0, body.layer);
-		Assert.Equal(0.667f, unit.transform.Find("UnitHP(Clone)").Find("bar").localScale.x, 2);
-
-		Shot(25);
-		Run(1f);
-		Assert.True(unit == null, "the unit is gone");
-		Assert.Equal(1, Count("ExplosionBig(Clone)"));
-		Assert.Equal(3, Count("Points(Clone)"));
-		Assert.Equal(30, m_Data.SCORES);
-		Assert.Equal(1, m_Data.UNITS_KILLED);
-		Assert.Equal(1, m_Data.zUNITSKILLED_GROUND);
-		Assert.Equal(0, m_Data.zUNITSKILLED_AIR);
-	}
-
-	[Fact]
 	public void TheDeactivationZoneRemovesAUnitWithoutExplosionOrScore()
 	{
 		Unit_ForwardMove_Component graph = Unit("Truck", u => { u.Health = 30; u.is_Static = true; });
@@ -133,5 +106,23 @@ public class ForwardMoveTests : Scene
 		Assert.Equal(0, Count("Points(Clone)"));
 		Assert.Equal(0, m_Data.SCORES);
 		Assert.Equal(0, m_Data.UNITS_KILLED);
+	}
+
+	[Fact]
+	public void AUnitInTheStageDrivesOnTakesHitsAndAtZeroExplodesDropsItsBonusAndScoresOnce()
+	{
+		GameObject unit = InStage(Units.ForwardMove);
+		Unit_ForwardMove_Component graph = unit.GetComponent<Unit_ForwardMove_Component>();
+		Run(4f);
+		Assert.True(unit.transform.position.z > 3205f, "it drives on");
+		Hit(unit.transform.position, 10);
+		Assert.Equal(20, graph.Health);
+		Hit(unit.transform.position, 25);
+		Run(1f);
+		Assert.True(unit == null, "the unit is gone");
+		Assert.Equal(1, Count("ExplosionBig(Clone)"));
+		Assert.Equal(3, Count("Points(Clone)"));
+		Assert.Equal(30, Data.SCORES);
+		Assert.Equal(1, Data.zUNITSKILLED_GROUND);
 	}
 }

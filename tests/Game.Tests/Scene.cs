@@ -83,6 +83,15 @@ public abstract class Scene : IDisposable
 		Run(0.1f);
 	}
 
+	/// <summary>The stage "1_1" with one unit, built by the start's Units, placed ahead as the level
+	/// places it: the activation zone wakes it after some 3 s, the action zone meets it after some
+	/// 27 s.</summary>
+	protected static GameObject InStage(Func<string, Vector3, GameObject> unit, float x = 0f)
+	{
+		Host.LoadFirstLevel("1_1");
+		return unit("unit", new Vector3(x, 0f, 3200f));
+	}
+
 	public void Dispose()
 	{
 		if (Directory.Exists(DataPath)) Directory.Delete(DataPath, true);

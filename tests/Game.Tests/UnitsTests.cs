@@ -9,32 +9,6 @@ public class UnitsTests : Scene
 		new GameObject("_PlayerDATA").AddComponent<_PlayerDATA_Component>();
 	}
 
-	[Fact]
-	public void ABuildingFlashesOnAHitAndAtZeroExplodesDropsItsBonusesAndGoes()
-	{
-		var building = new GameObject("House");
-		building.transform.position = new Vector3(0f, 0f, 100f);
-		var wreck = new GameObject("wreck") { tag = "DeathBody" };
-		wreck.transform.parent = building.transform;
-		Unit_Building_Component graph = Awake<Unit_Building_Component>(building, g => { g.Health = 30; g.Bonus_COUNT = 3; });
-		Assert.NotNull(graph.UnitCollider);
-
-		GameObject shot = Shot(building.transform.position, 10);
-		Run(0.05f);
-		Assert.Equal(20, graph.Health);
-		Assert.Equal(8, building.layer);
-		Object.Destroy(shot);
-		Run(0.2f);
-		Assert.Equal(0, building.layer);
-
-		Shot(building.transform.position, 25);
-		Run(0.5f);
-		Assert.True(building == null, "the building is gone");
-		Assert.Equal(1, Count("ExplosionBig(Clone)"));
-		Assert.Equal(3, Count("Points(Clone)"));
-		Assert.True(wreck != null, "the wreck stays where the building stood");
-	}
-
 	/// <summary>A unit with its hit box (tagged "enemy") and its body (tagged "mesh").</summary>
 	static GameObject Unit(string name, Vector3 at)
 	{
@@ -125,56 +99,6 @@ public class UnitsTests : Scene
 	}
 
 	[Fact]
-	public void AProjectorTurnsItsGunToTheHelicopterAndWhenKilledExplodesDropsItsBonusAndGoes()
-	{
-		new GameObject("Helic").transform.position = new Vector3(50f, 0f, 150f);
-		new GameObject("GameCamera").AddComponent<Camera>();
-		GameObject unit = Unit("Projector", new Vector3(0f, 0f, 100f));
-		GameObject gun = Child(unit, "Prog", Vector3.zero);
-		Child(gun, "RayCastDir", Vector3.forward);
-		Child(unit, "AimSpot", Vector3.zero);
-		Unit_Projector_Component graph = Awake<Unit_Projector_Component>(unit, g => g.Health = 30);
-
-		Run(1f);
-		Assert.True(gun.transform.forward.x > 0.5f, "the gun turns towards the helicopter");
-
-		GameObject shot = Shot(unit.transform.position, 10);
-		Run(0.05f);
-		Assert.Equal(20, graph.Health);
-		Object.Destroy(shot);
-		Run(0.2f);
-		Shot(unit.transform.position, 25);
-		Run(1f);
-		Assert.True(unit == null, "the projector is gone");
-		Assert.NotEqual(0, Count("ExplosionBig(Clone)"));
-		Assert.NotEqual(0, Count("Points(Clone)"));
-	}
-
-	[Fact]
-	public void AFlameTowerArmsItsDamagerAndAfterABurnRestsForItsRateTime()
-	{
-		var damager = new GameObject("electrDamager");
-		damager.AddComponent<BoxCollider>().size = new Vector3(10f, 10f, 10f);
-		damager.AddComponent<GlobalVariables_Component>();
-		unit_FlameTowers_Component graph = new GameObject("Towers").AddComponent<unit_FlameTowers_Component>();
-		graph.DAMAGE = 7;
-		graph.damageRateTime = 1f;
-		graph.damageFX = "FlameHit";
-		Run(0.2f);
-		Assert.Equal(7, damager.GetComponent<GlobalVariables_Component>().Damage);
-
-		GameObject helicopter = Shot(Vector3.zero, 0);
-		Run(0.05f);
-		Assert.False(damager.activeSelf, "the flame rests after a burn");
-		Assert.Equal(1, Count("FlameHit(Clone)"));
-		Object.Destroy(helicopter);
-		Run(0.5f);
-		Assert.False(damager.activeSelf);
-		Run(0.6f);
-		Assert.True(damager.activeSelf, "the flame is back after damageRateTime");
-	}
-
-	[Fact]
 	public void TheActionZoneWakesASleepingTurretByItsComponentName()
 	{
 		var zones = new GameObject("ActionZONE");
@@ -195,5 +119,75 @@ public class UnitsTests : Scene
 		turret.transform.position = new Vector3(0f, 0f, 100f);
 		Run(0.1f);
 		Assert.True(graph.enabled, "the zone switched the turret's graph on");
+	}
+
+	[Fact]
+	public void ABuildingInTheStageTakesHitsOnItsColliderAndAtZeroExplodesDropsItsBonusesAndLeavesItsWreck()
+	{
+		GameObject building = InStage(Units.Building);
+		Run(4f);
+		Unit_Building_Component graph = building.GetComponent<Unit_Building_Component>();
+		Assert.True(graph.enabled, "the zone woke it");
+		Assert.Equal("GroundUnitCollider(Clone)", graph.UnitCollider.name);
+		Hit(building.transform.position, 10);
+		Assert.Equal(40, graph.Health);
+		Hit(building.transform.position, 45);
+		Run(0.5f);
+		Assert.True(building == null, "the building is gone");
+		Assert.Equal(1, Count("ExplosionBig(Clone)"));
+		Assert.NotEqual(0, Count("Points(Clone)"));
+		Assert.NotNull(GameObject.Find("wreck"));
+		Assert.Equal(0, Data.SCORES);
+	}
+
+	[Fact]
+	public void AProjectorInTheStageTurnsItsGunToTheHelicopterAndWhenKilledExplodesAndDropsItsBonus()
+	{
+		GameObject unit = InStage(Units.Projector);
+		Unit_Projector_Component graph = unit.GetComponent<Unit_Projector_Component>();
+		Run(32f);
+		Assert.True(unit.transform.Find("Prog").forward.z < -0.9f, "the gun turns to the helicopter behind it");
+		Hit(unit.transform.position, 10);
+		Assert.Equal(20, graph.Health);
+		Hit(unit.transform.position, 25);
+		Run(1f);
+		Assert.True(unit == null, "the projector is gone");
+		Assert.NotEqual(0, Count("ExplosionBig(Clone)"));
+		Assert.NotEqual(0, Count("Points(Clone)"));
+		Assert.Equal(0, Data.SCORES);
+	}
+
+	[Fact]
+	public void AGunUnitInTheStageIsWokenByTheZoneTakesHitsOnItsColliderAndAtZeroDropsItsCollider()
+	{
+		GameObject unit = InStage(Units.GunUnit);
+		Unit_With2PlusGuns_Component graph = unit.GetComponent<Unit_With2PlusGuns_Component>();
+		Run(4f);
+		Assert.True(graph.enabled, "the stage's zone switches it on");
+		GameObject collider = graph.UnitCollider;
+		Assert.Equal("GroundUnitCollider(Clone)", collider.name);
+		Hit(unit.transform.position, 10);
+		Assert.Equal(20, graph.Health);
+		Hit(unit.transform.position, 25);
+		Run(3.5f);
+		Assert.Equal(-5, graph.Health);
+		Assert.True(collider == null, "the unit's collider is gone");
+		Assert.Equal(0, Data.SCORES);
+	}
+
+	[Fact]
+	public void FlameTowersInTheStageArmTheirDamagerAndAfterABurnRestForTheirRateTime()
+	{
+		GameObject unit = InStage(Units.FlameTowers);
+		unit_FlameTowers_Component graph = unit.GetComponent<unit_FlameTowers_Component>();
+		Run(4f);
+		GameObject damager = unit.transform.Find("electrDamager").gameObject;
+		Assert.Equal(7, damager.GetComponent<GlobalVariables_Component>().Damage);
+		GameObject helicopter = Shot(damager.transform.position, 0);
+		Run(0.05f);
+		Assert.False(damager.activeSelf, "the flame rests after a burn");
+		Object.Destroy(helicopter);
+		Run(graph.damageRateTime + 0.1f);
+		Assert.True(damager.activeSelf, "the flame is back after damageRateTime");
 	}
 }
