@@ -7,6 +7,12 @@ using UnityEngine;
 
 public static class Levels
 {
+	/// <summary>The layer of the player's helicopter and its shots.</summary>
+	internal const int Player = 9;
+
+	/// <summary>The layer of the enemies' shots.</summary>
+	internal const int EnemyShots = 12;
+
 	/// <summary>The build's levels in build-index order; index 0 is the splash scene.</summary>
 	public static readonly string[] Build = { "Splash", "MainMenu", "1_1", "fb_logout" };
 
@@ -37,6 +43,8 @@ public static class Levels
 		{ "G1_BULLET", () => Weapons.Bullet("G1_BULLET") },
 		{ "G2_BULLET", () => Weapons.Bullet("G2_BULLET") },
 		{ "M2_m", () => Weapons.Model("M2_m", "M_LOCATOR") },
+		{ "M1_BULLET", () => Weapons.Rocket("M1_BULLET") },
+		{ "M2_BULLET", () => Weapons.Rocket("M2_BULLET") },
 		{ "WarningSign", Stage.WarningSign },
 		{ "GroundUnitCollider", Units.GroundCollider },
 		{ "KamikazyUnitCollider", Units.KamikazeCollider },
@@ -44,6 +52,7 @@ public static class Levels
 		{ "UnitHP", Units.HealthBar },
 		{ "UnitDamagedFX", Units.DamagedFX },
 		{ "Points", Units.Bonus },
+		{ "Bullets/EMI BULLET", Units.EmiBullet },
 		{ "Wave_01", Units.Wave },
 		{ "TRAIN_VAGONS/LOCO", () => Units.Wagon("LOCO") },
 		{ "TRAIN_VAGONS/CAR", () => Units.Wagon("CAR") },
@@ -71,6 +80,12 @@ public static class Levels
 		foreach (string level in Build) Host.Levels.Add(level);
 		Host.LevelBuilder = name => { if (s_Levels.TryGetValue(name, out Action build)) build(); };
 		Host.PrefabBuilder = path => s_Prefabs.TryGetValue(path, out Func<GameObject> build) ? build() : null;
+		// The project's collision matrix: the player's layer (the helicopter, its shots and their
+		// blasts) does not touch itself; the enemies' shots touch neither the units and the scene
+		// (the default layer) nor each other.
+		Physics.IgnoreLayerCollision(Player, Player);
+		Physics.IgnoreLayerCollision(EnemyShots, 0);
+		Physics.IgnoreLayerCollision(EnemyShots, EnemyShots);
 	}
 
 	/// <summary>A level's uScript master object, which holds the level's graph components.</summary>
@@ -115,8 +130,9 @@ public static class Levels
 		graph.hideObjects = new[] { background };
 	}
 
-	/// <summary>GUI/loading_PANEL: the loading transition, with its "Panel" and its animated
-	/// "animationContainer".</summary>
+	/// <summary>GUI/loading_PANEL: the loading transition, with its "Panel", its animated
+	/// "animationContainer" and the loading ring, which fades in (loadBarFade) with its overlay
+	/// "panel", its ring "load" and its camera "LL_Camera" and goes with the transition.</summary>
 	static GameObject LoadingPanel()
 	{
 		var root = new GameObject("loading_PANEL");
@@ -126,6 +142,13 @@ public static class Levels
 		var container = new GameObject("animationContainer") { tag = "animationContainer" };
 		container.transform.parent = root.transform;
 		Clips(container, "fade");
+		GameObject ring = Child(root, "loadingRing");
+		Clips(ring, "loadBarFade");
+		loadingRing_Component graph = ring.AddComponent<loadingRing_Component>();
+		graph.panel = Child(ring, "panel");
+		graph.load = Child(ring, "load");
+		graph.LL_Camera = Child(ring, "LL_Camera");
+		graph.LL_Camera.AddComponent<Camera>();
 		root.AddComponent<LOADING_PANEL_Component>();
 		return root;
 	}

@@ -18,7 +18,9 @@ public static partial class Menu
 	{
 		// The map: the level select menu in front of the map's stages, the top panel apart.
 		Cam("LevelSelectMenu", Vector3.zero);
-		Clips(Cam("MapCamera", new Vector3(0f, 0f, -5f)).gameObject, "Camera start zoom");
+		GameObject mapCamera = Cam("MapCamera", new Vector3(0f, 0f, -5f)).gameObject;
+		Clips(mapCamera, "Camera start zoom");
+		mapCamera.AddComponent<MapCamera_Component>().Pages = 2;
 		Cam("LevelSelectFrontCamera", Vector3.zero);
 		Camera panel = Cam("TopPanel_Camera", new Vector3(1000f, 0f, 0f));
 		Cam("LogoCamera", new Vector3(-1000f, 0f, 0f));
@@ -45,29 +47,37 @@ public static partial class Menu
 		Button(null, "PLAY", PanelLayer, p + new Vector3(3f, 2f, 0f));
 		Button(null, "SETTINGS", PanelLayer, p + new Vector3(1.5f, -2f, 0f));
 		Button(null, "tech", PanelLayer, p + new Vector3(3f, -2f, 0f));
+		Button(null, "GAME_CENTRE", PanelLayer, p + new Vector3(1.5f, 2f, 0f));
 		GameObject tech = new GameObject("TECH WINDOW");
 		Button(tech, "addRank", PanelLayer, p + new Vector3(-2f, -1f, 0f));
 		Button(tech, "addMoney", PanelLayer, p + new Vector3(-1f, -1f, 0f));
 		Button(tech, "RESET_GAME", PanelLayer, p + new Vector3(0f, -1f, 0f));
 		Button(tech, "TECH DONE", PanelLayer, p + new Vector3(1f, -1f, 0f));
 		Button(tech, "FBLOGOUT", PanelLayer, p + new Vector3(2f, -1f, 0f));
+		// The map's page buttons and the quit window (Escape opens it) with its answers "0" (stay)
+		// and "1" (quit).
+		Button(null, "prev", PanelLayer, p + new Vector3(-3f, 1f, 0f));
+		Button(null, "next", PanelLayer, p + new Vector3(3f, 1f, 0f));
+		GameObject quit = new GameObject("QUIT_WINDOW");
+		Clips(quit, "EXITGAME_WINDOW");
+		Button(quit, "0", PanelLayer, p + new Vector3(-1f, 0f, 0f));
+		Button(quit, "1", PanelLayer, p + new Vector3(1f, 0f, 0f));
 
 		// The helicopter cards: HelicsBar / card / four frames / the BUY_HELIC and EQUIP_HELIC
-		// buttons, which the graph climbs five parents up from. The first is equipped.
+		// buttons, which the graph climbs five parents up from. H01, the player's first, is free.
 		GameObject bar = new GameObject("HelicsBar");
 		Vector3 s = shop.transform.position + new Vector3(0f, 0f, 10f);
-		for (int i = 1; i <= 2; i++)
+		int[] prices = { 0, 500, 2000 };
+		for (int i = 1; i <= prices.Length; i++)
 		{
 			GameObject card = Child(bar, "H0" + i);
-			HELIC_BUTTON_Component data = card.AddComponent<HELIC_BUTTON_Component>();
-			data.PRICE = 1000 * i;
-			data.EQUIPED = i == 1;
+			card.AddComponent<HELIC_BUTTON_Component>().PRICE = prices[i - 1];
 			GameObject frame = card;
 			for (int f = 0; f < 4; f++) frame = Child(frame, "frame");
 			Button(frame, "BUY_HELIC", ShopLayer, s + new Vector3(3f * i, 1f, 0f));
 			Button(frame, "EQUIP_HELIC", ShopLayer, s + new Vector3(3f * i, -1f, 0f));
 		}
-		foreach (string name in new[] { "Helics_ScrollArrows_L", "Helics_ScrollArrows_R", "HelicArrowL", "HelicArrowR", "AmmoLots", "CHALANGES_CONTAINER", "ChalangesButton", "CHAL_LOCKED", "BoostsUpgrade", "close_BU", "CLOSE_BOOSTUOGRADE", "IAP_SHOP", "GAME_CENTRE", "THUMZ", "next", "prev", "QUIT_WINDOW" })
+		foreach (string name in new[] { "Helics_ScrollArrows_L", "Helics_ScrollArrows_R", "HelicArrowL", "HelicArrowR", "AmmoLots", "CHALANGES_CONTAINER", "ChalangesButton", "CHAL_LOCKED", "BoostsUpgrade", "close_BU", "CLOSE_BOOSTUOGRADE", "IAP_SHOP", "THUMZ" })
 			new GameObject(name);
 		GameObject[] lots = WeaponCards(s + new Vector3(0f, -3.5f, 0f));
 		Missions.Window(true);
