@@ -42,4 +42,15 @@ public partial class _PlayerDATA_Component : uScriptCode
    {
       PlayerMoney = SKConst.loadMoneyCript();
    }
+
+   int m_ScoresShown = -1;
+
+   // The HUD's score label follows SCORES, which the killed units add to.
+   void Update( )
+   {
+      GameObject label = GameObject.Find("PLAYERSCORES");
+      if (SCORES == m_ScoresShown || null == label || null == label.GetComponent<UILabel>()) return;
+      label.GetComponent<UILabel>().text = SCORES.ToString();
+      m_ScoresShown = SCORES;
+   }
 }

@@ -39,6 +39,7 @@ public class StageRunTests : Scene
 		Assert.All(turrets, t => Assert.True(t == null, "the turret is gone"));
 		Assert.True(GameObject.Find("House") == null, "the house is gone");
 		Assert.True(m_Data.SCORES >= 60);
+		Assert.Equal(m_Data.SCORES.ToString(), GameObject.Find("PLAYERSCORES").GetComponent<UILabel>().text);
 		Assert.Equal(2, m_Data.UNITS_KILLED); // the turrets; a building counts no kill
 		Assert.NotEqual(0, Count("ExplosionBig(Clone)"));
 		Assert.NotEqual(0, Count("Points(Clone)"));
