@@ -163,16 +163,18 @@ public class CarAndGunsTests : Scene
 	{
 		GameObject unit = InStage(Units.ThreeGuns);
 		Unit_3Guns_Component graph = unit.GetComponent<Unit_3Guns_Component>();
-		Run(46f);
+		Run(43f);
 		Assert.True(graph.enabled, "the zone woke it");
 		Assert.NotEqual(0, Count("Bullet01(Clone)"));
-		for (int i = 1; i <= 3; i++)
-		{
-			Hit(unit.transform.Find("gun" + i + "/hit").position, 10);
-			Run(0.5f);
-			Assert.False(unit.transform.Find("gun" + i).gameObject.activeSelf, "gun " + i + " is down");
-			Assert.Equal(i, Data.UNITS_KILLED);
-		}
+		Steer(0f, 2f); // the player's own fire takes the middle gun, then the right one
+		Steer(10f, 2.5f);
+		Assert.False(unit.transform.Find("gun2").gameObject.activeSelf, "the middle gun is down");
+		Assert.False(unit.transform.Find("gun3").gameObject.activeSelf, "the right gun is down");
+		Assert.True(unit.transform.Find("gun1").gameObject.activeSelf, "the left gun fights on");
+		Assert.Equal(2, Data.UNITS_KILLED);
+		Steer(-10f, 2.5f);
+		Assert.False(unit.transform.Find("gun1").gameObject.activeSelf, "the left gun is down");
+		Assert.Equal(3, Data.UNITS_KILLED);
 		Assert.Equal(30, Data.SCORES);
 		Assert.Equal("30", GameObject.Find("PLAYERMONEY").GetComponent<UILabel>().text);
 	}

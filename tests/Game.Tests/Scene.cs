@@ -92,6 +92,17 @@ public abstract class Scene : IDisposable
 		return unit("unit", new Vector3(x, 0f, 3200f));
 	}
 
+	/// <summary>Holds the finger on the screen where the helicopter's side at the given x shows, for
+	/// the given seconds, so that it flies there; its gun fires on its own.</summary>
+	protected static void Steer(float x, float seconds)
+	{
+		Camera camera = GameObject.Find("GameCamera").GetComponent<Camera>();
+		Transform player = GameObject.Find("_PlayerControls").transform;
+		Host.SetKey(KeyCode.Mouse0, true);
+		for (float end = Time.time + seconds; Time.time < end; Host.Frame(1f / 60f))
+			Host.SetMousePosition(camera.WorldToScreenPoint(player.TransformPoint(new Vector3(x, 0f, 0f))));
+	}
+
 	public void Dispose()
 	{
 		if (Directory.Exists(DataPath)) Directory.Delete(DataPath, true);

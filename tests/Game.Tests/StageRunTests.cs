@@ -27,15 +27,7 @@ public class StageRunTests : Scene
 		Run(10f);
 		Assert.All(turrets, t => Assert.True(t.enabled));
 		Run(34f);
-		Camera camera = GameObject.Find("GameCamera").GetComponent<Camera>();
-		Transform player = GameObject.Find("_PlayerControls").transform;
-		Host.SetKey(KeyCode.Mouse0, true);
-		foreach (float x in new[] { -40f, 40f, 0f })
-			for (int i = 0; i < 60 * 8; i++)
-			{
-				Host.SetMousePosition(camera.WorldToScreenPoint(player.TransformPoint(new Vector3(x, 0f, 0f))));
-				Host.Frame(1f / 60f);
-			}
+		foreach (float x in new[] { -40f, 40f, 0f }) Steer(x, 8f);
 		Assert.All(turrets, t => Assert.True(t == null, "the turret is gone"));
 		Assert.True(GameObject.Find("House") == null, "the house is gone");
 		Assert.True(m_Data.SCORES >= 60);
