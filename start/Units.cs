@@ -435,12 +435,16 @@ public static class Units
 	}
 
 	/// <summary>Electric towers (unit_electricTowers) of 30 health: two towers 100 apart, each with
-	/// its hit box, and the beam between them (the electricity and its damager, of 5 damage).</summary>
+	/// its hit box, and the beam between them (the electricity and its damager, of 5 damage: a body
+	/// on the enemies' shots' layer, as the helicopter's body is kinematic and takes its hits from
+	/// bodies that meet it).</summary>
 	public static GameObject ElectricTowers(string name, Vector3 at)
 	{
 		GameObject unit = Placed(name, at);
 		GameObject damager = Child(unit, "electrDamager", "Untagged");
+		damager.layer = Levels.EnemyShots;
 		damager.AddComponent<BoxCollider>().size = new Vector3(100f, 10f, 10f);
+		damager.AddComponent<Rigidbody>().useGravity = false;
 		damager.AddComponent<GlobalVariables_Component>();
 		unit_electricTowers_Component graph = unit.AddComponent<unit_electricTowers_Component>();
 		graph.electrDamager = damager;
@@ -461,12 +465,14 @@ public static class Units
 		return unit;
 	}
 
-	/// <summary>Flame towers (unit_flameTowers): the flame's damager, of 7 damage.</summary>
+	/// <summary>Flame towers (unit_flameTowers): the flame's damager, of 7 damage, a body as the beam's.</summary>
 	public static GameObject FlameTowers(string name, Vector3 at)
 	{
 		GameObject unit = Placed(name, at);
 		GameObject damager = Child(unit, "electrDamager", "Untagged");
+		damager.layer = Levels.EnemyShots;
 		damager.AddComponent<BoxCollider>().size = new Vector3(10f, 10f, 10f);
+		damager.AddComponent<Rigidbody>().useGravity = false;
 		damager.AddComponent<GlobalVariables_Component>();
 		unit.AddComponent<unit_FlameTowers_Component>().DAMAGE = 7;
 		return unit;

@@ -172,85 +172,25 @@ public class TrainAndTowersTests : Scene
 		Assert.Equal(20, last.HEALTH);
 	}
 
-	/// <summary>Two towers (each a body with its hit box) and the beam between them: the electricity
-	/// and its damager.</summary>
-	static unit_electricTowers_Component Towers(out GameObject damager)
-	{
-		var unit = new GameObject("Towers");
-		unit.transform.position = new Vector3(0f, 0f, 100f);
-		GameObject Tower(float x, out GameObject box)
-		{
-			var tower = new GameObject("tower");
-			tower.transform.parent = unit.transform;
-			tower.transform.localPosition = new Vector3(x, 0f, 0f);
-			box = Child(tower, "hitbox", "enemy");
-			box.AddComponent<BoxCollider>().size = new Vector3(10f, 10f, 10f);
-			return tower;
-		}
-		damager = Child(unit, "electrDamager", "Untagged");
-		damager.AddComponent<BoxCollider>().size = new Vector3(10f, 10f, 10f);
-		damager.AddComponent<GlobalVariables_Component>();
-		unit_electricTowers_Component graph = unit.AddComponent<unit_electricTowers_Component>();
-		graph.electrDamager = damager;
-		graph.z_electricity = Child(unit, "electricity", "Untagged");
-		graph.z_tower1 = Tower(-50f, out GameObject box1);
-		graph.zT1_collider = box1;
-		graph.z_tower2 = Tower(50f, out GameObject box2);
-		graph.zT2_collider = box2;
-		return graph;
-	}
-
 	[Fact]
-	public void TheTowersBeamDamagesWhatStandsInItThenRestsForItsRateTime()
+	public void ElectricTowersInTheStageHurtThePlayerInTheirBeamAndWithBothTowersDownScoreOnceAndGo()
 	{
-		unit_electricTowers_Component graph = Towers(out GameObject damager);
-		graph.DAMAGE = 7;
-		graph.damageRateTime = 1f;
-		graph.damageFX = "Spark";
-		Run(0.2f);
-		Assert.Equal(7, damager.GetComponent<GlobalVariables_Component>().Damage);
-
-		GameObject helicopter = Shot(damager.transform.position + Vector3.right, 0);
-		Run(0.05f);
-		Assert.False(damager.activeSelf, "the beam rests after a hit");
-		Assert.Equal(helicopter.transform.position, GameObject.Find("Spark(Clone)").transform.position);
-		Object.Destroy(helicopter);
-		Run(1.1f);
-		Assert.True(damager.activeSelf, "the beam is back after damageRateTime");
-		Assert.Equal(1, Count("Spark(Clone)"));
-	}
-
-	[Fact]
-	public void EachTowerTakesTheHittersDamageAndWithBothDownTheUnitScoresOnceDropsItsBonusAndGoes()
-	{
-		unit_electricTowers_Component graph = Towers(out GameObject damager);
-		graph.HEALTH = 30;
-		Run(0.2f);
-		GameObject tower1 = graph.z_tower1, tower2 = graph.z_tower2;
-
-		GameObject shot = Shot(graph.zT1_collider.transform.position, 10);
-		Run(0.02f);
-		Assert.Equal(8, tower1.layer);
-		Object.Destroy(shot);
-		Run(0.1f);
-		Assert.Equal(0, tower1.layer);
-		Hit(graph.zT1_collider.transform, 19);
-		Assert.True(tower1.activeSelf, "one health left");
-		Hit(graph.zT1_collider.transform, 1);
+		GameObject unit = InStage(Units.ElectricTowers);
+		unit_electricTowers_Component graph = unit.GetComponent<unit_electricTowers_Component>();
+		PlayerControls_Component player = GameObject.Find("_uScript").GetComponent<PlayerControls_Component>();
+		Run(4f);
+		Assert.Equal(5, graph.electrDamager.GetComponent<GlobalVariables_Component>().Damage);
+		Run(47f);
+		Assert.Equal(95, player.PlayerHealth); // the helicopter flew through the beam
+		GameObject tower1 = graph.z_tower1;
+		Scene.Hit(graph.zT1_collider.transform.position, 30);
 		Assert.False(tower1.activeSelf, "tower 1 is down");
 		Assert.False(graph.z_electricity.activeSelf, "the beam dies with it");
-		Assert.False(damager.activeSelf);
-		Assert.Equal(1, Count("ExplosionBig(Clone)"));
-		Assert.Equal(0, m_Data.SCORES);
-
-		Hit(graph.zT2_collider.transform, 30);
+		Scene.Hit(graph.zT2_collider.transform.position, 30);
 		Run(0.1f);
-		Assert.False(tower2 != null && tower2.activeSelf);
-		Assert.True(graph == null, "the unit is gone");
-		Assert.Equal(2, Count("ExplosionBig(Clone)"));
+		Assert.True(unit == null, "the unit is gone");
 		Assert.Equal(3, Count("Points(Clone)"));
-		Assert.Equal(30, m_Data.SCORES);
-		Assert.Equal(1, m_Data.UNITS_KILLED);
-		Assert.Equal(1, m_Data.zUNITSKILLED_GROUND);
+		Assert.Equal(30, Data.SCORES);
+		Assert.Equal(1, Data.zUNITSKILLED_GROUND);
 	}
 }

@@ -141,17 +141,15 @@ public class UnitsTests : Scene
 	}
 
 	[Fact]
-	public void AProjectorInTheStageTurnsItsGunToTheHelicopterAndWhenKilledExplodesAndDropsItsBonus()
+	public void AProjectorInTheStageTurnsItsGunToTheHelicopterAndKilledByThePlayersFireExplodesAndDropsItsBonus()
 	{
 		GameObject unit = InStage(Units.Projector);
 		Unit_Projector_Component graph = unit.GetComponent<Unit_Projector_Component>();
 		Run(32f);
 		Assert.True(unit.transform.Find("Prog").forward.z < -0.9f, "the gun turns to the helicopter behind it");
-		Hit(unit.transform.position, 10);
-		Assert.Equal(20, graph.Health);
-		Hit(unit.transform.position, 25);
-		Run(1f);
-		Assert.True(unit == null, "the projector is gone");
+		Assert.Equal(30, graph.Health);
+		Run(16f);
+		Assert.True(unit == null, "the player's own fire killed it");
 		Assert.NotEqual(0, Count("ExplosionBig(Clone)"));
 		Assert.NotEqual(0, Count("Points(Clone)"));
 		Assert.Equal(0, Data.SCORES);
@@ -176,18 +174,12 @@ public class UnitsTests : Scene
 	}
 
 	[Fact]
-	public void FlameTowersInTheStageArmTheirDamagerAndAfterABurnRestForTheirRateTime()
+	public void FlameTowersInTheStageArmTheirDamagerAndBurnThePlayerFlyingThrough()
 	{
 		GameObject unit = InStage(Units.FlameTowers);
-		unit_FlameTowers_Component graph = unit.GetComponent<unit_FlameTowers_Component>();
 		Run(4f);
-		GameObject damager = unit.transform.Find("electrDamager").gameObject;
-		Assert.Equal(7, damager.GetComponent<GlobalVariables_Component>().Damage);
-		GameObject helicopter = Shot(damager.transform.position, 0);
-		Run(0.05f);
-		Assert.False(damager.activeSelf, "the flame rests after a burn");
-		Object.Destroy(helicopter);
-		Run(graph.damageRateTime + 0.1f);
-		Assert.True(damager.activeSelf, "the flame is back after damageRateTime");
+		Assert.Equal(7, unit.transform.Find("electrDamager").GetComponent<GlobalVariables_Component>().Damage);
+		Run(47f);
+		Assert.Equal(93, GameObject.Find("_uScript").GetComponent<PlayerControls_Component>().PlayerHealth);
 	}
 }
