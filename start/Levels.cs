@@ -7,11 +7,18 @@ using UnityEngine;
 
 public static class Levels
 {
-	/// <summary>The layer of the player's helicopter and its shots.</summary>
+	/// <summary>The layer of the player's helicopter.</summary>
 	internal const int Player = 9;
+
+	/// <summary>The layer of the player's shots and their blasts.</summary>
+	internal const int PlayerShots = 11;
 
 	/// <summary>The layer of the enemies' shots.</summary>
 	internal const int EnemyShots = 12;
+
+	/// <summary>The layer of what is spent (a shot that hit, a dead unit, a bonus taken), and the
+	/// bonuses' layer, which the helicopter's body picks up.</summary>
+	internal const int Spent = 16, Bonus = 18;
 
 	/// <summary>The build's levels in build-index order; index 0 is the splash scene.</summary>
 	public static readonly string[] Build = { "Splash", "MainMenu", "1_1", "fb_logout" };
@@ -55,6 +62,8 @@ public static class Levels
 		{ "UnitHP", Units.HealthBar },
 		{ "UnitDamagedFX", Units.DamagedFX },
 		{ "Points", Units.Bonus },
+		{ "FAKE Points", () => Bosses.FakePoints("FAKE Points", 1) },
+		{ "FAKE Points 5", () => Bosses.FakePoints("FAKE Points 5", 5) },
 		{ "Bullets/EMI BULLET", Units.EmiBullet },
 		{ "Wave_01", Units.Wave },
 		{ "TRAIN_VAGONS/LOCO", () => Units.Wagon("LOCO") },
@@ -64,6 +73,7 @@ public static class Levels
 		{ "_explosions/d13_carier_death", () => Units.Blank("d13_carier_death") },
 		{ "_explosions/CARIER_explosion", () => Units.Blank("CARIER_explosion") },
 		{ "UNLOCK_CONTENT", Shop.UnlockContent },
+		{ "_Level components/IAPShop", Shop.IapShop },
 		{ "BUTTON_CONTENT", Menu.ButtonContent },
 		{ "UNLOCK_CONTENT/UNLOCK_CONTENT", Shop.UnlockContent },
 		{ "Missions/CHALANGES_DATA", Missions.Data },
@@ -76,19 +86,29 @@ public static class Levels
 		{ "Missions/CX/CX", () => Missions.Card("CX") },
 	};
 
-	/// <summary>Hands the table to the engine stand-in.</summary>
+	/// <summary>Hands the table to the engine stand-in and the catalog to the store's.</summary>
 	public static void Install()
 	{
 		Host.Levels.Clear();
 		foreach (string level in Build) Host.Levels.Add(level);
 		Host.LevelBuilder = name => { if (s_Levels.TryGetValue(name, out Action build)) build(); };
 		Host.PrefabBuilder = path => s_Prefabs.TryGetValue(path, out Func<GameObject> build) ? build() : null;
-		// The project's collision matrix: the player's layer (the helicopter, its shots and their
-		// blasts) does not touch itself; the enemies' shots touch neither the units and the scene
-		// (the default layer) nor each other.
-		Physics.IgnoreLayerCollision(Player, Player);
+		// The project's collision matrix: the player's shots and their blasts touch neither the
+		// helicopter, each other nor the enemies' shots; the enemies' shots touch neither the units
+		// and the scene (the default layer), the player's air plane (cast on by touches) nor each other.
+		Physics.IgnoreLayerCollision(PlayerShots, Player);
+		Physics.IgnoreLayerCollision(PlayerShots, PlayerShots);
+		Physics.IgnoreLayerCollision(PlayerShots, EnemyShots);
 		Physics.IgnoreLayerCollision(EnemyShots, 0);
+		Physics.IgnoreLayerCollision(EnemyShots, 8);
 		Physics.IgnoreLayerCollision(EnemyShots, EnemyShots);
+		// What is spent touches nothing; a bonus touches only the player's layer.
+		for (int layer = 0; layer < 32; layer++)
+		{
+			Physics.IgnoreLayerCollision(Spent, layer);
+			if (layer != Player) Physics.IgnoreLayerCollision(Bonus, layer);
+		}
+		Shop.Catalog();
 	}
 
 	/// <summary>A level's uScript master object, which holds the level's graph components.</summary>

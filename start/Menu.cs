@@ -26,7 +26,8 @@ public static partial class Menu
 	/// <summary>_GlobalDATA, which the graphs find by name: the achievement dispatcher, the
 	/// Google Play buttons, the language tables and the achievement reporter; the Android
 	/// platform hub (the boost shop, coin shop and challenges signal it here) with the prices and
-	/// briefings it fills in.</summary>
+	/// briefings it fills in, and the ad and push objects it pops in; and, by rank, the content a new rank unlocks (the missions show it):
+	/// rank 2 opens the map's stage 3 and the gun G2.</summary>
 	public static GameObject GlobalData()
 	{
 		var go = new GameObject("_GlobalDATA");
@@ -35,8 +36,22 @@ public static partial class Menu
 		go.AddComponent<Achivements_Component>();
 		go.AddComponent<GOOGLE_PLAY_Component>();
 		go.AddComponent<GlobalVaraibles_Collection_Component>();
-		go.AddComponent<android_INTEGRATION_Component>();
+		go.AddComponent<android_INTEGRATION_Component>().StartCoroutine(Device(go));
+		Child(go, "SHOWADDDS");
+		Child(go, "SHOWPUSH");
+		UNLOCK_NEW_CONTENT_Component unlock = go.AddComponent<UNLOCK_NEW_CONTENT_Component>();
+		unlock.STAGES = new[] { "", "", "STAGE_3" };
+		unlock.GUNS = new[] { "", "", "G2" };
 		return go;
+	}
+
+	/// <summary>The device's side: no graph of src/ sends the hub "initLang", so it can only come from
+	/// the platform (a native UnitySendMessage to _GlobalDATA's ReceiveSignal); the start, doing the
+	/// host's part, sends it once the hub has started.</summary>
+	static System.Collections.IEnumerator Device(GameObject global)
+	{
+		yield return null;
+		global.SendMessage("ReceiveSignal", "initLang");
 	}
 
 	/// <summary>_FuseBoxx, the rate-us and analytics bridge (and the statistics side the hub
@@ -60,6 +75,7 @@ public static partial class Menu
 		GlobalData();
 		FuseBoxx();
 		new GameObject("_GameCentre").AddComponent<GCManageer>();
+		Shop.Iap();
 
 		// The map's stages, which the menu's map camera sees: "1", "2" and "3".
 		GameObject stages = new GameObject("Stages");

@@ -28,9 +28,10 @@ public static class Stage
 		data.STAGE_NUMBER = 1;
 		data.Z_MissionStatistic = master;
 		data.DISTANCE_STAGE_COEF = new[] { 1f, 1f };
+		Menu.GlobalData();
 		Player(master);
 
-		// The follower the level scrolls; the player's zones ride ahead of it.
+		// The follower the level scrolls; the player's zones ride with it, the deactivation zone behind.
 		var follower = new GameObject("DEFAULT FOLOWER");
 		follower.transform.position = new Vector3(0f, 0f, 500f);
 		follower.AddComponent<DEFAULT_FOLOWER_Component>().ScrollSpeed = 65f;
@@ -39,6 +40,7 @@ public static class Stage
 		Zone(zones, "ACTION_ZONE", 1500f);
 		Zone(zones, "STOP_ACTION_ZONE", 2500f);
 		Zone(zones, "ACTIVATION_ZONE", 3000f);
+		Zone(zones, "DEACTIVATION_ZONE", -325.6f);
 		// The components the stage's zone switches on: the graph's own list and the stage's
 		// sleeping units that it lacks.
 		ActionZone zone = zones.AddComponent<ActionZone_Component>().ExposedVariables;
@@ -58,23 +60,29 @@ public static class Stage
 	}
 
 	/// <summary>The stage's enemies, asleep ahead of the scroll: two EMI turrets and a building,
-	/// which the activation zone wakes at once and the helicopter reaches where the boss's marker
-	/// stops the scroll (near z 3550), then the boss.</summary>
+	/// which the activation zone wakes at once, the tutorial's targets (the first part's two
+	/// buildings "tut_aim1" beside them, the second part's "tut_aim2" past the mark z 6000 where
+	/// the tutorial shows its shop hint), then the boss, whose marker stops the scroll with the
+	/// helicopter near z 6550.</summary>
 	static void Enemies()
 	{
 		Units.Turret("TurretEMI", new Vector3(-40f, 0f, 3600f));
 		Units.Turret("TurretEMI", new Vector3(40f, 0f, 3650f));
 		Units.Building("House", new Vector3(0f, 0f, 3700f));
-		Units.Boss(new Vector3(0f, 0f, 6500f));
+		Units.Building("tut_aim1", new Vector3(-120f, 0f, 3800f));
+		Units.Building("tut_aim1", new Vector3(120f, 0f, 3800f));
+		Units.Building("tut_aim2", new Vector3(0f, 0f, 6400f));
+		Units.Boss(new Vector3(0f, 0f, 9500f));
 	}
 
 	/// <summary>The player (PlayerControls_Component on the master, which finds its parts by name):
 	/// "_PlayerControls", which the scroller moves, holding "Helic" (the body that is hit, with
-	/// "HelicGeom", where the equipped helicopter is spawned, the missiles' locator and the gun's
-	/// muzzle flash), the point it flies to, the air plane (layer 8) the touches are cast on, seen
-	/// by GameCamera from above and behind, the relative controls' markers and the revive point;
-	/// "_SystemObjects" with the weapon and impact sounds and the shots' effects, and the bullets'
-	/// container.</summary>
+	/// "HelicGeom", where the equipped helicopter is spawned, the missiles' locator, the gun's
+	/// muzzle flash, and "_MG_locator" and "aiming point", which the enemies' guns aim at), the
+	/// point it flies to, the air plane (layer 8) the touches are cast on, seen by GameCamera from
+	/// above and behind, and the relative controls' markers;
+	/// "_SystemObjects" with the weapon and impact sounds and the shots' effects, the bullets'
+	/// container and "Bulletspawn location", which the enemies' guns move to their muzzle.</summary>
 	static void Player(GameObject master)
 	{
 		var player = new GameObject("_PlayerControls");
@@ -85,6 +93,8 @@ public static class Stage
 		Child(helic, "HelicGeom");
 		Child(helic, "_Rocket_locator").transform.localPosition = new Vector3(0f, -3f, 6f);
 		Child(helic, "mgSplash").AddComponent<ParticleSystem>();
+		Child(helic, "_MG_locator");
+		Child(helic, "aiming point");
 		Child(player, "HelicMovePos");
 		GameObject air = Child(player, "air");
 		air.layer = 8;
@@ -93,15 +103,17 @@ public static class Stage
 		camera.transform.localPosition = new Vector3(0f, 100f, -60f);
 		camera.transform.localRotation = Quaternion.Euler(60f, 0f, 0f);
 		camera.AddComponent<Camera>();
-		foreach (string name in new[] { "_RELATIVE_TOUCH", "_RELATIVECONTROLSOFFSET", "_RELATIVEHELICOFFSET", "REVIVE_POS" }) Child(player, name);
+		foreach (string name in new[] { "_RELATIVE_TOUCH", "_RELATIVECONTROLSOFFSET", "_RELATIVEHELICOFFSET" }) Child(player, name);
 		var system = new GameObject("_SystemObjects");
 		system.AddComponent<_SOUND_COLLECTION_Component>();
 		Weapons.Effects(system);
 		new GameObject("BULLETS_CONTAINER");
+		new GameObject("Bulletspawn location");
 		master.AddComponent<PlayerControls_Component>();
 	}
 
-	/// <summary>Camera3dGUI (the camera the HUD's buttons are tapped through), the HUD and its graph
+	/// <summary>Camera3dGUI (the camera the HUD's buttons are tapped through, with the point in front
+	/// of it where the revive offer comes up), the HUD and its graph
 	/// (INGAME_GUI_PREPARE_Component): its screen
 	/// layouts, its two cameras (which the boss's fall zooms with GameCamera), the coin and score
 	/// labels, the distance panel, the buy bar with its background, the shop button, the pause
@@ -113,6 +125,7 @@ public static class Stage
 		hud.AddComponent<Camera>();
 		Clips(hud, "INGAME 4X3", "INGAME 16X10", "INGAME 16x9");
 		foreach (string name in new[] { "3dGUICamera_Front", "3dGUICamera_Back" }) Child(hud, name).AddComponent<Camera>();
+		Child(hud, "REVIVE_POS").transform.localPosition = new Vector3(0f, 0f, 20f);
 		Child(hud, "PLAYERMONEY").AddComponent<UILabel>();
 		Child(hud, "PLAYERSCORES").AddComponent<UILabel>();
 		Child(hud, "distance").AddComponent<UIPanelAlpha>().alpha = 0f;
@@ -182,14 +195,15 @@ public static class Stage
 		FINAL_STATISTIC results = master.AddComponent<FINAL_STATISTIC_Component>().ExposedVariables;
 		results.HIDED = hided.ToArray();
 		results.Z_Chalanges = Missions.Window(false);
+		new GameObject("_FACEBOOK").AddComponent<FbFriends>();
 	}
 
 	/// <summary>BOOSTS/REVIVE, which the player's graph spawns after a death: the revive offer
-	/// (REVIVE_Component) on a fading panel with its button collider, its "PRICE" label and its
-	/// "PROGRESS" bar.</summary>
+	/// (REVIVE_Component) on a fading panel with its button collider (on the buttons' layer, 10),
+	/// its "PRICE" label and its "PROGRESS" bar.</summary>
 	public static GameObject Revive()
 	{
-		var root = new GameObject("REVIVE");
+		var root = new GameObject("REVIVE") { layer = 10 };
 		root.AddComponent<UIPanelAlpha>().alpha = 0f;
 		root.AddComponent<BoxCollider>().enabled = false;
 		Child(root, "PRICE").AddComponent<UILabel>();

@@ -59,11 +59,16 @@ public static class Units
 	}
 
 	/// <summary>Points: the bonus a killed unit drops, tagged "bonus" (as the boss's end looks its
-	/// bonuses up), with its fly-out (BonusesUp_Component) and its flight to the player
-	/// (COME_TO_ME_Component, off until the magnet or the boss's end switches it on).</summary>
+	/// bonuses up), with its pickup (Bonuses_Component: a box and a body that the helicopter's body
+	/// touches), its fly-out (BonusesUp_Component, which moves it from the spent layer 16, where it
+	/// touches nothing, to the bonus layer 18) and its flight to the player (COME_TO_ME_Component,
+	/// off until the magnet or the boss's end switches it on).</summary>
 	public static GameObject Bonus()
 	{
-		var bonus = new GameObject("Points") { tag = "bonus" };
+		var bonus = new GameObject("Points") { tag = "bonus", layer = Levels.Spent };
+		bonus.AddComponent<BoxCollider>().size = new Vector3(6f, 6f, 6f);
+		bonus.AddComponent<Rigidbody>().useGravity = false;
+		bonus.AddComponent<Bonuses_Component>();
 		bonus.AddComponent<BonusesUp_Component>();
 		bonus.AddComponent<COME_TO_ME_Component>().enabled = false;
 		return bonus;
@@ -158,24 +163,27 @@ public static class Units
 	}
 
 	/// <summary>Bullets/EMI BULLET, the EMI turret's shot: the field (a trigger) that slows the player
-	/// (EMI_BULLET) and its charge, a body that hurts the helicopter it meets by its Damage.</summary>
+	/// (EMI_BULLET) and its charge, a body of the field's size that hurts the helicopter it meets by
+	/// its Damage.</summary>
 	public static GameObject EmiBullet()
 	{
 		var root = new GameObject("EMI BULLET");
-		BoxCollider field = Child(root, "field", "Untagged").AddComponent<BoxCollider>();
+		GameObject zone = Child(root, "field", "Untagged");
+		zone.layer = Levels.EnemyShots;
+		BoxCollider field = zone.AddComponent<BoxCollider>();
 		field.isTrigger = true;
 		field.size = new Vector3(30f, 10f, 30f);
-		Charge(Child(root, "charge", "Untagged"), 10);
+		Charge(Child(root, "charge", "Untagged"), 10, field.size);
 		root.AddComponent<EMI_BULLET_Component>();
 		return root;
 	}
 
 	/// <summary>A shot's box and body on the enemies' shots' layer, carrying the damage the
 	/// helicopter's hit handling reads.</summary>
-	static void Charge(GameObject shot, int damage)
+	static void Charge(GameObject shot, int damage, Vector3 size)
 	{
 		shot.layer = Levels.EnemyShots;
-		shot.AddComponent<BoxCollider>().size = new Vector3(2f, 2f, 2f);
+		shot.AddComponent<BoxCollider>().size = size;
 		shot.AddComponent<Rigidbody>().useGravity = false;
 		shot.AddComponent<GlobalVariables_Component>().Damage = damage;
 	}
