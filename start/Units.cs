@@ -442,16 +442,16 @@ public static class Units
 		return unit;
 	}
 
-	/// <summary>Electric towers (unit_electricTowers) of 30 health: two towers 100 apart, each with
-	/// its hit box, and the beam between them (the electricity and its damager, of 5 damage: a body
-	/// on the enemies' shots' layer, as the helicopter's body is kinematic and takes its hits from
-	/// bodies that meet it).</summary>
+	/// <summary>Electric towers (unit_electricTowers) of 30 health: two towers 300 apart (wide of the
+	/// helicopter's path, so that its missiles spare them), each with its hit box, and the beam
+	/// between them (the electricity and its damager, of 5 damage: a body on the enemies' shots'
+	/// layer, as the helicopter's body is kinematic and takes its hits from bodies that meet it).</summary>
 	public static GameObject ElectricTowers(string name, Vector3 at)
 	{
 		GameObject unit = Placed(name, at);
 		GameObject damager = Child(unit, "electrDamager", "Untagged");
 		damager.layer = Levels.EnemyShots;
-		damager.AddComponent<BoxCollider>().size = new Vector3(100f, 10f, 10f);
+		damager.AddComponent<BoxCollider>().size = new Vector3(300f, 10f, 10f);
 		damager.AddComponent<Rigidbody>().useGravity = false;
 		damager.AddComponent<GlobalVariables_Component>();
 		unit_electricTowers_Component graph = unit.AddComponent<unit_electricTowers_Component>();
@@ -463,7 +463,7 @@ public static class Units
 		for (int i = 0; i < 2; i++)
 		{
 			towers[i] = Child(unit, "tower" + (i + 1), "Untagged");
-			towers[i].transform.localPosition = new Vector3(i * 100f - 50f, 0f, 0f);
+			towers[i].transform.localPosition = new Vector3(i * 300f - 150f, 0f, 0f);
 			Child(towers[i], "hitbox", "enemy").AddComponent<BoxCollider>().size = new Vector3(10f, 10f, 10f);
 		}
 		graph.z_tower1 = towers[0];

@@ -92,6 +92,16 @@ public abstract class Scene : IDisposable
 		return unit("unit", new Vector3(x, 0f, 3200f));
 	}
 
+	/// <summary>Runs frames until the player's helicopter is first hurt (or the given seconds pass)
+	/// and gives its health then.</summary>
+	protected static int RunUntilHurt(float seconds)
+	{
+		PlayerControls_Component player = uScript_MasterComponent.LatestMaster.GetComponent<PlayerControls_Component>();
+		int health = player.PlayerHealth;
+		for (float end = Time.time + seconds; Time.time < end && player.PlayerHealth == health; ) Host.Frame(1f / 60f);
+		return player.PlayerHealth;
+	}
+
 	/// <summary>Holds the finger on the screen where the helicopter's side at the given x shows, for
 	/// the given seconds, so that it flies there; its gun fires on its own.</summary>
 	protected static void Steer(float x, float seconds)

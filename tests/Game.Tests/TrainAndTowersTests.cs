@@ -177,11 +177,10 @@ public class TrainAndTowersTests : Scene
 	{
 		GameObject unit = InStage(Units.ElectricTowers);
 		unit_electricTowers_Component graph = unit.GetComponent<unit_electricTowers_Component>();
-		PlayerControls_Component player = GameObject.Find("_uScript").GetComponent<PlayerControls_Component>();
 		Run(4f);
 		Assert.Equal(5, graph.electrDamager.GetComponent<GlobalVariables_Component>().Damage);
-		Run(47f);
-		Assert.Equal(95, player.PlayerHealth); // the helicopter flew through the beam
+		Assert.Equal(95, RunUntilHurt(47f)); // the helicopter flew through the beam
+		Assert.InRange(GameObject.Find("Helic").transform.position.z, 3185f, 3215f);
 		GameObject tower1 = graph.z_tower1;
 		Scene.Hit(graph.zT1_collider.transform.position, 30);
 		Assert.False(tower1.activeSelf, "tower 1 is down");

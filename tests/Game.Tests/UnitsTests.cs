@@ -206,7 +206,8 @@ public class UnitsTests : Scene
 		GameObject unit = InStage(Units.FlameTowers);
 		Run(4f);
 		Assert.Equal(7, unit.transform.Find("electrDamager").GetComponent<GlobalVariables_Component>().Damage);
-		Run(47f);
-		Assert.Equal(93, GameObject.Find("_uScript").GetComponent<PlayerControls_Component>().PlayerHealth);
+		// The flame re-arms every damageRateTime (0.3 s), about as long as the crossing: the first burn.
+		Assert.Equal(93, RunUntilHurt(47f));
+		Assert.InRange(GameObject.Find("Helic").transform.position.z, 3185f, 3215f);
 	}
 }
