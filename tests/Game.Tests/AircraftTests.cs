@@ -24,6 +24,23 @@ public class AircraftTests : Scene
 		return h03;
 	}
 
+	// In the stage the fighter starts at once (nothing puts it to sleep), takes the player's frame
+	// and flies in from behind along the helicopter's line, into its own gun and missiles: it dies
+	// within its first second, exploding, dropping its bonus and scoring its health times 10, once.
+	[Fact]
+	public void AFighterInTheStageFliesInThroughThePlayersFireAndDiesAtOnceScoringOnce()
+	{
+		GameObject unit = InStage(Units.H03);
+		Run(0.1f);
+		Assert.Same(GameObject.Find("_PlayerControls").transform, unit.transform.parent);
+		Assert.True(unit.transform.localPosition.z < -90f, "it starts behind the helicopter");
+		Run(1.5f);
+		Assert.True(unit == null, "the player's fire killed it");
+		Assert.Equal(1, Count("ExplosionBig(Clone)"));
+		Assert.NotEqual(0, Count("Points(Clone)"));
+		Assert.Equal(200, Data.SCORES);
+	}
+
 	[Fact]
 	public void AFighterFliesInFiresItsBurstsAndLeaves()
 	{
