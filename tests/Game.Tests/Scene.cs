@@ -83,6 +83,36 @@ public abstract class Scene : IDisposable
 		Run(0.1f);
 	}
 
+	/// <summary>The stage "1_1" with one unit, built by the start's Units, placed ahead as the level
+	/// places it: the activation zone wakes it after some 3 s, the action zone meets it after some
+	/// 27 s.</summary>
+	protected static GameObject InStage(Func<string, Vector3, GameObject> unit, float x = 0f)
+	{
+		Host.LoadFirstLevel("1_1");
+		return unit("unit", new Vector3(x, 0f, 3200f));
+	}
+
+	/// <summary>Runs frames until the player's helicopter is first hurt (or the given seconds pass)
+	/// and gives its health then.</summary>
+	protected static int RunUntilHurt(float seconds)
+	{
+		PlayerControls_Component player = uScript_MasterComponent.LatestMaster.GetComponent<PlayerControls_Component>();
+		int health = player.PlayerHealth;
+		for (float end = Time.time + seconds; Time.time < end && player.PlayerHealth == health; ) Host.Frame(1f / 60f);
+		return player.PlayerHealth;
+	}
+
+	/// <summary>Holds the finger on the screen where the helicopter's side at the given x shows, for
+	/// the given seconds, so that it flies there; its gun fires on its own.</summary>
+	protected static void Steer(float x, float seconds)
+	{
+		Camera camera = GameObject.Find("GameCamera").GetComponent<Camera>();
+		Transform player = GameObject.Find("_PlayerControls").transform;
+		Host.SetKey(KeyCode.Mouse0, true);
+		for (float end = Time.time + seconds; Time.time < end; Host.Frame(1f / 60f))
+			Host.SetMousePosition(camera.WorldToScreenPoint(player.TransformPoint(new Vector3(x, 0f, 0f))));
+	}
+
 	public void Dispose()
 	{
 		if (Directory.Exists(DataPath)) Directory.Delete(DataPath, true);
