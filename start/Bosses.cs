@@ -175,4 +175,86 @@ public static class Bosses
 		graph.PART4_CHECKED_LIST = targets[3];
 		return graph;
 	}
+
+	/// <summary>The final boss (BIG_BOSS_CAR_PART, "BOSS_FINAL") of 100 health, which joins the
+	/// player's frame and shows from above: its hit box (20 wide), its mesh, actor and health bar's
+	/// locator, and five gun groups of one wagon turret each (UNIT_VAGON_TURRET, 20 apart along x,
+	/// firing Bullet01 a burst at each "S" it is sent), half a second apart.</summary>
+	public static BIG_BOSS_CAR_PART_Component FinalBoss(Vector3 at)
+	{
+		var boss = new GameObject("BOSS_FINAL");
+		boss.transform.position = at;
+		GameObject body = Part(boss, "collider");
+		body.AddComponent<BoxCollider>().size = new Vector3(20f, 10f, 20f);
+		BIG_BOSS_CAR_PART_Component graph = boss.AddComponent<BIG_BOSS_CAR_PART_Component>();
+		graph.Z_COLLIDER = body;
+		graph.Z_MESH = Part(boss, "mesh");
+		graph.Z_Actor = Part(boss, "actor");
+		graph.SHOW_DAMAGE_ON = graph.Z_MESH;
+		graph.hp_locator = Part(boss, "hp_locator");
+		graph.START_SHOW_Y_POS = at.y + 30f;
+		var guns = new GameObject[5][];
+		for (int i = 0; i < 5; i++)
+		{
+			GameObject gun = Part(boss, "gun" + (i + 1));
+			gun.transform.localPosition = new Vector3(i * 20f - 40f, 0f, 0f);
+			GameObject barrel = Part(gun, "gun");
+			Part(barrel, "locator").tag = "shootlocator";
+			UNIT_VAGON_TURRET_Component turret = gun.AddComponent<UNIT_VAGON_TURRET_Component>();
+			turret.z_GUN = barrel;
+			turret.Bullet_Type = "Bullet01";
+			turret.CYCLE = false;
+			guns[i] = new[] { gun };
+		}
+		graph.GUNS_1 = guns[0];
+		graph.GUNS_2 = guns[1];
+		graph.GUNS_3 = guns[2];
+		graph.GUNS_4 = guns[3];
+		graph.GUNS_5 = guns[4];
+		graph.GUNS_1_2_INTERVAL = graph.GUNS_2_3_INTERVAL = graph.GUNS_3_4_INTERVAL = 0.5f;
+		graph.GUNS_4_5_INTERVAL = graph.GUNS_5_1_INTERVAL = 0.5f;
+		return graph;
+	}
+
+	/// <summary>The boss car (Unit_BIGBOSS_CAR, "BIGBOSS_CAR"): its path ("waypoint") from where it
+	/// stands to the given length ahead, its path mover (hoMove, off until the car starts it), the
+	/// camera follower it sets (PLANE_FOLOWER), its death effect (hidden) and three parts side by side
+	/// (at x 0, -40 and 40),
+	/// each holding one forward-moving unit (tagged "unit"; as the stage's units, its Unit_ForwardMove
+	/// puts itself to sleep on its start until its part's turn wakes it); it starts at 10 and speeds
+	/// up to 100 over a second.</summary>
+	public static Unit_BIGBOSS_CAR_Component BossCar(Vector3 at, float length)
+	{
+		var car = new GameObject("BIGBOSS_CAR");
+		car.transform.position = at;
+		GameObject path = Part(car, "PATH");
+		path.tag = "waypoint";
+		Transform from = Part(path, "wp0").transform;
+		Transform to = Part(path, "wp1").transform;
+		to.localPosition = new Vector3(0f, 0f, length);
+		path.AddComponent<PathManager>().waypoints = new[] { from, to };
+		hoMove move = car.AddComponent<hoMove>();
+		move.pathContainer = path.GetComponent<PathManager>();
+		move.onStart = true;
+		move.enabled = false;
+		car.AddComponent<PLANE_FOLOWER_Component>();
+		var parts = new GameObject[3];
+		for (int i = 0; i < 3; i++)
+		{
+			parts[i] = Part(car, "PART" + (i + 1));
+			parts[i].transform.localPosition = new Vector3(i == 0 ? 0f : i * 80f - 120f, 0f, 0f);
+			GameObject unit = Units.ForwardMove("unit", parts[i].transform.position);
+			unit.tag = "unit";
+			unit.transform.parent = parts[i].transform;
+		}
+		Unit_BIGBOSS_CAR_Component graph = car.AddComponent<Unit_BIGBOSS_CAR_Component>();
+		graph.PARTS = parts;
+		graph.PARTS_CAMERA_OFFSETS = new[] { 10f, 20f, 30f };
+		graph.START_SPEED = 10f;
+		graph.SPEED = 100f;
+		graph.SPEED_UP_TIME = 1f;
+		graph.death_fx = Part(car, "death_fx");
+		graph.death_fx.SetActive(false);
+		return graph;
+	}
 }

@@ -1,111 +1,88 @@
-using System.Collections.Generic;
 using UnityEngine;
 using Xunit;
 
 public class BossCarTests : Scene
 {
-	readonly List<string> m_Statistic = new List<string>();
-	readonly _PlayerDATA_Component m_Data;
-	readonly DEFAULT_FOLOWER_Component m_Follower;
-
+	/// <summary>The first stage, loaded through the start's table; each test then places the boss
+	/// car as level data ahead of the helicopter, its first part in line with the gun that fires
+	/// on its own.</summary>
 	public BossCarTests()
 	{
-		Host.LoadFirstLevel("fb_logout");
-		m_Data = PlayerData(m_Statistic);
-		m_Follower = new GameObject("DEFAULT FOLOWER").AddComponent<DEFAULT_FOLOWER_Component>();
-		new GameObject("HelicGeom").transform.position = new Vector3(0f, 0f, 900f);
+		SKEventListener.init_param = 0;
+		Host.LoadFirstLevel("1_1");
 	}
 
-	/// <summary>The boss car: its path of two waypoints (a "waypoint" child), hoMove switched off,
-	/// the camera follower, a death effect and three parts, each holding one "unit" child.</summary>
-	static Unit_BIGBOSS_CAR_Component Car(float endZ, out GameObject[] units)
+	static Unit_BIGBOSS_CAR_Component Car(float length)
 	{
-		var car = new GameObject("BIGBOSS_CAR");
-		var path = new GameObject("PATH") { tag = "waypoint" };
-		path.transform.parent = car.transform;
-		var from = new GameObject("wp0");
-		from.transform.parent = path.transform;
-		var to = new GameObject("wp1");
-		to.transform.parent = path.transform;
-		to.transform.position = new Vector3(0f, 0f, endZ);
-		path.AddComponent<PathManager>().waypoints = new[] { from.transform, to.transform };
-		hoMove move = car.AddComponent<hoMove>();
-		move.pathContainer = path.GetComponent<PathManager>();
-		move.onStart = true;
-		move.enabled = false;
-		car.AddComponent<PLANE_FOLOWER_Component>();
-		var fx = new GameObject("death_fx");
-		fx.SetActive(false);
-		var parts = new GameObject[3];
-		units = new GameObject[3];
-		for (int i = 0; i < 3; i++)
-		{
-			parts[i] = new GameObject("PART" + i);
-			parts[i].transform.parent = car.transform;
-			units[i] = new GameObject("unit" + i) { tag = "unit" };
-			units[i].transform.parent = parts[i].transform;
-			units[i].AddComponent<Unit_ForwardMove_Component>().enabled = false;
-		}
-		Unit_BIGBOSS_CAR_Component graph = car.AddComponent<Unit_BIGBOSS_CAR_Component>();
-		graph.PARTS = parts;
-		graph.PARTS_CAMERA_OFFSETS = new[] { 10f, 20f, 30f };
-		graph.START_SPEED = 10f;
-		graph.SPEED = 100f;
-		graph.SPEED_UP_TIME = 1f;
-		graph.death_fx = fx;
-		return graph;
+		return Bosses.BossCar(GameObject.Find("Helic").transform.position + new Vector3(0f, 0f, 50f), length);
+	}
+
+	static Unit_ForwardMove_Component Unit(Unit_BIGBOSS_CAR_Component car, int part)
+	{
+		return car.PARTS[part].transform.GetChild(0).GetComponent<Unit_ForwardMove_Component>();
+	}
+
+	/// <summary>Steers the helicopter in line with the given part (by touch; the gun fires on its
+	/// own) until the car's part index passes it (at most the given seconds).</summary>
+	static void Fight(Unit_BIGBOSS_CAR_Component car, int part, float seconds)
+	{
+		float x = car.PARTS[part].transform.position.x;
+		for (float end = Time.time + seconds; Time.time < end && car.PART_INDEX <= part && !car.BOSS_DESTROYED; ) Steer(x, 0.5f);
 	}
 
 	[Fact]
-	public void CarFollowsItsPathHandsOutItsPartsAndCompletesTheStageWhenDestroyed()
+	public void CarFollowsItsPathHandsOutItsPartsToThePlayersFireAndCompletesTheStageWhenDestroyed()
 	{
-		Unit_BIGBOSS_CAR_Component car = Car(5000f, out GameObject[] units);
+		Unit_BIGBOSS_CAR_Component car = Car(100f);
 		PLANE_FOLOWER_Component camera = car.GetComponent<PLANE_FOLOWER_Component>();
+		Transform path = car.transform.Find("PATH");
 		Run(2f);
-		Assert.False(m_Follower.enabled);
+		Assert.False(GameObject.Find("DEFAULT FOLOWER").GetComponent<DEFAULT_FOLOWER_Component>().enabled);
 		Assert.True(car.GetComponent<hoMove>().enabled);
 		Assert.True(car.transform.position.z > 100f);
-		Assert.Equal("_uScript", GameObject.Find("PATH").transform.parent.name);
-		Run(5f);
-		Assert.True(units[0].GetComponent<Unit_ForwardMove_Component>().enabled);
-		Assert.False(units[1].GetComponent<Unit_ForwardMove_Component>().enabled);
+		Assert.Same(uScript_MasterComponent.LatestMaster.transform, path.parent);
+		Run(4.5f);
+		Unit_ForwardMove_Component first = Unit(car, 0), second = Unit(car, 1);
+		Assert.True(first.enabled);
+		Assert.False(second.enabled);
 		Assert.Equal(10f, camera.CHECKED_OFFSET);
 		Assert.Equal(0, car.PART_INDEX);
 
-		Object.Destroy(units[0]);
-		Run(7f);
+		Fight(car, 0, 30f);
+		Assert.True(first == null, "the player's fire killed the first part's unit");
 		Assert.Equal(1, car.PART_INDEX);
-		Assert.True(units[1].GetComponent<Unit_ForwardMove_Component>().enabled);
-		Assert.Equal(20f, camera.OFFSET_Z, 3);
 		Assert.False(car.BOSS_DESTROYED);
-
-		Object.Destroy(units[1]);
-		Run(7f);
-		Object.Destroy(units[2]);
-		Run(1f);
+		Run(4f);
+		Assert.Equal(20f, camera.OFFSET_Z, 3);
+		Steer(car.PARTS[1].transform.position.x, 2.5f);
+		Assert.True(second.enabled);
+		Fight(car, 1, 30f);
+		Assert.Equal(2, car.PART_INDEX);
+		Fight(car, 2, 30f);
 		Assert.True(car.BOSS_DESTROYED);
 		Assert.True(car.death_fx.activeSelf);
-		Assert.False(m_Data.STAGE_COMPLETE);
+		Assert.False(Data.STAGE_COMPLETE);
 		Run(4f);
-		Assert.True(m_Data.STAGE_COMPLETE);
-		Assert.Equal(new[] { "FS" }, m_Statistic);
+		Assert.True(Data.STAGE_COMPLETE);
+		Assert.NotNull(GameObject.Find("WIN"));
 		Assert.False(car.enabled);
 	}
 
 	[Fact]
 	public void CarThatRunsPastTheEndSwitchesItsPartsOffAndEndsTheStageUncompleted()
 	{
-		Unit_BIGBOSS_CAR_Component car = Car(16000f, out GameObject[] units);
+		Unit_BIGBOSS_CAR_Component car = Car(16000f);
 		car.SPEED = 2000f;
-		Run(7f);
-		Assert.True(units[0].GetComponent<Unit_ForwardMove_Component>().enabled);
-		Run(2f);
+		Run(6.5f);
+		Assert.True(Unit(car, 0).enabled);
+		Run(6f);
 		Assert.True(car.transform.position.z >= 15000f);
-		Assert.False(units[0].GetComponent<Unit_ForwardMove_Component>().enabled);
+		Assert.False(Unit(car, 0).enabled);
 		Assert.False(car.GetComponent<PLANE_FOLOWER_Component>().enabled);
-		Assert.Equal(900f, m_Data.DISTANCE_CURENT);
-		Assert.Equal(new[] { "FS" }, m_Statistic);
-		Assert.False(m_Data.STAGE_COMPLETE);
+		Assert.InRange(Data.DISTANCE_CURENT, 0.01f, GameObject.Find("HelicGeom").transform.position.z);
+		Assert.False(Data.STAGE_COMPLETE);
 		Assert.False(car.BOSS_DESTROYED);
+		Assert.NotNull(GameObject.Find("LOSE"));
+		Assert.Null(GameObject.Find("WIN"));
 	}
 }
