@@ -31,7 +31,7 @@ public static class Levels
 		{ "fb_logout", () => Master() },
 	};
 
-	static readonly Dictionary<string, Func<GameObject>> s_Prefabs = new Dictionary<string, Func<GameObject>>
+	static readonly Dictionary<string, Func<GameObject>> s_Prefabs = new Dictionary<string, Func<GameObject>>(StringComparer.OrdinalIgnoreCase)
 	{
 		{ "GUI/loading_PANEL", LoadingPanel },
 		{ "LoadingLevel", LoadingPanel },
@@ -66,6 +66,8 @@ public static class Levels
 		{ "FAKE Points 5", () => Bosses.FakePoints("FAKE Points 5", 5) },
 		{ "Bullets/EMI BULLET", Units.EmiBullet },
 		{ "Bullets/Bullet01_X1RED", () => Units.UnitBullet("Bullet01_X1RED", 10) },
+		{ "Bullets/Bullet01", () => Units.UnitBullet("Bullet01", 5) },
+		{ "Bullets/Bullet02", () => Units.UnitBullet("Bullet02", 5) },
 		{ "Wave_01", Units.Wave },
 		{ "SPAWN_WAVES/Wave_01", Units.Wave },
 		{ "TRAIN_VAGONS/LOCO", () => Units.Wagon("LOCO") },

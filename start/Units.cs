@@ -164,7 +164,8 @@ public static class Units
 		return wave;
 	}
 
-	/// <summary>A unit's bullet ("Bullets/Bullet01_X1RED", UNIT_UH1's BULLET_TYPE): the game's shot
+	/// <summary>A unit's bullet ("Bullets/Bullet01_X1RED", UNIT_UH1's BULLET_TYPE; "Bullets/Bullet01" and
+	/// "Bullets/Bullet02", the other units' bullet types, which Unit_ForwardMove loads as "BULLETS/..."): the game's shot
 	/// graph (_simpleBulet), which pushes it once along its muzzle's facing at its Speed (250 a
 	/// second, as the player's gun bullets) and removes it after its DestroyDelay (3 s) or on a hit,
 	/// on a charge that carries its damage.</summary>

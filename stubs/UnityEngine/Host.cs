@@ -21,7 +21,7 @@ namespace UnityEngine
 		static readonly List<KeyValuePair<Object, float>> s_DestroyQueue = new List<KeyValuePair<Object, float>>();
 		static readonly List<Coroutine> s_Coroutines = new List<Coroutine>();
 		static readonly List<InvokeCall> s_Invokes = new List<InvokeCall>();
-		static readonly Dictionary<string, GameObject> s_PrefabCache = new Dictionary<string, GameObject>();
+		static readonly Dictionary<string, GameObject> s_PrefabCache = new Dictionary<string, GameObject>(StringComparer.OrdinalIgnoreCase);
 		static float s_FixedAccumulator;
 		static bool s_BuildingPrefab;
 

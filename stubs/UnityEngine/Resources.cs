@@ -1,5 +1,5 @@
-// Stand-in for UnityEngine.Resources: prefabs by path, built by the host's prefab table (a blank
-// object named as the asset where the table has none).
+// Stand-in for UnityEngine.Resources: prefabs by path (not case-sensitive, as in the engine),
+// built by the host's prefab table (a blank object named as the asset where the table has none).
 using System;
 
 namespace UnityEngine

@@ -175,6 +175,7 @@ public class CarAndGunsTests : Scene
 		Steer(-10f, 2.5f);
 		Assert.False(unit.transform.Find("gun1").gameObject.activeSelf, "the left gun is down");
 		Assert.Equal(3, Data.UNITS_KILLED);
+		Assert.InRange(uScript_MasterComponent.LatestMaster.GetComponent<PlayerControls_Component>().PlayerHealth, 1, 99); // the guns' shots hurt the player, who lives on
 		Assert.Equal(30, Data.SCORES);
 		Assert.Equal("30", GameObject.Find("PLAYERMONEY").GetComponent<UILabel>().text);
 	}

@@ -126,8 +126,10 @@ public class EnemyUnits2Tests : Scene
 		GameObject turret = Units.VagonTurret("hp", new Vector3(40f, 0f, 3200f), true);
 		UNIT_VAGON_TURRET_HP_Component graph = turret.GetComponent<UNIT_VAGON_TURRET_HP_Component>();
 		GameObject wreck = graph.DESTROYED;
-		Run(4f);
-		Assert.True(Count("Bullet01(Clone)") >= 2 * graph.BilletsPerShoot, "both fire their bursts");
+		var fired = new System.Collections.Generic.HashSet<Transform>(); // each shot, while it flies
+		for (float end = Time.time + 4f; Time.time < end; Host.Frame(1f / 60f))
+			fired.UnionWith(System.Array.FindAll(Object.FindObjectsOfType<Transform>(), t => t.name == "Bullet01(Clone)"));
+		Assert.True(fired.Count >= 2 * graph.BilletsPerShoot, "both fire their bursts");
 		Hit(turret.transform.position, 5);
 		Assert.Equal(15, graph.Health);
 		Hit(turret.transform.position, 25);

@@ -51,8 +51,6 @@ public class ForwardMoveTests : Scene
 	[Fact]
 	public void AWokenUnitDrivesForwardTurnsItsGunToTheAimAndOnItsSignalFiresItsBurst()
 	{
-		System.Func<string, GameObject> prefabs = Host.PrefabBuilder;
-		Host.PrefabBuilder = path => path == "BULLETS/Bullet01" ? new GameObject("Bullet01", typeof(GlobalVariables_Component)) : prefabs(path);
 		Unit_ForwardMove_Component graph = Unit("Jeep", u => { u.Speed = 10f; u.Damage = 7; u.Bullet_Type = "Bullet01"; u.BulletsDelay = 0.1f; });
 		Transform unit = graph.transform;
 		Assert.Equal(1, m_Data.UNITS_TOTAL);
@@ -64,11 +62,12 @@ public class ForwardMoveTests : Scene
 		Assert.Equal(Quaternion.LookRotation(aim).eulerAngles.y, gun.eulerAngles.y, 0);
 
 		graph.gameObject.SendMessage("ReceiveSignal", "A");
-		Run(0.5f);
 		Transform bullets = GameObject.Find("BULLETS_CONTAINER").transform;
+		for (int i = 0; i < 60 && bullets.childCount == 0; i++) Host.Frame(1f / 60f);
+		Assert.Equal(9.5f, bullets.GetChild(0).position.y, 3); // where it leaves the gun, before it flies
+		Run(0.5f);
 		Assert.Equal(3, bullets.childCount);
 		Assert.Equal("Bullet01(Clone)", bullets.GetChild(0).name);
-		Assert.Equal(9.5f, bullets.GetChild(0).position.y, 3);
 		Assert.Equal(7, bullets.GetChild(0).GetComponent<GlobalVariables_Component>().Damage);
 	}
 
