@@ -175,4 +175,98 @@ public static class Bosses
 		graph.PART4_CHECKED_LIST = targets[3];
 		return graph;
 	}
+
+	/// <summary>A boss's small part (BOSS_SMALLPART) of the given health, with its hit box
+	/// ("collider", its Z_COLLIDER), which the player's shots meet.</summary>
+	public static BOSS_SMALLPART_Component SmallPart(string name, Vector3 at, int health)
+	{
+		var part = new GameObject(name);
+		part.transform.position = at;
+		GameObject body = Part(part, "collider");
+		body.AddComponent<BoxCollider>().size = new Vector3(10f, 10f, 10f);
+		BOSS_SMALLPART_Component graph = part.AddComponent<BOSS_SMALLPART_Component>();
+		graph.ExposedVariables.HEALTH = health;
+		graph.ExposedVariables.Z_COLLIDER = body;
+		return graph;
+	}
+
+	/// <summary>A boss part (Unit_BossPart) of the given health, with its hit box tagged "enemy".</summary>
+	public static Unit_BossPart_Component BossPart(string name, Vector3 at, int health)
+	{
+		var part = new GameObject(name);
+		part.transform.position = at;
+		GameObject body = Part(part, "body");
+		body.tag = "enemy";
+		body.AddComponent<BoxCollider>().size = new Vector3(10f, 10f, 10f);
+		Unit_BossPart_Component graph = part.AddComponent<Unit_BossPart_Component>();
+		graph.ExposedVariables.Health = health;
+		return graph;
+	}
+
+	/// <summary>Stage 14's tank (BOSS_STAGE14_TANK) of 30 health, eating 5000 of the fuel money in
+	/// 10 s: its unit with its clips ("ST14_BOSS_IN", "ST14_BOSS_OUT") and hit box, its fuel and
+	/// health bars; and its controller ("BOSS_CONTROLLER", BOSS_STAGE14 holding the fuel money,
+	/// 10000, with the signal receiver its graph listens on).</summary>
+	public static BOSS_STAGE14_TANK_Component Tank14(Vector3 at)
+	{
+		var control = new GameObject("BOSS_CONTROLLER");
+		control.AddComponent<BOSS_STAGE14_Component>().MONEY = 10000;
+		control.AddComponent<uScript_ReceiveSignal>();
+		var tank = new GameObject("TANK");
+		tank.transform.position = at;
+		BOSS_STAGE14_TANK_Component graph = tank.AddComponent<BOSS_STAGE14_TANK_Component>();
+		BOSS_STAGE14_TANK t = graph.ExposedVariables;
+		t.BOSS_CONTROLLER = control;
+		t.MAIN_UNIT = Part(tank, "unit", "ST14_BOSS_IN", "ST14_BOSS_OUT");
+		t.UnitCollider = Part(t.MAIN_UNIT, "collider");
+		t.UnitCollider.AddComponent<BoxCollider>().size = new Vector3(10f, 10f, 10f);
+		t.FUEL_CONT = Part(tank, "fuel");
+		t.FUEL_ART = Part(t.FUEL_CONT, "art");
+		t.HP_CONT = Part(tank, "hp");
+		t.HP_ART = Part(t.HP_CONT, "art");
+		t.Health = 30;
+		return graph;
+	}
+
+	/// <summary>A turret boss of stage 6 (BOSS_STAGE6) or 9 (BOSS_STAGE9, with its flight clip
+	/// "FACTORY BOSS FLIGHT" on its container "anim"): five gun groups, half a second apart, of a
+	/// wagon turret (UNIT_VAGON_TURRET) each, 100 ahead, firing a burst only on the boss's "S" (CYCLE off); the fifth group also holds the boss's wave
+	/// spawner (SPAWN_WAVES, in its SPAWN_CONTAINER "spawn", 200 ahead), which the group's "S" makes
+	/// bring its wave; and its two aims, small parts (BOSS_SMALLPART) of 100 health 40 to each side;
+	/// it rides ahead with the scroll (under "DEFAULT FOLOWER").</summary>
+	public static GameObject TurretBoss(string name, Vector3 at)
+	{
+		var boss = new GameObject(name);
+		boss.transform.position = at;
+		var guns = new GameObject[5][];
+		for (int i = 0; i < 5; i++)
+		{
+			guns[i] = new[] { Units.VagonTurret("gun" + (i + 1), at + new Vector3(i * 20f - 40f, 0f, 100f)) };
+			guns[i][0].GetComponent<UNIT_VAGON_TURRET_Component>().CYCLE = false;
+		}
+		GameObject spawn = Part(boss, "spawn");
+		GameObject spawner = Units.WaveSpawner(at + new Vector3(0f, 0f, 200f));
+		guns[4] = new[] { guns[4][0], spawner };
+		GameObject[] aims = { SmallPart("aim1", at + new Vector3(-40f, 0f, 0f), 100).gameObject, SmallPart("aim2", at + new Vector3(40f, 0f, 0f), 100).gameObject };
+		foreach (GameObject[] group in guns) group[0].transform.parent = boss.transform;
+		spawner.transform.parent = spawn.transform;
+		foreach (GameObject aim in aims) aim.transform.parent = boss.transform;
+		boss.transform.parent = GameObject.Find("DEFAULT FOLOWER").transform;
+		if (name == "BOSS_STAGE9")
+		{
+			BOSS_STAGE9 g = boss.AddComponent<BOSS_STAGE9_Component>().ExposedVariables;
+			g.GUNS_1 = guns[0]; g.GUNS_2 = guns[1]; g.GUNS_3 = guns[2]; g.GUNS_4 = guns[3]; g.GUNS_5 = guns[4];
+			g.GUNS_1_2_INTERVAL = g.GUNS_2_3_INTERVAL = g.GUNS_3_4_INTERVAL = g.GUNS_4_5_INTERVAL = g.GUNS_5_1_INTERVAL = 0.5f;
+			g.AIMS_TO_BE_DESTROYED = aims;
+			g.SPAWN_CONTAINER = spawn;
+			g.ANIM_CONT = Part(boss, "anim", "FACTORY BOSS FLIGHT");
+			return boss;
+		}
+		BOSS_STAGE6 b = boss.AddComponent<BOSS_STAGE6_Component>().ExposedVariables;
+		b.GUNS_1 = guns[0]; b.GUNS_2 = guns[1]; b.GUNS_3 = guns[2]; b.GUNS_4 = guns[3]; b.GUNS_5 = guns[4];
+		b.GUNS_1_2_INTERVAL = b.GUNS_2_3_INTERVAL = b.GUNS_3_4_INTERVAL = b.GUNS_4_5_INTERVAL = b.GUNS_5_1_INTERVAL = 0.5f;
+		b.AIMS_TO_BE_DESTROYED = aims;
+		b.SPAWN_CONTAINER = spawn;
+		return boss;
+	}
 }
