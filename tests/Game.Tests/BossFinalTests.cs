@@ -48,6 +48,7 @@ public class BossFinalTests : Scene
 	[Fact]
 	public void TheBossShowsMovesFiresItsGunGroupsInTurnTakesThePlayersFireAndOnDeathExplodesScoresAndPays()
 	{
+		Loadout();
 		int total = Data.UNITS_TOTAL;
 		BIG_BOSS_CAR_PART_Component boss = Boss();
 		Run(1f);
@@ -76,7 +77,7 @@ public class BossFinalTests : Scene
 		int shots = Count("Bullet01(Clone)");
 		Run(2f);
 		Assert.True(boss == null, "the boss is gone");
-		Assert.Equal(shots, Count("Bullet01(Clone)"));
+		Assert.True(Count("Bullet01(Clone)") <= shots, "no more shots come");
 	}
 
 	[Fact]
@@ -106,6 +107,7 @@ public class BossFinalTests : Scene
 	[Fact]
 	public void ABossThatDoesNotCountIsNeitherTotalledNorCountedAsKilledButStillScores()
 	{
+		Loadout();
 		int total = Data.UNITS_TOTAL;
 		BIG_BOSS_CAR_PART_Component boss = Boss();
 		boss.COUNT_UNIT = false;

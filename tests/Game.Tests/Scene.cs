@@ -102,6 +102,17 @@ public abstract class Scene : IDisposable
 		return player.PlayerHealth;
 	}
 
+	/// <summary>The stage again with a saved game that flies the bought H03 (health 200) with the
+	/// gun's saved damage, as the menu leaves them, so the player outlasts a boss's guns.</summary>
+	protected static void Loadout()
+	{
+		PlayerPrefs.SetInt("H03_B", 1);
+		PlayerPrefs.SetString("equipedHELIC", "H03");
+		PlayerPrefs.SetInt("G_DAMAGE", 10);
+		Host.LoadFirstLevel("1_1");
+		Run(0.1f);
+	}
+
 	/// <summary>Holds the finger on the screen where the helicopter's side at the given x shows, for
 	/// the given seconds, so that it flies there; its gun fires on its own.</summary>
 	protected static void Steer(float x, float seconds)

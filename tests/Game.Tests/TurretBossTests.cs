@@ -78,6 +78,7 @@ public class TurretBossTests : Scene
 	[Fact]
 	public void Stage9FiresInTurnAndWhenItsAimsAreDestroyedFliesOffBeforeTheStageCompletes()
 	{
+		Loadout();
 		BOSS_STAGE9 boss = Boss("BOSS_STAGE9").GetComponent<BOSS_STAGE9_Component>().ExposedVariables;
 		Animation flight = boss.ANIM_CONT.GetComponent<Animation>();
 		Run(11f);
