@@ -102,7 +102,9 @@ public static class Stage
 		Child(player, "HelicMovePos");
 		GameObject air = Child(player, "air");
 		air.layer = 8;
-		air.AddComponent<BoxCollider>().size = new Vector3(1000f, 0.1f, 1000f);
+		BoxCollider plane = air.AddComponent<BoxCollider>();
+		plane.size = new Vector3(1000f, 0.1f, 4000f);
+		plane.center = new Vector3(0f, 0f, 1500f);
 		GameObject camera = Child(Child(Child(player, "CameraContainer"), "CameraShakeContainer"), "GameCamera");
 		camera.transform.localPosition = new Vector3(0f, 100f, -60f);
 		camera.transform.localRotation = Quaternion.Euler(60f, 0f, 0f);

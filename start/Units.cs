@@ -290,7 +290,7 @@ public static class Units
 		GameObject unit = Placed(name, at);
 		Child(unit, "mesh", "mesh");
 		GameObject gun = Child(unit, "gun", "Untagged");
-		gun.transform.localPosition = new Vector3(0f, 1f, 0f);
+		gun.transform.localPosition = new Vector3(0f, -1f, 0f);
 		GameObject body = Child(unit, "collider", "enemy");
 		body.AddComponent<BoxCollider>().size = new Vector3(10f, 10f, 10f);
 		GameObject aim = Child(body, "aim", "aim_ground");
@@ -317,7 +317,8 @@ public static class Units
 		Child(body, "aim", "aim_ground");
 		Unit_turretHIDE_Component graph = unit.AddComponent<Unit_turretHIDE_Component>();
 		graph.Health = 20;
-		graph.Bullet_Type = "Bullet01";
+		graph.Bullet_Type = "Bullet01_X1RED";
+		graph.Damage = 10;
 		return unit;
 	}
 
@@ -355,7 +356,7 @@ public static class Units
 		move.enabled = false;
 		Unit_CAR_Component graph = unit.AddComponent<Unit_CAR_Component>();
 		graph.Health = 20;
-		graph.Bullet_Type = "Bullet01";
+		graph.Bullet_Type = "Bullet01_X1RED";
 		graph.BulletsDelay = 0.1f;
 		graph.ShootDelay = 2f;
 		graph.uGround = true;

@@ -109,6 +109,27 @@ public class AircraftTests : Scene
 		return h04;
 	}
 
+	// In the stage the geared fighter takes the player's frame and flies in from SHOW_OFFSET behind
+	// to the place it was given in that frame (here 150 ahead, in the gun's line), where the
+	// player's fire kills it: its explosion, its bonus, its health times 10 and one ground kill.
+	[Fact]
+	public void AGearedFighterInTheStageFliesInFromBehindToItsPlaceAndDiesToThePlayersFireScoringOnce()
+	{
+		Host.LoadFirstLevel("1_1");
+		GameObject unit = Units.H04("unit", new Vector3(0f, 0f, 150f));
+		Run(1f / 30f);
+		Assert.Same(GameObject.Find("_PlayerControls").transform, unit.transform.parent);
+		Assert.True(unit.transform.localPosition.z < -75f, "it starts behind the helicopter");
+		Run(2.5f);
+		Assert.True(unit != null && Mathf.Abs(unit.transform.localPosition.z - 150f) < 1f, "it reaches its place");
+		Run(8f);
+		Assert.True(unit == null, "the player's fire killed it");
+		Assert.Equal(1, Count("ExplosionBig(Clone)"));
+		Assert.NotEqual(0, Count("Points(Clone)"));
+		Assert.Equal(300, Data.SCORES);
+		Assert.Equal(1, Data.zUNITSKILLED_GROUND);
+	}
+
 	[Fact]
 	public void AGearedFighterFliesInWithItsGearsUpFiresItsBurstsAndLeaves()
 	{

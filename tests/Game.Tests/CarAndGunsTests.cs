@@ -142,12 +142,14 @@ public class CarAndGunsTests : Scene
 	}
 
 	[Fact]
-	public void ACarInTheStageDrivesItsPathWhenActedAndAtZeroExplodesDropsItsBonusAndScoresOnce()
+	public void ACarInTheStageDrivesItsPathAndFiresWhenActedHurtingTheHelicopterAndAtZeroExplodesDropsItsBonusAndScoresOnce()
 	{
 		GameObject car = InStage(Units.Car);
 		Unit_CAR_Component graph = car.GetComponent<Unit_CAR_Component>();
 		Run(30f);
 		Assert.True(car.transform.position.z > 3205f, "it drives its path");
+		Assert.True(Count("Bullet01_X1RED(Clone)") > 0, "it fires its bursts");
+		Assert.True(RunUntilHurt(12f) < 100, "its shots hurt the helicopter within their reach");
 		Hit(car.transform.Find("collider").position, 12);
 		Assert.Equal(8, graph.Health);
 		Hit(car.transform.Find("collider").position, 8);

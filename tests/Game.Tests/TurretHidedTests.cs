@@ -16,6 +16,7 @@ public class TurretHidedTests : Scene
 		Run(27f);
 		Assert.True(unit.transform.Find("collider/aim").gameObject.activeSelf, "it shows");
 		Assert.True(graph.Z_GUN.transform.forward.z < -0.9f, "its gun turns to the helicopter");
+		Assert.True(Count("Bullet01(Clone)") > 0, "it fires where its ray meets the air plane");
 		Run(19f);
 		Assert.True(unit == null, "the player's fire killed it");
 		Assert.Equal(1, Count("ExplosionBig(Clone)"));
