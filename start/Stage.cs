@@ -83,7 +83,8 @@ public static class Stage
 	/// "_PlayerControls", which the scroller moves, holding "Helic" (the body that is hit, with
 	/// "HelicGeom", where the equipped helicopter is spawned, the missiles' locator, the gun's
 	/// muzzle flash, and "_MG_locator" and "aiming point", which the enemies' guns aim at), the
-	/// point it flies to, the air plane (layer 8) the touches are cast on, seen by GameCamera from
+	/// point it flies to, the air plane (layer 8) the touches are cast on (reaching ahead to the
+	/// activation zone, where the units' aim rays to GameCamera meet it), seen by GameCamera from
 	/// above and behind, and the relative controls' markers;
 	/// "_SystemObjects" with the weapon and impact sounds and the shots' effects, the bullets'
 	/// container and "Bulletspawn location", which the enemies' guns move to their muzzle.</summary>

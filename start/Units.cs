@@ -282,9 +282,9 @@ public static class Units
 		return unit;
 	}
 
-	/// <summary>A hiding turret (Unit_TURRETHIDED) of 20 health: its body, its gun, and its hit box
-	/// (its UnitCollider) with the aiming plane (tagged "aim_ground", on the aim layer 8) that is on
-	/// while it shows; it fires Bullet01.</summary>
+	/// <summary>A hiding turret (Unit_TURRETHIDED) of 20 health: its body, its gun (under the air
+	/// plane), and its hit box (its UnitCollider) with the aiming plane (tagged "aim_ground", on the
+	/// aim layer 8) that is on while it shows; it fires Bullet01.</summary>
 	public static GameObject TurretHided(string name, Vector3 at)
 	{
 		GameObject unit = Placed(name, at);
@@ -307,7 +307,8 @@ public static class Units
 	}
 
 	/// <summary>A rising turret (Unit_turretHIDE) of 20 health: its body and its hit box with the
-	/// aiming plane (tagged "aim_ground") that is on while it is up; it fires Bullet01.</summary>
+	/// aiming plane (tagged "aim_ground") that is on while it is up; it fires Bullet01_X1RED of 10
+	/// damage.</summary>
 	public static GameObject TurretHide(string name, Vector3 at)
 	{
 		GameObject unit = Placed(name, at);
@@ -337,7 +338,7 @@ public static class Units
 	}
 
 	/// <summary>A car (Unit_CAR) of 20 health that drives a 100-long path (hoMove on its waypoints):
-	/// its body, hit box, shoot locator and smoke; it fires bursts of Bullet01.</summary>
+	/// its body, hit box, shoot locator and smoke; it fires bursts of Bullet01_X1RED.</summary>
 	public static GameObject Car(string name, Vector3 at)
 	{
 		GameObject unit = Placed(name, at);
