@@ -283,15 +283,15 @@ public static class Units
 		return unit;
 	}
 
-	/// <summary>A hiding turret (Unit_TURRETHIDED) of 20 health: its body, its gun, and its hit box
-	/// (its UnitCollider) with the aiming plane (tagged "aim_ground", on the aim layer 8) that is on
-	/// while it shows; it fires Bullet01.</summary>
+	/// <summary>A hiding turret (Unit_TURRETHIDED) of 20 health: its body, its gun (under the air
+	/// plane), and its hit box (its UnitCollider) with the aiming plane (tagged "aim_ground", on the
+	/// aim layer 8) that is on while it shows; it fires Bullet01.</summary>
 	public static GameObject TurretHided(string name, Vector3 at)
 	{
 		GameObject unit = Placed(name, at);
 		Child(unit, "mesh", "mesh");
 		GameObject gun = Child(unit, "gun", "Untagged");
-		gun.transform.localPosition = new Vector3(0f, 1f, 0f);
+		gun.transform.localPosition = new Vector3(0f, -1f, 0f);
 		GameObject body = Child(unit, "collider", "enemy");
 		body.AddComponent<BoxCollider>().size = new Vector3(10f, 10f, 10f);
 		GameObject aim = Child(body, "aim", "aim_ground");
@@ -308,7 +308,8 @@ public static class Units
 	}
 
 	/// <summary>A rising turret (Unit_turretHIDE) of 20 health: its body and its hit box with the
-	/// aiming plane (tagged "aim_ground") that is on while it is up; it fires Bullet01.</summary>
+	/// aiming plane (tagged "aim_ground") that is on while it is up; it fires Bullet01_X1RED of 10
+	/// damage.</summary>
 	public static GameObject TurretHide(string name, Vector3 at)
 	{
 		GameObject unit = Placed(name, at);
@@ -318,7 +319,8 @@ public static class Units
 		Child(body, "aim", "aim_ground");
 		Unit_turretHIDE_Component graph = unit.AddComponent<Unit_turretHIDE_Component>();
 		graph.Health = 20;
-		graph.Bullet_Type = "Bullet01";
+		graph.Bullet_Type = "Bullet01_X1RED";
+		graph.Damage = 10;
 		return unit;
 	}
 
@@ -337,7 +339,7 @@ public static class Units
 	}
 
 	/// <summary>A car (Unit_CAR) of 20 health that drives a 100-long path (hoMove on its waypoints):
-	/// its body, hit box, shoot locator and smoke; it fires bursts of Bullet01.</summary>
+	/// its body, hit box, shoot locator and smoke; it fires bursts of Bullet01_X1RED.</summary>
 	public static GameObject Car(string name, Vector3 at)
 	{
 		GameObject unit = Placed(name, at);
@@ -356,7 +358,7 @@ public static class Units
 		move.enabled = false;
 		Unit_CAR_Component graph = unit.AddComponent<Unit_CAR_Component>();
 		graph.Health = 20;
-		graph.Bullet_Type = "Bullet01";
+		graph.Bullet_Type = "Bullet01_X1RED";
 		graph.BulletsDelay = 0.1f;
 		graph.ShootDelay = 2f;
 		graph.uGround = true;
