@@ -49,6 +49,8 @@ public class BossFinalTests : Scene
 	public void TheBossShowsMovesFiresItsGunGroupsInTurnTakesThePlayersFireAndOnDeathExplodesScoresAndPays()
 	{
 		Loadout();
+		Host.LoadFirstLevel("1_1");
+		Run(0.1f);
 		int total = Data.UNITS_TOTAL;
 		BIG_BOSS_CAR_PART_Component boss = Boss();
 		Run(1f);
@@ -108,6 +110,8 @@ public class BossFinalTests : Scene
 	public void ABossThatDoesNotCountIsNeitherTotalledNorCountedAsKilledButStillScores()
 	{
 		Loadout();
+		Host.LoadFirstLevel("1_1");
+		Run(0.1f);
 		int total = Data.UNITS_TOTAL;
 		BIG_BOSS_CAR_PART_Component boss = Boss();
 		boss.COUNT_UNIT = false;

@@ -163,6 +163,7 @@ public class CarAndGunsTests : Scene
 	[Fact]
 	public void AThreeGunUnitInTheStageFiresWhenActedAndEachGunDiesAndScoresOnItsOwn()
 	{
+		Loadout();
 		GameObject unit = InStage(Units.ThreeGuns);
 		Unit_3Guns_Component graph = unit.GetComponent<Unit_3Guns_Component>();
 		Run(43f);

@@ -102,15 +102,13 @@ public abstract class Scene : IDisposable
 		return player.PlayerHealth;
 	}
 
-	/// <summary>The stage again with a saved game that flies the bought H03 (health 200) with the
-	/// gun's saved damage, as the menu leaves them, so the player outlasts a boss's guns.</summary>
+	/// <summary>A saved game that flies the bought H03 (health 200) with the gun's saved damage, as
+	/// the menu leaves them, so the player outlasts a strong enemy's guns (from the next level load).</summary>
 	protected static void Loadout()
 	{
 		PlayerPrefs.SetInt("H03_B", 1);
 		PlayerPrefs.SetString("equipedHELIC", "H03");
 		PlayerPrefs.SetInt("G_DAMAGE", 10);
-		Host.LoadFirstLevel("1_1");
-		Run(0.1f);
 	}
 
 	/// <summary>Holds the finger on the screen where the helicopter's side at the given x shows, for

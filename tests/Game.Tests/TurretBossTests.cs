@@ -79,6 +79,8 @@ public class TurretBossTests : Scene
 	public void Stage9FiresInTurnAndWhenItsAimsAreDestroyedFliesOffBeforeTheStageCompletes()
 	{
 		Loadout();
+		Host.LoadFirstLevel("1_1");
+		Run(0.1f);
 		BOSS_STAGE9 boss = Boss("BOSS_STAGE9").GetComponent<BOSS_STAGE9_Component>().ExposedVariables;
 		Animation flight = boss.ANIM_CONT.GetComponent<Animation>();
 		Run(11f);
