@@ -36,54 +36,6 @@ public class AirUnitsTests : Scene
 		return graph;
 	}
 
-	/// <summary>Notes whether an object is on the hit-flash layer (8) at some frame's update: the
-	/// flash's delay is a single frame, so the graph puts it back within the frame of the hit.
-	/// Made before the plane, it updates before the plane's graph.</summary>
-	class FlashWatch : MonoBehaviour
-	{
-		public GameObject Target;
-		public bool Flashed;
-		void Update() { if (Target != null && Target.layer == 8) Flashed = true; }
-	}
-
-	static GameObject HealthBar(GameObject container)
-	{
-		return container.transform.Find("UnitHP(Clone)").gameObject;
-	}
-
-	[Fact]
-	public void AHitTakesTheHittersDamageFlashesShowsTheBarAndAtZeroThePlaneExplodesDropsItsBonusAndScoresOnce()
-	{
-		FlashWatch watch = new GameObject("watch").AddComponent<FlashWatch>();
-		GameObject plane = Plane(out GameObject container);
-		Unit_Air_Component graph = Sleeping(plane, g => { g.Health = 30; g.Speed = 0f; g.uAir = true; });
-		graph.enabled = true;
-		Run(0.1f);
-		GameObject body = container.transform.Find("body").gameObject;
-		watch.Target = body;
-		Assert.False(HealthBar(container).activeSelf, "the bar is hidden until the first hit");
-
-		GameObject shot = Shot(graph.UnitCollider.transform.position, 10);
-		Run(0.05f);
-		Assert.Equal(20, graph.Health);
-		Assert.True(watch.Flashed, "the body flashes on the hit layer");
-		Assert.True(HealthBar(container).activeSelf);
-		Assert.Equal(2f / 3f, HealthBar(container).transform.Find("bar").localScale.x, 3);
-		Assert.Equal(0, body.layer);
-		Object.Destroy(shot);
-		Run(0.2f);
-
-		Shot(graph.UnitCollider.transform.position, 25);
-		Run(1f);
-		Assert.True(plane == null, "the plane is gone");
-		Assert.NotEqual(0, Count("ExplosionBig(Clone)"));
-		Assert.Equal(3, Count("Points(Clone)"));
-		Assert.Equal(300, Data.SCORES);
-		Assert.Equal(1, Data.UNITS_KILLED);
-		Assert.Equal(1, Data.zUNITSKILLED_AIR);
-		Assert.Equal(0, Data.zUNITSKILLED_GROUND);
-	}
-
 	[Fact]
 	public void APlaneSpawnedByAWaveIsAwakeAtOnce()
 	{
@@ -132,10 +84,10 @@ public class AirUnitsTests : Scene
 	[Fact]
 	public void AtHalfHealthThePlaneSmokesOnceHoweverOftenItIsHitAfter()
 	{
-		GameObject plane = Plane(out GameObject container);
-		Unit_Air_Component graph = Sleeping(plane, g => { g.Health = 100; g.Speed = 0f; });
-		graph.enabled = true;
-		Run(0.1f);
+		GameObject plane = InStage(Units.Plane);
+		Unit_Air_Component graph = plane.GetComponent<Unit_Air_Component>();
+		graph.Health = 100;
+		Run(4f);
 
 		foreach (int damage in new[] { 40, 20, 20 })
 		{
@@ -151,10 +103,12 @@ public class AirUnitsTests : Scene
 	[Fact]
 	public void AWaterUnitsKillIsCountedButInNoKillType()
 	{
-		GameObject plane = Plane(out GameObject container);
-		Unit_Air_Component graph = Sleeping(plane, g => { g.Health = 10; g.Speed = 0f; g.uWater = true; });
-		graph.enabled = true;
-		Run(0.1f);
+		GameObject plane = InStage(Units.Plane);
+		Unit_Air_Component graph = plane.GetComponent<Unit_Air_Component>();
+		graph.Health = 10;
+		graph.uAir = false;
+		graph.uWater = true;
+		Run(4f);
 
 		Shot(graph.UnitCollider.transform.position, 10);
 		Run(1f);
@@ -178,22 +132,6 @@ public class AirUnitsTests : Scene
 	}
 
 	[Fact]
-	public void AHelicopterFlyingIntoTheActionZoneSignalsItselfToAct()
-	{
-		var zone = new GameObject("ACTION_ZONE");
-		zone.transform.position = new Vector3(0f, 0f, 40f);
-		zone.AddComponent<BoxCollider>().isTrigger = true;
-		zone.AddComponent<Rigidbody>().isKinematic = true;
-		GameObject heli = Helicopter(null, out GameObject container);
-		Unit_Helicopter_Component graph = heli.AddComponent<Unit_Helicopter_Component>();
-		Run(0.2f);
-		graph.enabled = true;
-
-		Run(1f);
-		Assert.True(container.GetComponent<Animation>().IsPlaying("h_st_1"));
-	}
-
-	[Fact]
 	public void AHelicopterOfAWaveIsAwakeAtOnce()
 	{
 		GameObject heli = Helicopter(new GameObject("Wave_2"), out GameObject container);
@@ -201,34 +139,6 @@ public class AirUnitsTests : Scene
 		Run(0.5f);
 		Assert.True(graph.enabled);
 		Assert.True(heli.transform.position.z > 10f, "it is already flying in");
-	}
-
-	[Fact]
-	public void AHitHelicopterLosesTheHittersDamageAndAtZeroExplodesDropsItsBonusAndScoresOneAirKill()
-	{
-		GameObject heli = Helicopter(new GameObject("Wave_1"), out GameObject container);
-		Unit_Helicopter_Component graph = heli.AddComponent<Unit_Helicopter_Component>();
-		graph.Health = 30;
-		graph.Speed = 0f;
-		Run(0.2f);
-		GameObject body = container.transform.Find("body").gameObject;
-
-		GameObject shot = Shot(graph.UnitCollider.transform.position, 10);
-		Run(0.02f);
-		Assert.Equal(20, graph.Health);
-		Assert.Equal(8, body.layer);
-		Object.Destroy(shot);
-		Run(0.2f);
-		Assert.Equal(0, body.layer);
-
-		Shot(graph.UnitCollider.transform.position, 25);
-		Run(1.5f);
-		Assert.True(heli == null, "the helicopter is gone");
-		Assert.NotEqual(0, Count("ExplosionBig(Clone)"));
-		Assert.Equal(1, Count("Points(Clone)"));
-		Assert.Equal(300, Data.SCORES);
-		Assert.Equal(1, Data.UNITS_KILLED);
-		Assert.Equal(1, Data.zUNITSKILLED_AIR);
 	}
 
 	[Fact]

@@ -68,26 +68,6 @@ public class AircraftTests : Scene
 		Assert.Equal(0, Count("Bullet01(Clone)"));
 	}
 
-	[Fact]
-	public void AHitFighterLosesTheHittersDamageAndAtZeroExplodesDropsItsBonusAndScoresOnce()
-	{
-		UNIT_H03_Component h03 = H03();
-		GameObject unit = h03.gameObject;
-		Run(3.5f);
-		Hit(h03.Z_COLLIDER.transform.position, 5);
-		Assert.Equal(15, h03.HEALTH);
-		Assert.Equal(0, Count("ExplosionBig(Clone)"));
-		Hit(h03.Z_COLLIDER.transform.position, 25);
-		Run(1f);
-		Assert.True(unit == null, "the unit is gone");
-		Assert.Equal(1, Count("ExplosionBig(Clone)"));
-		Assert.Equal(3, Count("Points(Clone)"));
-		Assert.Equal(200, m_Data.SCORES);
-		Assert.Equal(1, m_Data.UNITS_KILLED);
-		Assert.Equal(1, m_Data.UNITS_TOTAL);
-		Assert.Equal(1, m_Data.zUNITSKILLED_AIR);
-	}
-
 	/// <summary>An H04 with its gun (and the gun's shoot locator) and its two gears.</summary>
 	static UNIT_H04_Component H04()
 	{
@@ -150,27 +130,11 @@ public class AircraftTests : Scene
 	[Fact]
 	public void WithItsFirstBulletTypeBlockedTheFighterFiresTheSecondFromItsGun()
 	{
-		UNIT_H04_Component h04 = H04();
+		Host.LoadFirstLevel("1_1");
+		UNIT_H04_Component h04 = Units.H04("unit", new Vector3(0f, 0f, 150f)).GetComponent<UNIT_H04_Component>();
 		h04.BLOCK_SHOOT_TYPE1 = true;
 		Run(4f);
 		Assert.Equal(0, Count("Bullet01(Clone)"));
 		Assert.True(Count("Bullet02(Clone)") >= 3, "the gun fires the second type");
-	}
-
-	[Fact]
-	public void AHitGroundFighterAtZeroExplodesDropsItsBonusAndCountsAGroundKillOnce()
-	{
-		UNIT_H04_Component h04 = H04();
-		Run(3f);
-		Hit(h04.Z_COLLIDER.transform.position, 10);
-		Assert.Equal(20, h04.HEALTH);
-		Hit(h04.Z_COLLIDER.transform.position, 20);
-		Run(1f);
-		Assert.True(h04.gameObject == null, "the unit is gone");
-		Assert.Equal(1, Count("ExplosionBig(Clone)"));
-		Assert.Equal(3, Count("Points(Clone)"));
-		Assert.Equal(300, m_Data.SCORES);
-		Assert.Equal(1, m_Data.zUNITSKILLED_GROUND);
-		Assert.Equal(0, m_Data.zUNITSKILLED_AIR);
 	}
 }

@@ -115,32 +115,6 @@ public class CarAndGunsTests : Scene
 		Assert.Equal(0, m_Data.UNITS_KILLED);
 	}
 
-	/// <summary>A three-gun unit: guns "gun1".."gun3" in a row, each with its hit box, muzzle and
-	/// "BIGcANON" barrel; it plays only S6 (all three guns turn to the helicopter and fire).</summary>
-	static Unit_3Guns_Component Guns(out GameObject[] guns)
-	{
-		var unit = new GameObject("3guns");
-		guns = new GameObject[3];
-		for (int i = 0; i < 3; i++)
-		{
-			guns[i] = Child(unit, "gun" + (i + 1));
-			guns[i].transform.localPosition = new Vector3(10f * (i - 1), 0f, 0f);
-			Child(guns[i], "hit", "enemy").AddComponent<BoxCollider>();
-			Child(guns[i], "muzzle", "shootlocator");
-			Child(guns[i], "BIGcANON");
-		}
-		Unit_3Guns_Component graph = unit.AddComponent<Unit_3Guns_Component>();
-		graph.G1_Health = 10;
-		graph.G2_Health = 10;
-		graph.G3_Health = 10;
-		graph.BULLET_TYPE = "Bullet01";
-		graph.FIRST_SHOOT_INTERVAL = 0.5f;
-		graph.SHOOT_INTERVAL = 0.5f;
-		graph.SHOOT_ORDER = new[] { "S6" };
-		graph.uGround = true;
-		return graph;
-	}
-
 	[Fact]
 	public void ACarInTheStageDrivesItsPathAndFiresWhenActedHurtingTheHelicopterAndAtZeroExplodesDropsItsBonusAndScoresOnce()
 	{

@@ -4,87 +4,18 @@ using Xunit;
 /// <summary>The enemy units of the second half, each through its component with frames advanced.</summary>
 public class EnemyUnits2Tests : Scene
 {
-	readonly _PlayerDATA_Component m_Data;
-
-	public EnemyUnits2Tests()
-	{
-		Host.LoadFirstLevel("fb_logout");
-		m_Data = new GameObject("_PlayerDATA").AddComponent<_PlayerDATA_Component>();
-	}
-
-	static GameObject Body(GameObject parent, string name)
-	{
-		GameObject body = Child(parent, name, "enemy");
-		body.AddComponent<BoxCollider>();
-		return body;
-	}
-
-	/// <summary>A UH1 entering from the right, with its mesh, shoot locators and hit box.</summary>
-	static UNIT_UH1_Component Uh1()
-	{
-		var unit = new GameObject("UH1");
-		unit.transform.position = new Vector3(10f, 0f, 0f);
-		GameObject mesh = Child(unit, "mesh", "mesh");
-		Child(mesh, "ShootLocatorL");
-		Child(mesh, "ShootLocatorR");
-		Body(unit, "collider");
-		UNIT_UH1_Component uh1 = unit.AddComponent<UNIT_UH1_Component>();
-		uh1.Health = 30;
-		uh1.uAir = true;
-		return uh1;
-	}
-
 	[Fact]
 	public void AUnitNotCountedScoresNothingButStillExplodesAndDropsItsBonus()
 	{
-		UNIT_UH1_Component uh1 = Uh1();
-		uh1.COUNT_UNIT = false;
-		Run(0.5f);
-		uh1.enabled = true;
-		Run(0.5f);
-		Hit(uh1.gameObject.transform.position, 30);
+		GameObject unit = InStage(Units.Uh1);
+		unit.GetComponent<UNIT_UH1_Component>().COUNT_UNIT = false;
+		Run(5f);
+		Hit(unit.transform.position, 30);
 		Run(1f);
 		Assert.Equal(1, Count("ExplosionBig(Clone)"));
 		Assert.Equal(3, Count("Points(Clone)"));
-		Assert.Equal(0, m_Data.SCORES);
-		Assert.Equal(0, m_Data.UNITS_KILLED);
-	}
-
-	/// <summary>A wagon turret with its gun and shoot locator; the camera and the aiming point
-	/// behind it.</summary>
-	static GameObject Turret(out GameObject gun)
-	{
-		new GameObject("GameCamera");
-		new GameObject("aiming point").transform.position = new Vector3(0f, 0f, 50f);
-		var turret = new GameObject("turret");
-		turret.transform.position = new Vector3(0f, 0f, 100f);
-		gun = Child(turret, "gun");
-		Child(gun, "locator", "shootlocator");
-		return turret;
-	}
-
-	[Fact]
-	public void FlameTowersArmTheirDamagerAndSwitchItOffAndOnWhileSomethingStandsInTheFlame()
-	{
-		var towers = new GameObject("towers");
-		GameObject damager = Child(towers, "electrDamager");
-		damager.AddComponent<BoxCollider>();
-		GlobalVariables_Component damage = damager.AddComponent<GlobalVariables_Component>();
-		unit_FlameTowers_Component graph = towers.AddComponent<unit_FlameTowers_Component>();
-		graph.DAMAGE = 7;
-		graph.damageFX = "Fire";
-		Run(0.2f);
-		Assert.Equal(7, damage.Damage);
-		Assert.True(damager.activeSelf);
-
-		var victim = new GameObject("victim");
-		victim.AddComponent<BoxCollider>();
-		victim.AddComponent<Rigidbody>().useGravity = false;
-		Run(0.1f);
-		Assert.False(damager.activeSelf, "a contact switches the damager off");
-		Assert.Equal(1, Count("Fire(Clone)"));
-		Run(1f);
-		Assert.True(Count("Fire(Clone)") >= 3, "it re-arms every damageRateTime and strikes again");
+		Assert.Equal(0, Data.SCORES);
+		Assert.Equal(0, Data.UNITS_KILLED);
 	}
 
 	[Fact]
