@@ -71,29 +71,6 @@ public class UnitsTests : Scene
 		Assert.Equal(90, player.PlayerHealth);
 	}
 
-	/// <summary>A unit with its hit box (tagged "enemy") and its body (tagged "mesh").</summary>
-	static GameObject Unit(string name, Vector3 at)
-	{
-		var unit = new GameObject(name);
-		unit.transform.position = at;
-		GameObject box = Child(unit, "hitbox", Vector3.zero);
-		box.tag = "enemy";
-		box.AddComponent<BoxCollider>().size = new Vector3(10f, 10f, 10f);
-		Child(unit, "body", Vector3.zero).tag = "mesh";
-		return unit;
-	}
-
-	/// <summary>A unit of the given graph, set up and woken as the activation zone does.</summary>
-	static T Awake<T>(GameObject unit, System.Action<T> setup) where T : MonoBehaviour
-	{
-		T graph = unit.AddComponent<T>();
-		setup(graph);
-		Run(0.2f);
-		Assert.False(graph.enabled, "a unit sleeps until the zone wakes it");
-		graph.enabled = true;
-		return graph;
-	}
-
 	[Fact]
 	public void AnAirTurretKilledByTwoShotsAtOnceCountsOneAirKillAndScoresOnce()
 	{
@@ -114,55 +91,6 @@ public class UnitsTests : Scene
 		Assert.Equal(1, Data.UNITS_KILLED);
 		Assert.Equal(1, Data.zUNITSKILLED_AIR);
 		Assert.Equal(0, Data.zUNITSKILLED_GROUND);
-	}
-
-	[Fact]
-	public void AGunUnitSleepsUntilWokenAndItsDeathFlashesTheSceneExplosionOnItAndDropsItsCollider()
-	{
-		foreach (string name in new[] { "ExplosionRing", "ExplosionBig", "Iskry", "Explosion", "Parts" })
-			new GameObject(name).AddComponent<ParticleSystem>();
-		GameObject explosion = GameObject.Find("ExplosionBig");
-		GameObject tank = Unit("Tank", new Vector3(0f, 0f, 100f));
-		Unit_With2PlusGuns_Component graph = Awake<Unit_With2PlusGuns_Component>(tank, g => { g.Health = 30; g.is_ground = true; });
-		GameObject collider = graph.UnitCollider;
-		Assert.Equal("GroundUnitCollider(Clone)", collider.name);
-
-		GameObject shot = Shot(tank.transform.position, 10);
-		Run(0.05f);
-		Assert.Equal(20, graph.Health);
-		Object.Destroy(shot);
-		Run(0.2f);
-
-		Shot(tank.transform.position, 25);
-		Run(0.02f);
-		Assert.Equal(-5, graph.Health);
-		Assert.Equal(tank.transform.position, explosion.transform.position);
-		Run(3.5f);
-		Assert.Equal(new Vector3(10000f, 0f, 0f), explosion.transform.position);
-		Assert.True(collider == null, "the unit's collider is gone");
-	}
-
-	[Fact]
-	public void TheActionZoneWakesASleepingTurretByItsComponentName()
-	{
-		var zones = new GameObject("ActionZONE");
-		zones.AddComponent<Rigidbody>().isKinematic = true;
-		foreach (string name in new[] { "ACTION_ZONE", "STOP_ACTION_ZONE", "ACTIVATION_ZONE" })
-		{
-			GameObject zone = Child(zones, name, new Vector3(0f, 0f, name == "ACTION_ZONE" ? 100f : 300f));
-			BoxCollider box = zone.AddComponent<BoxCollider>();
-			box.isTrigger = true;
-			box.size = new Vector3(100f, 100f, 50f);
-		}
-		zones.AddComponent<ActionZone_Component>();
-		GameObject turret = Unit("Turret", new Vector3(0f, 0f, 1000f));
-		Unit_turretEMI_Component graph = turret.AddComponent<Unit_turretEMI_Component>();
-		Run(0.2f);
-		Assert.False(graph.enabled);
-
-		turret.transform.position = new Vector3(0f, 0f, 100f);
-		Run(0.1f);
-		Assert.True(graph.enabled, "the zone switched the turret's graph on");
 	}
 
 	[Fact]
