@@ -85,7 +85,8 @@ public static class Stage
 	/// muzzle flash, and "_MG_locator" and "aiming point", which the enemies' guns aim at), the
 	/// point it flies to, the air plane (layer 8) the touches are cast on (reaching ahead to the
 	/// activation zone, where the units' aim rays to GameCamera meet it), seen by GameCamera from
-	/// above and behind, and the relative controls' markers;
+	/// above and behind (its containers turned along its view, so that the shake container's
+	/// moves along z, as a turret boss's pull-back, zoom), and the relative controls' markers;
 	/// "_SystemObjects" with the weapon and impact sounds and the shots' effects, the bullets'
 	/// container and "Bulletspawn location", which the enemies' guns move to their muzzle.</summary>
 	static void Player(GameObject master)
@@ -107,8 +108,8 @@ public static class Stage
 		plane.size = new Vector3(1000f, 0.1f, 4000f);
 		plane.center = new Vector3(0f, 0f, 1500f);
 		GameObject camera = Child(Child(Child(player, "CameraContainer"), "CameraShakeContainer"), "GameCamera");
-		camera.transform.localPosition = new Vector3(0f, 100f, -60f);
-		camera.transform.localRotation = Quaternion.Euler(60f, 0f, 0f);
+		camera.transform.parent.parent.localRotation = Quaternion.Euler(60f, 0f, 0f);
+		camera.transform.localPosition = new Vector3(0f, 0f, -115f);
 		camera.AddComponent<Camera>();
 		foreach (string name in new[] { "_RELATIVE_TOUCH", "_RELATIVECONTROLSOFFSET", "_RELATIVEHELICOFFSET" }) Child(player, name);
 		var system = new GameObject("_SystemObjects");
