@@ -8,10 +8,12 @@ public class TurretBossTests : Scene
 	/// <summary>The gun groups (1-5) in the order their guns were told to shoot.</summary>
 	readonly List<int> m_Fired = new List<int>();
 
-	/// <summary>The first stage, loaded through the start's table.</summary>
+	/// <summary>The first stage, loaded through the start's table, flying the saved H03 with the
+	/// gun's saved damage, so the player's own fire outlasts the boss's guns.</summary>
 	public TurretBossTests()
 	{
 		SKEventListener.init_param = 0;
+		Loadout();
 		Host.LoadFirstLevel("1_1");
 	}
 
@@ -30,8 +32,16 @@ public class TurretBossTests : Scene
 		return boss;
 	}
 
+	/// <summary>Steers the helicopter in line with the first of the boss's aims (by touch; the gun
+	/// fires on its own) until the boss holds only the given number of them (at most 20 s).</summary>
+	static void Fight(System.Func<GameObject[]> aims, int left)
+	{
+		for (float end = Time.time + 20f; Time.time < end && aims().Length > left; )
+			Steer(aims().Where(aim => aim != null).Select(aim => aim.transform.position.x).FirstOrDefault(), 0.1f);
+	}
+
 	// The boss opens up (the camera shakes back, the deactivation zone moves behind, the action zone
-	// widens), fires its groups in turn, the fifth bringing its wave; shots destroy its aims, and
+	// widens), fires its groups in turn, the fifth bringing its wave; the player's own fire destroys its aims, and
 	// the stage completes with the results.
 	[Fact]
 	public void Stage6OpensUpFiresItsGunGroupsInTurnWithItsWaveAndCompletesTheStageWhenItsAimsAreDestroyed()
@@ -48,12 +58,10 @@ public class TurretBossTests : Scene
 		Assert.Equal(new[] { 1, 2, 3, 4, 5, 1 }, m_Fired.Take(6));
 		Assert.Equal("Wave_01", spawner.transform.GetChild(0).name);
 
-		Hit(boss.AIMS_TO_BE_DESTROYED[0].transform.position, 100);
-		Run(0.5f);
+		Fight(() => boss.AIMS_TO_BE_DESTROYED, 1);
 		Assert.Single(boss.AIMS_TO_BE_DESTROYED);
 		Assert.False(Data.STAGE_COMPLETE);
-		Hit(boss.AIMS_TO_BE_DESTROYED[0].transform.position, 100);
-		Run(0.5f);
+		Fight(() => boss.AIMS_TO_BE_DESTROYED, 0);
 		Assert.True(boss.BOSS_DESTROYED);
 		Assert.False(spawner.GetComponent<UNIT_SPAWN_WAVES_Component>().enabled);
 		Assert.True(Data.STAGE_COMPLETE);
@@ -78,21 +86,17 @@ public class TurretBossTests : Scene
 	[Fact]
 	public void Stage9FiresInTurnAndWhenItsAimsAreDestroyedFliesOffBeforeTheStageCompletes()
 	{
-		Loadout();
-		Host.LoadFirstLevel("1_1");
-		Run(0.1f);
 		BOSS_STAGE9 boss = Boss("BOSS_STAGE9").GetComponent<BOSS_STAGE9_Component>().ExposedVariables;
 		Animation flight = boss.ANIM_CONT.GetComponent<Animation>();
 		Run(11f);
 		Assert.Equal(new[] { 1, 2, 3, 4, 5, 1 }, m_Fired.Take(6));
 		Assert.Equal(new Vector3(0f, 0f, -180f), GameObject.Find("CameraShakeContainer").transform.localPosition);
 
-		foreach (GameObject aim in boss.AIMS_TO_BE_DESTROYED) Hit(aim.transform.position, 100);
-		Run(0.5f);
+		Fight(() => boss.AIMS_TO_BE_DESTROYED, 0);
 		Assert.True(boss.BOSS_DESTROYED);
 		Assert.True(flight.IsPlaying("FACTORY BOSS FLIGHT"));
 		Assert.False(Data.STAGE_COMPLETE);
-		Run(1.5f);
+		Run(2f);
 		Assert.True(Data.STAGE_COMPLETE);
 		Assert.NotNull(GameObject.Find("WIN"));
 	}
