@@ -29,9 +29,6 @@ public class TrainAndTowersTests : Scene
 		m_Lists = new GameObject("TRAIN").AddComponent<TRAIN_VAGONS_LISTS_Component>();
 		m_Lists.HEAD_VAGONS = new[] { "LOCO" };
 		m_Lists.TAIL_VAGONS = new[] { "CAR", "TANKER" };
-
-		System.Func<string, GameObject> table = Host.PrefabBuilder;
-		Host.PrefabBuilder = path => path.StartsWith("TRAIN_VAGONS/") && !path.EndsWith("VDAMAGED") ? Body(path.Substring(13)) : table(path);
 	}
 
 	GameObject Listener(string name)
@@ -39,20 +36,6 @@ public class TrainAndTowersTests : Scene
 		var go = new GameObject(name);
 		go.AddComponent<uScript_ReceiveSignal>().OnReceiveSignal += (o, e) => m_Signals.Add(name + ":" + e.Signal);
 		return go;
-	}
-
-	static GameObject Body(string name)
-	{
-		var body = new GameObject(name);
-		body.AddComponent<GlobalVariables_Component>().Unit_Health = 30;
-		Child(body, "hull", "M_SLOT");
-		GameObject turret = Child(body, "turret", "G_SLOT");
-		GameObject gun = Child(turret, "gun", "Untagged");
-		Child(gun, "locator", "shootlocator");
-		UNIT_VAGON_TURRET_Component graph = turret.AddComponent<UNIT_VAGON_TURRET_Component>();
-		graph.z_GUN = gun;
-		graph.enabled = false;
-		return body;
 	}
 
 	/// <summary>A wagon with its hit box, spread along x.</summary>
