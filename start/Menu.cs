@@ -85,8 +85,9 @@ public static partial class Menu
 	}
 
 	/// <summary>A stage on the map: the stage button graph on "1", "2"... with its locked,
-	/// unlocked and selected marks, the stage's card (the rank it needs: its number minus one) and
-	/// the collider child that the map's raycast hits.</summary>
+	/// unlocked and selected marks, and the stage's card (the rank it needs: its number minus one).
+	/// The map's raycast hits the unlocked and selected marks (the menu takes the hit's parent as the
+	/// stage); the locked mark has no collider, so a locked stage can't be chosen.</summary>
 	static GameObject StageButton(GameObject stages, int number, Vector3 position)
 	{
 		GameObject button = Child(stages, number.ToString());
@@ -94,10 +95,10 @@ public static partial class Menu
 		button.AddComponent<STAGES_BUTTON_Component>().NEED_RANK = number - 1;
 		map_stage_button_Component graph = button.AddComponent<map_stage_button_Component>();
 		graph.z_Locked = Child(button, "mark_locked");
-		graph.z_Unlocked = Child(button, "mark_unlocked");
-		graph.z_selected = Child(button, "mark_selected");
+		graph.z_Locked.transform.position = position;
+		graph.z_Unlocked = Button(button, "mark_unlocked", PanelLayer, position);
+		graph.z_selected = Button(button, "mark_selected", PanelLayer, position);
 		graph.z_STGAEBUTTON = button;
-		Button(button, "hit", PanelLayer, position);
 		return button;
 	}
 }

@@ -1,8 +1,9 @@
 using UnityEngine;
 using Xunit;
 
-/// <summary>The stage map of the main menu: a tap on a stage selects it (saved as STAGE, marked on
-/// its button), and PLAY loads its next part through the loading panel.</summary>
+/// <summary>The stage map of the main menu: a tap on an open stage selects it (saved as STAGE, marked
+/// on its button), a locked one can't be tapped, and PLAY loads its next part through the loading
+/// panel.</summary>
 public class StageMapTests : Scene
 {
 	public StageMapTests()
@@ -20,7 +21,11 @@ public class StageMapTests : Scene
 	{
 		Assert.True(Shows(1, "mark_selected") && Shows(2, "mark_unlocked") && Shows(3, "mark_locked"));
 
-		Tap.On("MapCamera", GameObject.Find("Stages/2/hit"));
+		Tap.On("MapCamera", GameObject.Find("Stages/3/mark_locked"));
+		Run(0.5f);
+		Assert.NotEqual("3", PlayerPrefs.GetString("STAGE"));
+
+		Tap.On("MapCamera", GameObject.Find("Stages/2/mark_unlocked"));
 		Run(0.5f);
 		Assert.Equal("2", PlayerPrefs.GetString("STAGE"));
 		Assert.True(Shows(2, "mark_selected"));
@@ -28,7 +33,7 @@ public class StageMapTests : Scene
 		Assert.True(Shows(1, "mark_unlocked"));
 		Assert.False(Shows(1, "mark_selected"));
 
-		Tap.On("MapCamera", GameObject.Find("Stages/1/hit"));
+		Tap.On("MapCamera", GameObject.Find("Stages/1/mark_unlocked"));
 		Tap.On("TopPanel_Camera", GameObject.Find("PLAY"));
 		Assert.Equal("1_1", PlayerPrefs.GetString("LAST STAGE"));
 		Run(0.5f);
@@ -42,7 +47,7 @@ public class StageMapTests : Scene
 	public void PlayGoesOnFromTheLastPartPlayedOfTheStage(string last, string next)
 	{
 		PlayerPrefs.SetString("LAST STAGE", last);
-		Tap.On("MapCamera", GameObject.Find("Stages/1/hit"));
+		Tap.On("MapCamera", GameObject.Find("Stages/1/mark_selected"));
 		Tap.On("TopPanel_Camera", GameObject.Find("PLAY"));
 		Assert.Equal(next, PlayerPrefs.GetString("LAST STAGE"));
 		Assert.Equal(next, Object.FindObjectOfType<LOADING_PANEL_Component>().LevelName);
