@@ -545,7 +545,9 @@ public static class Units
 
 	/// <summary>A train: "TRAIN" with its wagon lists (the head LOCO, the tail wagons CAR and
 	/// TANKER) and three wagons (UNIT_TRAINVAGON) 20 apart along x, each with its hit box, the head
-	/// one followed by the next; each takes its body from TRAIN_VAGONS.</summary>
+	/// one followed by the next; each takes its body from TRAIN_VAGONS. As a train level's scene
+	/// holds it, the level's scroller follows the head wagon (no graph sets the first one; a wagon
+	/// takes damage only while followed), the helicopter 300 behind it, within its gun's reach.</summary>
 	public static GameObject Train(Vector3 at)
 	{
 		TRAIN_VAGONS_LISTS_Component lists = new GameObject("TRAIN").AddComponent<TRAIN_VAGONS_LISTS_Component>();
@@ -564,6 +566,9 @@ public static class Units
 			if (next != null) graph.NEXT_VAGON = next.gameObject;
 			next = graph;
 		}
+		_Scrolling_Component scroller = uScript_MasterComponent.LatestMaster.GetComponent<_Scrolling_Component>();
+		scroller.FOLOWER_TARGET = next.gameObject;
+		scroller.CAMERA_Z_OFFSET = 300f;
 		return next.gameObject;
 	}
 
