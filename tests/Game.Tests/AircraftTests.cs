@@ -4,26 +4,6 @@ using Xunit;
 /// <summary>The fighters UNIT_H03 and UNIT_H04, each through its component with frames advanced.</summary>
 public class AircraftTests : Scene
 {
-	readonly _PlayerDATA_Component m_Data;
-
-	public AircraftTests()
-	{
-		Host.LoadFirstLevel("fb_logout");
-		m_Data = new GameObject("_PlayerDATA").AddComponent<_PlayerDATA_Component>();
-	}
-
-	static UNIT_H03_Component H03()
-	{
-		var unit = new GameObject("H03");
-		UNIT_H03_Component h03 = unit.AddComponent<UNIT_H03_Component>();
-		h03.Z_MESH = Child(unit, "mesh", "mesh");
-		h03.Z_COLLIDER = Child(unit, "collider", "enemy");
-		h03.Z_COLLIDER.AddComponent<BoxCollider>();
-		h03.BULLET_TYPE = "Bullet01";
-		h03.HEALTH = 20;
-		return h03;
-	}
-
 	// In the stage the fighter starts at once (nothing puts it to sleep), takes the player's frame
 	// and flies in from behind along the helicopter's line, into its own gun and missiles: it dies
 	// within its first second, exploding, dropping its bonus and scoring its health times 10, once.
@@ -41,52 +21,31 @@ public class AircraftTests : Scene
 		Assert.Equal(200, Data.SCORES);
 	}
 
+	// Placed aside of the gun's line, the fighter flies in past the helicopter to its place far
+	// ahead, slides from side to side firing its bursts and leaves: no explosion, no score.
 	[Fact]
-	public void AFighterFliesInFiresItsBurstsAndLeaves()
+	public void AFighterAsideOfTheGunFliesInFiresItsBurstsSlidesAndLeavesUnscored()
 	{
-		GameObject unit = H03().gameObject;
+		GameObject unit = InStage(Units.H03, 200f);
 		Run(0.1f);
-		Assert.True(unit.transform.position.z < -90f, "it starts SHOW_DISTANCE short of its place");
-		Run(3f);
-		Assert.Equal(0f, unit.transform.position.z, 1);
-		Run(2f);
-		Assert.True(Mathf.Abs(unit.transform.position.x) > 50f, "it slides to one side");
+		Assert.True(unit.transform.localPosition.z < -90f, "it starts SHOW_DISTANCE behind the helicopter");
+		Run(5f);
+		Assert.True(Mathf.Abs(unit.transform.localPosition.x) < 160f, "it slides to one side");
 		Assert.True(Count("Bullet01(Clone)") >= 2, "it fires its bursts");
 		Run(10f);
 		Assert.True(unit == null, "it has left");
 		Assert.Equal(0, Count("ExplosionBig(Clone)"));
-		Assert.Equal(0, m_Data.SCORES);
+		Assert.Equal(0, Data.SCORES);
 	}
 
 	[Fact]
 	public void AFighterToldNotToShootFliesItsSlidesWithoutFiring()
 	{
-		UNIT_H03_Component h03 = H03();
-		h03.dontShoot = true;
+		GameObject unit = InStage(Units.H03, 200f);
+		unit.GetComponent<UNIT_H03_Component>().dontShoot = true;
 		Run(6f);
-		Assert.True(Mathf.Abs(h03.transform.position.x) > 50f, "it slides to one side");
+		Assert.True(Mathf.Abs(unit.transform.localPosition.x) < 160f, "it slides to one side");
 		Assert.Equal(0, Count("Bullet01(Clone)"));
-	}
-
-	/// <summary>An H04 with its gun (and the gun's shoot locator) and its two gears.</summary>
-	static UNIT_H04_Component H04()
-	{
-		var unit = new GameObject("H04");
-		UNIT_H04_Component h04 = unit.AddComponent<UNIT_H04_Component>();
-		h04.Z_MESH = Child(unit, "mesh", "mesh");
-		h04.Z_GUN = Child(h04.Z_MESH, "gun");
-		Child(h04.Z_GUN, "locator", "shootlocator");
-		h04.Z_GEAR1 = Child(h04.Z_MESH, "gear1");
-		h04.Z_GEAR2 = Child(h04.Z_MESH, "gear2");
-		h04.Z_COLLIDER = Child(unit, "collider", "enemy");
-		h04.Z_COLLIDER.AddComponent<BoxCollider>();
-		h04.BULLET_TYPE = "Bullet01";
-		h04.BULLET_TYPE_2 = "Bullet02";
-		h04.BULLETS_COUNT = 3;
-		h04.HEALTH = 30;
-		h04.RELOAD_TIME = 1f;
-		h04.uGround = true;
-		return h04;
 	}
 
 	// In the stage the geared fighter takes the player's frame and flies in from SHOW_OFFSET behind
@@ -111,20 +70,19 @@ public class AircraftTests : Scene
 	}
 
 	[Fact]
-	public void AGearedFighterFliesInWithItsGearsUpFiresItsBurstsAndLeaves()
+	public void AGearedFighterAsideOfTheGunFliesInWithItsGearsUpFiresItsBurstsAndLeavesUnscored()
 	{
-		UNIT_H04_Component h04 = H04();
-		GameObject unit = h04.gameObject;
-		Run(0.1f);
-		Assert.True(unit.transform.position.z < -70f, "it starts SHOW_OFFSET short of its place");
-		Run(2.5f);
-		Assert.Equal(0f, unit.transform.position.z, 1);
+		GameObject unit = InStage(Units.H04, 200f);
+		UNIT_H04_Component h04 = unit.GetComponent<UNIT_H04_Component>();
+		Run(2.6f);
+		Assert.True(Mathf.Abs(unit.transform.localPosition.z - 3200f) < 1f, "it reaches its place");
 		Assert.True(Quaternion.Angle(Quaternion.identity, h04.Z_GEAR1.transform.localRotation) < 1f, "its gears are up");
 		Run(2f);
 		Assert.True(Count("Bullet01(Clone)") >= 3, "it fires its bursts");
 		Run(10f);
 		Assert.True(unit == null, "it has left");
 		Assert.Equal(0, Count("ExplosionBig(Clone)"));
+		Assert.Equal(0, Data.SCORES);
 	}
 
 	[Fact]

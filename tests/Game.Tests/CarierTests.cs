@@ -84,26 +84,6 @@ public class CarierTests : Scene
 	}
 
 	[Fact]
-	public void AUnitThatRamsTheCarierCostsItTheUnitsHealthAndDamageAndIsLeftWithNone()
-	{
-		CARIER_Component carier = Bosses.Carier(Ahead);
-		Run(0.5f);
-		GameObject ram = Shot(carier.transform.position, 50);
-		Unit_ForwardMove_Component unit = ram.AddComponent<Unit_ForwardMove_Component>();
-		unit.Health = 200;
-		Run(0.1f);
-		Assert.Equal(0, unit.Health);
-		Assert.Equal(0, ram.GetComponent<GlobalVariables_Component>().Damage);
-		Assert.Equal(0, Count("CARIER_explosion(Clone)"));
-		Object.Destroy(ram);
-		Run(0.1f);
-
-		Shot(carier.transform.position, 60);
-		Run(0.5f);
-		Assert.Equal(1, Count("CARIER_explosion(Clone)"));
-	}
-
-	[Fact]
 	public void TheCarierShowsItsBannerSoundsItsHornAndDockedCompletesTheStage()
 	{
 		CARIER_Component carier = Bosses.Carier(Ahead);

@@ -3,12 +3,6 @@ using Xunit;
 
 public class UnitsTests : Scene
 {
-	public UnitsTests()
-	{
-		Host.LoadFirstLevel("fb_logout");
-		new GameObject("_PlayerDATA").AddComponent<_PlayerDATA_Component>();
-	}
-
 	/// <summary>The first stage, loaded through the start's table.</summary>
 	static PlayerControls_Component Stage()
 	{
