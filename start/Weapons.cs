@@ -23,7 +23,9 @@ public static class Weapons
 	}
 
 	/// <summary>BOOSTS/FLAYERS: the flares' particles and the "triger" that catches incoming
-	/// rockets; their life time by upgrade level.</summary>
+	/// rockets; their life time by upgrade level. The button puts them under Helic, whose body hears
+	/// what touches the triger, so the triger is on the player's layer, which the player's own shots
+	/// and blasts pass.</summary>
 	public static GameObject Flayers()
 	{
 		var root = new GameObject("FLAYERS");
@@ -33,6 +35,7 @@ public static class Weapons
 		particles.AddComponent<ParticleSystem>();
 		graph.PARTICLES = new[] { particles };
 		graph.triger = Child(root, "triger");
+		graph.triger.layer = Player;
 		graph.triger.AddComponent<SphereCollider>().radius = 5f;
 		return root;
 	}
