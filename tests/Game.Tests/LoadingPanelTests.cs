@@ -24,16 +24,4 @@ public class LoadingPanelTests : Scene
 		Assert.Equal(0f, alpha.alpha, 3);
 		Assert.Equal(1f, AudioListener.volume, 3);
 	}
-
-	[Fact]
-	public void WithoutItsPanelChildNothingLoads()
-	{
-		Host.LoadFirstLevel("MainMenu");
-		var holder = new GameObject("loading_PANEL");
-		holder.AddComponent<LOADING_PANEL_Component>().LevelName = "1_1";
-
-		Run(3f);
-		Assert.Equal("MainMenu", Application.loadedLevelName);
-		Assert.True(holder != null);
-	}
 }

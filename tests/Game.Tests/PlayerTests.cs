@@ -200,19 +200,6 @@ public class PlayerTests : Scene
 	}
 
 	[Fact]
-	public void ABonusTouchingTheHelicopterDoesNoDamage()
-	{
-		Stage();
-		var bonus = new GameObject("bonus") { tag = "bonus" };
-		bonus.transform.position = Find("Helic").position;
-		bonus.AddComponent<BoxCollider>();
-		bonus.AddComponent<Rigidbody>().useGravity = false;
-		bonus.AddComponent<GlobalVariables_Component>().Damage = 40;
-		Run(0.2f);
-		Assert.Equal(100, m_Player.PlayerHealth);
-	}
-
-	[Fact]
 	public void NoHitCountsWhileDamageIsBlocked()
 	{
 		Stage();

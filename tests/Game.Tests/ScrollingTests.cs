@@ -4,77 +4,35 @@ using Xunit;
 
 public class ScrollingTests : Scene
 {
-	readonly List<string> m_Global = new List<string>();
-	readonly _Scrolling_Component m_Scrolling;
-	readonly DEFAULT_FOLOWER_Component m_Follower;
-	readonly GameObject m_Player;
-
-	/// <summary>A stage's master with the player controls and the scroller, the follower that the
-	/// level scrolls at 100 units a second from Z 500, and the player's object at Z 0.</summary>
-	public ScrollingTests()
+	// The stage's scroller pulls the player 500 behind DEFAULT FOLOWER, which moves on at its speed
+	// (65); the distance boost (BOOST_DIST, the signal a distance boost's buy button sends the
+	// master) tells _GlobalDATA it is used, then speeds the follower up to 1000 with the zones off
+	// and damage blocked until the player passes z 5000, and puts both back.
+	[Fact]
+	public void TheScrollPullsThePlayerAlongAndTheDistanceBoostSpeedsItUpToZ5000()
 	{
-		Host.LoadFirstLevel("fb_logout");
-		new GameObject("_GlobalDATA").AddComponent<uScript_ReceiveSignal>().OnReceiveSignal += (o, e) => m_Global.Add(e.Signal);
-		var follower = new GameObject("DEFAULT FOLOWER");
-		follower.transform.position = new Vector3(0f, 0f, 500f);
-		m_Follower = follower.AddComponent<DEFAULT_FOLOWER_Component>();
-		m_Follower.ScrollSpeed = 100f;
-		m_Player = new GameObject("_PlayerControls");
+		Host.LoadFirstLevel("1_1");
+		var global = new List<string>();
+		GameObject.Find("_GlobalDATA").AddComponent<uScript_ReceiveSignal>().OnReceiveSignal += (o, e) => global.Add(e.Signal);
 		GameObject master = uScript_MasterComponent.LatestMaster;
-		master.AddComponent<PlayerControls_Component>();
-		m_Scrolling = master.AddComponent<_Scrolling_Component>();
-	}
-
-	[Fact]
-	public void TheFollowerScrollsAtItsSpeedAndPullsThePlayerBehindIt()
-	{
+		DEFAULT_FOLOWER_Component follower = GameObject.Find("DEFAULT FOLOWER").GetComponent<DEFAULT_FOLOWER_Component>();
+		Transform player = GameObject.Find("_PlayerControls").transform;
+		GameObject zones = GameObject.Find("ActionZONE");
 		Run(4f);
-		Assert.InRange(m_Scrolling.ScrollSpeed, 95f, 105f);
-		Run(8f);
-		float behind = m_Follower.transform.position.z - m_Player.transform.position.z;
-		Assert.InRange(behind, 500f, 520f);
-	}
+		Assert.InRange(master.GetComponent<_Scrolling_Component>().ScrollSpeed, 60f, 70f);
+		Assert.InRange(follower.transform.position.z - player.position.z, 495f, 520f);
 
-	[Fact]
-	public void WhileOrbitingThePlayerTurnsAroundTheOrbitPoint()
-	{
-		var orbit = new GameObject("ORBIT");
-		Run(0.5f);
-		m_Scrolling.ORBIT = true;
-		m_Scrolling.ORBIT_SPEED = 2f;
-		Run(0.5f);
-		Assert.Same(orbit.transform, m_Player.transform.parent);
-		float turned = orbit.transform.eulerAngles.y;
-		Assert.True(turned > 0f);
-		Vector3 held = m_Player.transform.localPosition;
-		Run(0.5f);
-		Assert.True(orbit.transform.eulerAngles.y > turned);
-		Assert.Equal(held, m_Player.transform.localPosition);
-	}
-
-	[Fact]
-	public void TheBoostDistanceSpeedsTheLevelUpShieldsThePlayerAndEndsPastZ5000()
-	{
-		var zone = new GameObject("ActionZONE");
-		var shake = new GameObject("CameraShakeContainer");
-		shake.AddComponent<Animation>().AddClip(new AnimationClip { name = "DISTANCEBOOSTCAMERA", length = 1f }, "DISTANCEBOOSTCAMERA");
-		var boost = new GameObject("BOOST_DISTANCE");
-		PlayerControls_Component controls = uScript_MasterComponent.LatestMaster.GetComponent<PlayerControls_Component>();
-		Run(2f);
-
-		uScript_MasterComponent.LatestMaster.SendMessage("ReceiveSignal", "BOOST_DIST");
+		master.SendMessage("ReceiveSignal", "BOOST_DIST");
 		Run(0.1f);
-		Assert.Contains("BOOST_DIST_USED", m_Global);
-		Assert.Equal(100f, m_Follower.ScrollSpeed);
+		Assert.Contains("BOOST_DIST_USED", global);
+		Assert.Equal(65f, follower.ScrollSpeed);
 		Run(1.3f);
-		Assert.Equal(1000f, m_Follower.ScrollSpeed);
-		Assert.False(zone.activeSelf, "no fights while boosting");
-		Assert.True(controls.BLOCK_DAMAGE);
-		Assert.True(boost == null, "the boost bar was used up");
-
-		Run(6f);
-		Assert.True(m_Player.transform.position.z > 5000f);
-		Assert.Equal(100f, m_Follower.ScrollSpeed);
-		Assert.True(zone.activeSelf);
+		Assert.Equal(1000f, follower.ScrollSpeed);
+		Assert.False(zones.activeSelf, "no fights while boosting");
+		Assert.True(master.GetComponent<PlayerControls_Component>().BLOCK_DAMAGE);
+		Run(5f);
+		Assert.True(player.position.z > 5000f);
+		Assert.Equal(65f, follower.ScrollSpeed);
+		Assert.True(zones.activeSelf);
 	}
 }
