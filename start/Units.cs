@@ -285,7 +285,9 @@ public static class Units
 
 	/// <summary>A hiding turret (Unit_TURRETHIDED) of 20 health: its body, its gun (under the air
 	/// plane), and its hit box (its UnitCollider) with the aiming plane (tagged "aim_ground", on the
-	/// aim layer 8) that is on while it shows; it fires Bullet01.</summary>
+	/// aim layer 8) that is on while it shows; it fires Bullet01, each shot turned about Y by 540
+	/// degrees (ANGLE_MIN and ANGLE_MAX, the middle of Unit_turretHIDE's 450 to 630), back towards the
+	/// player.</summary>
 	public static GameObject TurretHided(string name, Vector3 at)
 	{
 		GameObject unit = Placed(name, at);
@@ -302,6 +304,8 @@ public static class Units
 		graph.Z_GUN = gun;
 		graph.UnitCollider = body;
 		graph.Bullet_Type = "Bullet01";
+		graph.ANGLE_MIN = 540f;
+		graph.ANGLE_MAX = 540f;
 		graph.Health = 20;
 		graph.uGround = true;
 		return unit;

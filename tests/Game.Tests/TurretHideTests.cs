@@ -5,20 +5,24 @@ using Xunit;
 public class TurretHideTests : Scene
 {
 	// Put into action some 2000 ahead, it rises for a burst where its ray to GameCamera meets the
-	// player's air plane, hides and rises again; once the helicopter is within the shots' reach they
-	// hurt it. Up only for its bursts, it takes the player's fire then (and nothing while hidden),
-	// too briefly while in the gun's reach to die before the helicopter passes it.
+	// player's air plane, sinks after its third shot (HIDE_DELAY, 0 unless the level sets it) and
+	// reloads 5 s, so it is up and open to hits some 0.4 s in each 5.4 s; once the helicopter is
+	// within its shots' reach they hurt it. In the one burst that falls within the player's gun's
+	// reach, the saved gun's damage kills it: its explosion, its bonus, its score and one ground kill.
 	[Fact]
-	public void ATurretInTheStageRisesForItsBurstsWhoseShotsHurtTheHelicopterAndTakesHitsOnlyWhileUp()
+	public void ATurretInTheStageRisesForItsBurstsWhoseShotsHurtTheHelicopterAndKilledWhileUpScoresOnce()
 	{
+		Loadout();
 		GameObject unit = InStage(Units.TurretHide);
-		Unit_turretHIDE_Component graph = unit.GetComponent<Unit_turretHIDE_Component>();
 		Run(27f);
 		Assert.Equal(3, Count("Bullet01_X1RED(Clone)"));
-		Assert.Equal(100, RunUntilHurt(9f));
-		Assert.True(RunUntilHurt(9f) < 100, "its shots hurt the helicopter within their reach");
+		Assert.Equal(200, RunUntilHurt(9f));
+		Assert.True(RunUntilHurt(9f) < 200, "its shots hurt the helicopter within their reach");
 		Run(9f);
-		Assert.True(graph.Health < 20, "the player's fire hit it while it was up");
-		Assert.True(unit != null, "hidden between its bursts, it outlives the pass");
+		Assert.True(unit == null, "the player's fire killed it while it was up");
+		Assert.Equal(1, Count("ExplosionBig(Clone)"));
+		Assert.NotEqual(0, Count("Points(Clone)"));
+		Assert.Equal(20, Data.SCORES);
+		Assert.Equal(1, Data.zUNITSKILLED_GROUND);
 	}
 }
