@@ -68,6 +68,7 @@ public static class Levels
 		{ "Bullets/Bullet01_X1RED", () => Units.UnitBullet("Bullet01_X1RED", 10) },
 		{ "Bullets/Bullet01", () => Units.UnitBullet("Bullet01", 5) },
 		{ "Bullets/Bullet02", () => Units.UnitBullet("Bullet02", 5) },
+		{ "Bullets/Rocket01_X1", Units.Rocket },
 		{ "Wave_01", Units.Wave },
 		{ "SPAWN_WAVES/Wave_01", Units.Wave },
 		{ "TRAIN_VAGONS/LOCO", () => Units.Wagon("LOCO") },

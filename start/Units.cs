@@ -179,6 +179,22 @@ public static class Units
 		return root;
 	}
 
+	/// <summary>Bullets/Rocket01_X1, the rocket that Unit_Air (its BULET_TYPE) and Unit_Helicopter (node 43)
+	/// fire: the game's rocket graph (RocketsScript), which flies it forward at its Speed (250 a
+	/// second), turns it to "Helic" over its first steps, removes it after its DestroyDelay (10 s) and,
+	/// on a hit, spawns _explosions/ExplosionFromRocket and lets its trail (the child tagged "FX")
+	/// outlive it; tagged EnemyRocket (as the flares look for), on a charge that carries its damage.</summary>
+	public static GameObject Rocket()
+	{
+		var root = new GameObject("Rocket01_X1") { tag = "EnemyRocket" };
+		Charge(root, 10, new Vector3(1f, 1f, 2f));
+		Child(root, "trail", "FX");
+		RocketsScript_Component graph = root.AddComponent<RocketsScript_Component>();
+		graph.Speed = 250f;
+		graph.DestroyDelay = 10f;
+		return root;
+	}
+
 	/// <summary>A wave spawner (UNIT_SPAWN_WAVES): an empty object, as its waves come as its
 	/// children and the next comes once it is empty again, bringing SPAWN_WAVES/Wave_01 on each "S",
 	/// the signal a turret boss's gun turn sends its guns (BOSS_STAGE6/9 node 53).</summary>

@@ -49,8 +49,12 @@ public class AirUnitsTests : Scene
 		Assert.Equal(0, Data.zUNITSKILLED_WATER + Data.zUNITSKILLED_AIR + Data.zUNITSKILLED_GROUND);
 	}
 
+	// The plane woken by the zone turns to the helicopter and fires its rocket (Bullets/Rocket01_X1),
+	// which flies at the helicopter and hurts it, leaving its blast and trail; flying on in the gun's
+	// line, the plane dies to the player's own fire: its explosion, its bonus, its health times 10
+	// scored and the air kill counted.
 	[Fact]
-	public void APlaneInTheStageWokenByTheZoneTurnsToTheHelicopterFliesAtItAndDiesToItsHits()
+	public void APlaneInTheStageWokenByTheZoneTurnsToTheHelicopterHurtsItWithItsRocketAndDiesToThePlayersFire()
 	{
 		GameObject plane = InStage(Units.Plane);
 		Unit_Air_Component graph = plane.GetComponent<Unit_Air_Component>();
@@ -58,32 +62,37 @@ public class AirUnitsTests : Scene
 		Assert.True(graph.enabled, "the zone woke it");
 		Assert.True(plane.transform.forward.z < -0.99f, "it turns to the helicopter");
 		Assert.True(graph.UnitCollider.transform.position.z < 3100f, "it flies at it");
-		Hit(graph.UnitCollider.transform.position, 10);
-		Assert.Equal(20, graph.Health);
-		Hit(graph.UnitCollider.transform.position, 25);
-		Run(1f);
+		Assert.Equal(1, Count("Rocket01_X1(Clone)"));
+		Assert.Equal(90, RunUntilHurt(10f));
+		Assert.Equal(1, Count("ExplosionFromRocket(Clone)"));
+		Assert.NotNull(GameObject.Find("_ActivatedUnits/trail"));
+		Run(5f);
 		Assert.True(plane == null, "the plane is gone");
-		Assert.NotEqual(0, Count("ExplosionBig(Clone)"));
+		Assert.Equal(1, Count("ExplosionBig(Clone)"));
+		Assert.Equal(3, Count("Points(Clone)"));
 		Assert.Equal(300, Data.SCORES);
+		Assert.Equal(1, Data.UNITS_KILLED);
 		Assert.Equal(1, Data.zUNITSKILLED_AIR);
 	}
 
+	// The helicopter flies in, acts in the action zone and fires rockets, which turn to the player's
+	// helicopter and hurt it; in the gun's line it dies to the player's own fire and scores.
 	[Fact]
-	public void AHelicopterInTheStageFliesInActsInTheActionZoneFiresRocketsAndDiesToItsHits()
+	public void AHelicopterInTheStageFliesInActsFiresRocketsThatHurtThePlayerAndDiesToThePlayersFire()
 	{
 		GameObject heli = InStage(Units.Helicopter);
 		Unit_Helicopter_Component graph = heli.GetComponent<Unit_Helicopter_Component>();
-		Run(24f);
+		Run(17f);
 		Assert.True(graph.enabled, "the zone woke it");
 		Assert.True(heli.transform.Find("animationContainer").GetComponent<Animation>().IsPlaying("h_st_1"), "it acts");
 		Assert.NotEqual(0, Count("Rocket01_X1(Clone)"));
-		Hit(graph.UnitCollider.transform.position, 10);
-		Assert.Equal(20, graph.Health);
-		Hit(graph.UnitCollider.transform.position, 25);
-		Run(1.5f);
+		Assert.Equal(90, RunUntilHurt(6f));
+		Run(6f);
 		Assert.True(heli == null, "the helicopter is gone");
-		Assert.NotEqual(0, Count("ExplosionBig(Clone)"));
+		Assert.Equal(1, Count("ExplosionBig(Clone)"));
+		Assert.Equal(1, Count("Points(Clone)"));
 		Assert.Equal(300, Data.SCORES);
+		Assert.Equal(1, Data.UNITS_KILLED);
 		Assert.Equal(1, Data.zUNITSKILLED_AIR);
 	}
 }
