@@ -20,6 +20,10 @@ public static class Levels
 	/// bonuses' layer, which the helicopter's body picks up.</summary>
 	internal const int Spent = 16, Bonus = 18;
 
+	/// <summary>The layer of the stage's deactivation zone, which meets only the units' hit boxes
+	/// (the default layer).</summary>
+	internal const int Deactivation = 13;
+
 	/// <summary>The build's levels in build-index order; index 0 is the splash scene.</summary>
 	public static readonly string[] Build = { "Splash", "MainMenu", "1_1", "fb_logout" };
 
@@ -106,11 +110,13 @@ public static class Levels
 		Physics.IgnoreLayerCollision(EnemyShots, 0);
 		Physics.IgnoreLayerCollision(EnemyShots, 8);
 		Physics.IgnoreLayerCollision(EnemyShots, EnemyShots);
-		// What is spent touches nothing; a bonus touches only the player's layer.
+		// What is spent touches nothing; a bonus touches only the player's layer; the deactivation
+		// zone touches only the units' hit boxes on the default layer.
 		for (int layer = 0; layer < 32; layer++)
 		{
 			Physics.IgnoreLayerCollision(Spent, layer);
 			if (layer != Player) Physics.IgnoreLayerCollision(Bonus, layer);
+			if (layer != 0) Physics.IgnoreLayerCollision(Deactivation, layer);
 		}
 		Shop.Catalog();
 	}

@@ -40,7 +40,12 @@ public static class Stage
 		Zone(zones, "ACTION_ZONE", 1500f);
 		Zone(zones, "STOP_ACTION_ZONE", 2500f);
 		Zone(zones, "ACTIVATION_ZONE", 3000f);
-		Zone(zones, "DEACTIVATION_ZONE", -325.6f);
+		// The units' hit boxes are plain colliders, which meet only a body that is not kinematic and
+		// not a trigger: the deactivation zone is such a box, with its own body, on its own layer.
+		GameObject deactivation = Zone(zones, "DEACTIVATION_ZONE", -325.6f);
+		deactivation.layer = Levels.Deactivation;
+		deactivation.GetComponent<BoxCollider>().isTrigger = false;
+		deactivation.AddComponent<Rigidbody>().useGravity = false;
 		// The components the stage's zone switches on: the graph's own list and the stage's
 		// sleeping units that it lacks.
 		ActionZone zone = zones.AddComponent<ActionZone_Component>().ExposedVariables;

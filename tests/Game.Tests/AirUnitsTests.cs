@@ -68,6 +68,25 @@ public class AirUnitsTests : Scene
 		Assert.Equal(1, Data.zUNITSKILLED_AIR);
 	}
 
+	// Aside of the gun's line the plane flies past the helicopter; the deactivation zone, riding
+	// with the scroll behind it, removes it uncounted: no explosion, bonus, kill or score.
+	[Fact]
+	public void APlaneTheScrollLeavesBehindIsRemovedByTheDeactivationZoneUncounted()
+	{
+		GameObject plane = InStage(Units.Plane, 200f);
+		Unit_Air_Component graph = plane.GetComponent<Unit_Air_Component>();
+		Transform helic = GameObject.Find("Helic").transform;
+		float behind = 0f;
+		for (float end = Time.time + 30f; Time.time < end && plane != null; Host.Frame(1f / 60f))
+			if (graph.UnitCollider != null) behind = helic.position.z - graph.UnitCollider.transform.position.z;
+		Assert.True(plane == null, "the plane is gone");
+		Assert.InRange(behind, 270f, 380f);
+		Assert.Equal(30, graph.Health);
+		Assert.Equal(0, Count("ExplosionBig(Clone)") + Count("Points(Clone)"));
+		Assert.Equal(0, Data.UNITS_KILLED);
+		Assert.Equal(0, Data.SCORES);
+	}
+
 	[Fact]
 	public void AHelicopterInTheStageFliesInActsInTheActionZoneFiresRocketsAndDiesToItsHits()
 	{

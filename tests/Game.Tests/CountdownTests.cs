@@ -18,6 +18,9 @@ public class CountdownTests : Scene
 	[Fact]
 	public void CountsDownAsMinutesAndSecondsWarnsAndAtZeroEndsTheStageLost()
 	{
+		// The scroll held short of the units: a boss the scroll passes (its EMI part's shots restart
+		// it) has its part removed by the deactivation zone and falls, completing the stage.
+		GameObject.Find("DEFAULT FOLOWER").GetComponent<DEFAULT_FOLOWER_Component>().ScrollSpeed = 0f;
 		Run(7.9f);
 		Assert.Equal(":", Shown());
 		Run(0.2f);
@@ -27,8 +30,6 @@ public class CountdownTests : Scene
 		Run(1.5f);
 		Assert.True(m_Timer.WARNING_FX.activeSelf, "the warning comes on near the end");
 
-		Host.SetKey(KeyCode.Mouse0, true); // the player keeps to the right, out of line with the boss
-		Host.SetMousePosition(new Vector3(1250f, 360f, 0f));
 		Run(141f);
 		Assert.Equal("0:00", Shown());
 		Assert.False(Data.STAGE_COMPLETE);
