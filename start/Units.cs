@@ -271,15 +271,23 @@ public static class Units
 	}
 
 	/// <summary>A ground unit with guns (Unit_With2PlusGuns) of 30 health: its hit box and body
-	/// and its gun (tagged "gun") with the gun's shoot locator.</summary>
+	/// and its gun (tagged "gun") with the gun's shoot locator. It moves (only a unit that is not
+	/// static aims and fires) and fires Bullet01 from the Resources root (its spawn, node 49, names
+	/// no folder) with its Damage. The level holds the pooled explosion its death moves to it
+	/// (found by name: "ExplosionBig" and the emitters "Explosion", "ExplosionRing", "Iskry", "Parts").</summary>
 	public static GameObject GunUnit(string name, Vector3 at)
 	{
+		GameObject explosion = new GameObject("ExplosionBig");
+		foreach (string emitter in new[] { "Explosion", "ExplosionRing", "Iskry", "Parts" }) Child(explosion, emitter, "Untagged").AddComponent<ParticleSystem>();
 		GameObject unit = Placed(name, at);
 		Body(unit);
 		Child(Child(unit, "gun", "gun"), "locator", "shootlocator");
 		Unit_With2PlusGuns_Component graph = unit.AddComponent<Unit_With2PlusGuns_Component>();
 		graph.Health = 30;
 		graph.is_ground = true;
+		graph.is_Static = false;
+		graph.Bullet_Type = "Bullets/Bullet01";
+		graph.Damage = 5;
 		return unit;
 	}
 
@@ -395,7 +403,8 @@ public static class Units
 	}
 
 	/// <summary>A forward-moving unit (Unit_ForwardMove) of 30 health: its hit box, body and gun
-	/// (tagged "gun") with its shoot locator; it drives on and fires bursts of Bullet01.</summary>
+	/// (tagged "gun") with its shoot locator; it drives on and fires bursts of Bullet01, each
+	/// carrying its Damage (5, the bullet's own charge; unset, 0).</summary>
 	public static GameObject ForwardMove(string name, Vector3 at)
 	{
 		GameObject unit = Placed(name, at);
@@ -406,6 +415,7 @@ public static class Units
 		graph.Speed = 10f;
 		graph.Bullet_Type = "Bullet01";
 		graph.BulletsDelay = 0.1f;
+		graph.Damage = 5;
 		graph.uGround = true;
 		return unit;
 	}
@@ -441,10 +451,12 @@ public static class Units
 		return unit;
 	}
 
-	/// <summary>A fighter (UNIT_H03) of 20 health: its body and hit box; it fires Bullet01.</summary>
+	/// <summary>A fighter (UNIT_H03) of 20 health: its body and hit box; it fires Bullet01 from
+	/// itself along its facing, so it faces the player (turned about Y; its graph sets only its roll).</summary>
 	public static GameObject H03(string name, Vector3 at)
 	{
 		GameObject unit = Placed(name, at);
+		unit.transform.rotation = Quaternion.Euler(0f, 180f, 0f);
 		UNIT_H03_Component graph = unit.AddComponent<UNIT_H03_Component>();
 		graph.Z_MESH = Child(unit, "mesh", "mesh");
 		graph.Z_COLLIDER = Child(unit, "collider", "enemy");
@@ -456,10 +468,12 @@ public static class Units
 	}
 
 	/// <summary>A geared fighter (UNIT_H04) of 30 health: its body with the gun (and its shoot
-	/// locator) and two gears, and its hit box; it fires Bullet01 and Bullet02.</summary>
+	/// locator) and two gears, and its hit box; it fires Bullet01 and Bullet02 along its facing,
+	/// so it faces the player, as UNIT_H03.</summary>
 	public static GameObject H04(string name, Vector3 at)
 	{
 		GameObject unit = Placed(name, at);
+		unit.transform.rotation = Quaternion.Euler(0f, 180f, 0f);
 		UNIT_H04_Component graph = unit.AddComponent<UNIT_H04_Component>();
 		graph.Z_MESH = Child(unit, "mesh", "mesh");
 		graph.Z_GUN = Child(graph.Z_MESH, "gun", "Untagged");

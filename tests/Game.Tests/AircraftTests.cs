@@ -19,6 +19,8 @@ public class AircraftTests : Scene
 		Assert.Equal(1, Count("ExplosionBig(Clone)"));
 		Assert.NotEqual(0, Count("Points(Clone)"));
 		Assert.Equal(200, Data.SCORES);
+		Assert.Equal(1, Data.UNITS_KILLED);
+		Assert.Equal(1, Data.zUNITSKILLED_AIR);
 	}
 
 	// Placed aside of the gun's line, the fighter flies in past the helicopter to its place far
@@ -49,8 +51,9 @@ public class AircraftTests : Scene
 	}
 
 	// In the stage the geared fighter takes the player's frame and flies in from SHOW_OFFSET behind
-	// to the place it was given in that frame (here 150 ahead, in the gun's line), where the
-	// player's fire kills it: its explosion, its bonus, its health times 10 and one ground kill.
+	// to the place it was given in that frame (here 150 ahead, in the gun's line), where, facing the
+	// helicopter, its first burst hurts it and the player's fire kills it: its explosion, its bonus,
+	// its health times 10 and one ground kill.
 	[Fact]
 	public void AGearedFighterInTheStageFliesInFromBehindToItsPlaceAndDiesToThePlayersFireScoringOnce()
 	{
@@ -61,6 +64,7 @@ public class AircraftTests : Scene
 		Assert.True(unit.transform.localPosition.z < -75f, "it starts behind the helicopter");
 		Run(2.5f);
 		Assert.True(unit != null && Mathf.Abs(unit.transform.localPosition.z - 150f) < 1f, "it reaches its place");
+		Assert.Equal(85, RunUntilHurt(2f)); // its burst: three shots of 5
 		Run(8f);
 		Assert.True(unit == null, "the player's fire killed it");
 		Assert.Equal(1, Count("ExplosionBig(Clone)"));

@@ -34,21 +34,20 @@ public class CarAndGunsTests : Scene
 	}
 
 	[Fact]
-	public void ACarInTheStageDrivesItsPathAndFiresWhenActedHurtingTheHelicopterAndAtZeroExplodesDropsItsBonusAndScoresOnce()
+	public void ACarInTheStageDrivesItsPathAndFiresWhenActedHurtingTheHelicopterAndKilledByThePlayersFireExplodesDropsItsBonusAndScoresOnce()
 	{
+		Loadout();
 		GameObject car = InStage(Units.Car);
-		Unit_CAR_Component graph = car.GetComponent<Unit_CAR_Component>();
 		Run(30f);
 		Assert.True(car.transform.position.z > 3205f, "it drives its path");
 		Assert.True(Count("Bullet01_X1RED(Clone)") > 0, "it fires its bursts");
-		Assert.True(RunUntilHurt(12f) < 100, "its shots hurt the helicopter within their reach");
-		Hit(car.transform.Find("collider").position, 12);
-		Assert.Equal(8, graph.Health);
-		Hit(car.transform.Find("collider").position, 8);
-		Run(0.5f);
-		Assert.True(car == null, "the car is gone");
+		Assert.True(RunUntilHurt(12f) < 200, "its shots hurt the helicopter within their reach");
+		Run(9f);
+		Assert.True(car == null, "the player's fire killed it");
 		Assert.Equal(1, Count("ExplosionBig(Clone)"));
+		Assert.Equal(3, Count("Points(Clone)"));
 		Assert.Equal(20, Data.SCORES);
+		Assert.Equal(1, Data.UNITS_KILLED);
 		Assert.Equal(1, Data.zUNITSKILLED_GROUND);
 	}
 
@@ -73,5 +72,8 @@ public class CarAndGunsTests : Scene
 		Assert.InRange(uScript_MasterComponent.LatestMaster.GetComponent<PlayerControls_Component>().PlayerHealth, 1, 99); // the guns' shots hurt the player, who lives on
 		Assert.Equal(30, Data.SCORES);
 		Assert.Equal("30", GameObject.Find("PLAYERMONEY").GetComponent<UILabel>().text);
+		Assert.Equal(3, Data.zUNITSKILLED_GROUND);
+		Assert.Equal(3, Count("ExplosionBig(Clone)"));
+		Assert.Equal(9, Count("Points(Clone)"));
 	}
 }

@@ -18,20 +18,24 @@ public class EnemyUnits2Tests : Scene
 		Assert.Equal(0, Data.UNITS_KILLED);
 	}
 
+	// Placed at x 0, the UH1 never starts its legs, so it fires from the world's origin, far behind the
+	// helicopter; in the gun's line, the player's own fire kills it: its explosion, its bonus and one
+	// air kill, scoring its health (set by a leg's start, so 0) times 10.
 	[Fact]
-	public void AUh1InTheStageFiresWhenActedAndAtZeroExplodes()
+	public void AUh1InTheStageFiresFromTheOriginAndKilledByThePlayersFireExplodesAndCountsAnAirKill()
 	{
+		Loadout();
 		GameObject unit = InStage(Units.Uh1);
-		UNIT_UH1_Component graph = unit.GetComponent<UNIT_UH1_Component>();
-		bool fired = false;
-		for (float end = Time.time + 30f; Time.time < end; Host.Frame(1f / 60f)) fired |= Count("Bullet01_X1RED(Clone)") > 0;
-		Assert.True(fired, "it fires its bursts");
-		Hit(unit.transform.position, 10);
-		Assert.Equal(20, graph.Health);
-		Hit(unit.transform.position, 25);
-		Run(1f);
-		Assert.True(unit == null, "the unit is gone");
+		for (float end = Time.time + 30f; Time.time < end && Count("Bullet01_X1RED(Clone)") == 0; ) Host.Frame(1f / 60f);
+		Assert.True(GameObject.Find("Bullet01_X1RED(Clone)").transform.position.z < 10f, "it fires from the origin");
+		Run(22f);
+		Assert.True(unit == null, "the player's fire killed it");
+		Assert.Equal(200, uScript_MasterComponent.LatestMaster.GetComponent<PlayerControls_Component>().PlayerHealth);
 		Assert.Equal(1, Count("ExplosionBig(Clone)"));
+		Assert.Equal(3, Count("Points(Clone)"));
+		Assert.Equal(0, Data.SCORES);
+		Assert.Equal(1, Data.UNITS_KILLED);
+		Assert.Equal(1, Data.zUNITSKILLED_AIR);
 	}
 
 	[Fact]
@@ -46,29 +50,33 @@ public class EnemyUnits2Tests : Scene
 		Run(1f);
 		Assert.True(unit == null, "the unit is gone");
 		Assert.Equal(1, Count("ExplosionBig(Clone)"));
+		Assert.Equal(3, Count("Points(Clone)"));
 		Assert.Equal(200, Data.SCORES);
 		Assert.Equal(1, Data.zUNITSKILLED_AIR);
 	}
 
+	// The plain wagon turret, a train's or a boss's gun, cycles its bursts from its start and, once
+	// within their reach, its shots hurt the helicopter; it has no health. The one with health fires
+	// one burst and a shot and stops (its node 12 sets the shot count to 1000), long before the
+	// helicopter comes; in the gun's line, the player's own fire kills it: its wreck stays, and it
+	// explodes, drops its bonus, scores and counts a kill (of no kind).
 	[Fact]
-	public void WagonTurretsInTheStageFireTheirBurstsAndTheOneWithHealthAtZeroLeavesItsWreckAndScores()
+	public void WagonTurretsInTheStageFireTheirBurstsThePlainOnesHurtTheHelicopterAndTheOneWithHealthDiesToThePlayersFire()
 	{
+		Loadout();
 		GameObject plain = InStage((name, at) => Units.VagonTurret(name, at));
-		GameObject turret = Units.VagonTurret("hp", new Vector3(40f, 0f, 3200f), true);
-		UNIT_VAGON_TURRET_HP_Component graph = turret.GetComponent<UNIT_VAGON_TURRET_HP_Component>();
-		GameObject wreck = graph.DESTROYED;
-		var fired = new System.Collections.Generic.HashSet<Transform>(); // each shot, while it flies
-		for (float end = Time.time + 4f; Time.time < end; Host.Frame(1f / 60f))
-			fired.UnionWith(System.Array.FindAll(Object.FindObjectsOfType<Transform>(), t => t.name == "Bullet01(Clone)"));
-		Assert.True(fired.Count >= 2 * graph.BilletsPerShoot, "both fire their bursts");
-		Hit(turret.transform.position, 5);
-		Assert.Equal(15, graph.Health);
-		Hit(turret.transform.position, 25);
-		Run(1f);
-		Assert.True(turret == null, "the turret is gone");
+		GameObject turret = Units.VagonTurret("hp", new Vector3(0f, 0f, 3200f), true);
+		GameObject wreck = turret.GetComponent<UNIT_VAGON_TURRET_HP_Component>().DESTROYED;
+		Run(4f);
+		Assert.Equal(6, Count("Bullet01(Clone)")); // a burst each
+		Assert.Equal(195, RunUntilHurt(40f));
+		Run(6f);
+		Assert.True(turret == null, "the player's fire killed the one with health");
 		Assert.True(wreck != null && wreck.activeSelf, "its wreck stays, shown");
 		Assert.Equal(1, Count("ExplosionBig(Clone)"));
+		Assert.Equal(3, Count("Points(Clone)"));
 		Assert.Equal(20, Data.SCORES);
-		Assert.True(plain != null);
+		Assert.Equal(1, Data.UNITS_KILLED);
+		Assert.True(plain != null, "the plain one has no health");
 	}
 }

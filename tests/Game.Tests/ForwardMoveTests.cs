@@ -40,18 +40,20 @@ public class ForwardMoveTests : Scene
 		Assert.Equal(0, Data.UNITS_KILLED);
 	}
 
+	// Placed aside of the stage's house and turrets, it drives on ahead of the helicopter, which is
+	// steered in line with it: its shots carry its Damage to the helicopter, and the player's own
+	// fire kills it: its explosion, its bonus, its score and one ground kill.
 	[Fact]
-	public void AUnitInTheStageDrivesOnTakesHitsAndAtZeroExplodesDropsItsBonusAndScoresOnce()
+	public void AUnitInTheStageDrivesOnHurtsTheHelicopterAndKilledByThePlayersFireExplodesDropsItsBonusAndScoresOnce()
 	{
-		GameObject unit = InStage(Units.ForwardMove);
-		Unit_ForwardMove_Component graph = unit.GetComponent<Unit_ForwardMove_Component>();
-		Run(4f);
-		Assert.True(unit.transform.position.z > 3205f, "it drives on");
-		Hit(unit.transform.position, 10);
-		Assert.Equal(20, graph.Health);
-		Hit(unit.transform.position, 25);
-		Run(1f);
-		Assert.True(unit == null, "the unit is gone");
+		Loadout();
+		GameObject unit = InStage(Units.ForwardMove, -20f);
+		Run(40f);
+		Assert.True(unit.transform.position.z > 3500f, "it drives on");
+		Steer(-20f, 4f);
+		Assert.Equal(195, RunUntilHurt(6f));
+		for (float end = Time.time + 10f; unit != null && Time.time < end; ) Steer(-20f, 0.1f);
+		Assert.True(unit == null, "the player's fire killed it");
 		Assert.Equal(1, Count("ExplosionBig(Clone)"));
 		Assert.Equal(3, Count("Points(Clone)"));
 		Assert.Equal(30, Data.SCORES);

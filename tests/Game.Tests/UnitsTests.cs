@@ -30,7 +30,8 @@ public class UnitsTests : Scene
 	}
 
 	// The stage's EMI turrets fire back when the helicopter comes near: their shot lands on the
-	// helicopter's plane where the turret shows, and flying into it takes its charge off the health.
+	// helicopter's plane where the turret shows, and flying into it takes its charge off the health;
+	// steered in line with a turret, the player's own fire kills it: explosion, bonus, score, ground kill.
 	[Fact]
 	public void TheStagesTurretsFireBackAndTheirShotHurtsThePlayer()
 	{
@@ -46,6 +47,13 @@ public class UnitsTests : Scene
 			Host.Frame(1f / 60f);
 		}
 		Assert.Equal(90, player.PlayerHealth);
+		GameObject turret = System.Array.Find(Object.FindObjectsOfType<Unit_turretEMI_Component>(), t => t.transform.position.x < 0f).gameObject;
+		Steer(turret.transform.position.x, 8f); // the player's own fire kills it
+		Assert.True(turret == null, "the turret is gone");
+		Assert.NotEqual(0, Count("ExplosionBig(Clone)"));
+		Assert.NotEqual(0, Count("Points(Clone)"));
+		Assert.Equal(30, Data.SCORES);
+		Assert.Equal(1, Data.zUNITSKILLED_GROUND);
 	}
 
 	// A unit's bullet as UH1 fires it (its BULLET_TYPE from "Bullets" into BULLETS_CONTAINER, at a
@@ -88,22 +96,21 @@ public class UnitsTests : Scene
 	}
 
 	[Fact]
-	public void ABuildingInTheStageTakesHitsOnItsColliderAndAtZeroExplodesDropsItsBonusesAndLeavesItsWreck()
+	public void ABuildingInTheStageTakesItsColliderAndKilledByThePlayersFireExplodesDropsItsBonusesAndLeavesItsWreck()
 	{
+		Loadout();
 		GameObject building = InStage(Units.Building);
 		Run(4f);
 		Unit_Building_Component graph = building.GetComponent<Unit_Building_Component>();
 		Assert.True(graph.enabled, "the zone woke it");
 		Assert.Equal("GroundUnitCollider(Clone)", graph.UnitCollider.name);
-		Hit(building.transform.position, 10);
-		Assert.Equal(40, graph.Health);
-		Hit(building.transform.position, 45);
-		Run(0.5f);
-		Assert.True(building == null, "the building is gone");
+		Run(44f);
+		Assert.True(building == null, "the player's fire killed it");
 		Assert.Equal(1, Count("ExplosionBig(Clone)"));
 		Assert.NotEqual(0, Count("Points(Clone)"));
 		Assert.NotNull(GameObject.Find("wreck"));
 		Assert.Equal(0, Data.SCORES);
+		Assert.Equal(0, Data.UNITS_KILLED);
 	}
 
 	[Fact]
@@ -121,22 +128,31 @@ public class UnitsTests : Scene
 		Assert.Equal(0, Data.SCORES);
 	}
 
+	// Woken by the zone, the gun unit (moving, as only a unit that is not static aims and fires)
+	// turns its gun to the helicopter and fires; within their reach its shots hurt it. The player's
+	// own fire takes its health to zero: it drops its collider and the level's pooled explosion comes
+	// to it; its graph has no bonus (node 24 has no caller), score or kill-count nodes.
 	[Fact]
-	public void AGunUnitInTheStageIsWokenByTheZoneTakesHitsOnItsColliderAndAtZeroDropsItsCollider()
+	public void AGunUnitInTheStageFiresShotsThatHurtTheHelicopterAndAtZeroDropsItsColliderUnderTheLevelsExplosion()
 	{
+		Loadout();
 		GameObject unit = InStage(Units.GunUnit);
 		Unit_With2PlusGuns_Component graph = unit.GetComponent<Unit_With2PlusGuns_Component>();
 		Run(4f);
 		Assert.True(graph.enabled, "the stage's zone switches it on");
 		GameObject collider = graph.UnitCollider;
 		Assert.Equal("GroundUnitCollider(Clone)", collider.name);
-		Hit(unit.transform.position, 10);
-		Assert.Equal(20, graph.Health);
-		Hit(unit.transform.position, 25);
-		Run(3.5f);
-		Assert.Equal(-5, graph.Health);
+		Assert.Equal(195, RunUntilHurt(40f));
+		Transform explosion = GameObject.Find("ExplosionBig").transform;
+		bool blown = false;
+		for (float end = Time.time + 10f; Time.time < end && collider != null; Host.Frame(1f / 60f))
+			blown |= Vector3.Distance(explosion.position, unit.transform.position) < 1f;
+		Assert.True(graph.Health <= 0, "the player's fire took its health");
 		Assert.True(collider == null, "the unit's collider is gone");
+		Assert.True(blown, "the level's explosion came to it");
+		Assert.Equal(0, Count("Points(Clone)"));
 		Assert.Equal(0, Data.SCORES);
+		Assert.Equal(0, Data.UNITS_KILLED);
 	}
 
 	[Fact]
