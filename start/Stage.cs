@@ -18,6 +18,14 @@ public static class Stage
 		return zone;
 	}
 
+	/// <summary>The pooled explosion that a dying Unit_With2PlusGuns moves to itself, found by name:
+	/// "ExplosionBig" with its emitters "Explosion", "ExplosionRing", "Iskry" and "Parts".</summary>
+	static void ExplosionPool()
+	{
+		var explosion = new GameObject("ExplosionBig");
+		foreach (string emitter in new[] { "Explosion", "ExplosionRing", "Iskry", "Parts" }) Child(explosion, emitter).AddComponent<ParticleSystem>();
+	}
+
 	/// <summary>The level "1_1", the first stage. The uScript master holds the scroller and the
 	/// player's controls.</summary>
 	public static void Build()
@@ -55,6 +63,7 @@ public static class Stage
 		master.AddComponent<_Scrolling_Component>();
 		master.AddComponent<UNIT_PATH_FOLOW_Component>();
 		Hud();
+		ExplosionPool();
 
 		new GameObject("_ActivatedUnits");
 		Results(master);

@@ -289,12 +289,10 @@ public static class Units
 	/// <summary>A ground unit with guns (Unit_With2PlusGuns) of 30 health: its hit box and body
 	/// and its gun (tagged "gun") with the gun's shoot locator. It moves (only a unit that is not
 	/// static aims and fires) and fires Bullet01 from the Resources root (its spawn, node 49, names
-	/// no folder) with its Damage. The level holds the pooled explosion its death moves to it
-	/// (found by name: "ExplosionBig" and the emitters "Explosion", "ExplosionRing", "Iskry", "Parts").</summary>
+	/// no folder) with its Damage. Its death moves the stage's pooled explosion to it
+	/// (Stage.ExplosionPool).</summary>
 	public static GameObject GunUnit(string name, Vector3 at)
 	{
-		GameObject explosion = new GameObject("ExplosionBig");
-		foreach (string emitter in new[] { "Explosion", "ExplosionRing", "Iskry", "Parts" }) Child(explosion, emitter, "Untagged").AddComponent<ParticleSystem>();
 		GameObject unit = Placed(name, at);
 		Body(unit);
 		Child(Child(unit, "gun", "gun"), "locator", "shootlocator");
