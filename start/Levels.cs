@@ -24,6 +24,9 @@ public static class Levels
 	/// (the default layer).</summary>
 	internal const int Deactivation = 13;
 
+	/// <summary>The layer of the flares' catcher, which meets only the enemies' shots.</summary>
+	internal const int Flares = 14;
+
 	/// <summary>The build's levels in build-index order; index 0 is the splash scene.</summary>
 	public static readonly string[] Build = { "Splash", "MainMenu", "1_1", "fb_logout" };
 
@@ -112,12 +115,14 @@ public static class Levels
 		Physics.IgnoreLayerCollision(EnemyShots, 8);
 		Physics.IgnoreLayerCollision(EnemyShots, EnemyShots);
 		// What is spent touches nothing; a bonus touches only the player's layer; the deactivation
-		// zone touches only the units' hit boxes on the default layer.
+		// zone touches only the units' hit boxes on the default layer; the flares' catcher only the
+		// enemies' shots.
 		for (int layer = 0; layer < 32; layer++)
 		{
 			Physics.IgnoreLayerCollision(Spent, layer);
 			if (layer != Player) Physics.IgnoreLayerCollision(Bonus, layer);
 			if (layer != 0) Physics.IgnoreLayerCollision(Deactivation, layer);
+			if (layer != EnemyShots) Physics.IgnoreLayerCollision(Flares, layer);
 		}
 		Shop.Catalog();
 	}

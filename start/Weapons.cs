@@ -23,9 +23,9 @@ public static class Weapons
 	}
 
 	/// <summary>BOOSTS/FLAYERS: the flares' particles and the "triger" that catches incoming
-	/// rockets; their life time by upgrade level. The button puts them under Helic, whose body hears
-	/// what touches the triger, so the triger is on the player's layer, which the player's own shots
-	/// and blasts pass.</summary>
+	/// rockets; their life time by upgrade level. The button puts them under Helic: the triger has a
+	/// body of its own, so what it catches doesn't reach Helic's body as a hit, and a layer of its own
+	/// that meets only the enemies' shots (the flares destroy whatever they catch).</summary>
 	public static GameObject Flayers()
 	{
 		var root = new GameObject("FLAYERS");
@@ -35,8 +35,9 @@ public static class Weapons
 		particles.AddComponent<ParticleSystem>();
 		graph.PARTICLES = new[] { particles };
 		graph.triger = Child(root, "triger");
-		graph.triger.layer = Player;
-		graph.triger.AddComponent<SphereCollider>().radius = 5f;
+		graph.triger.layer = Flares;
+		graph.triger.AddComponent<SphereCollider>().radius = 20f;
+		graph.triger.AddComponent<Rigidbody>().isKinematic = true;
 		return root;
 	}
 

@@ -65,7 +65,8 @@ public class PlayerWeaponsTests : Scene
 	}
 
 	// Job 5: flares bought and tapped ride on the helicopter for their life time: the player's own
-	// shots pass them, an enemy shot coming at them is destroyed there; then they stop and go.
+	// shots pass them, an enemy shot coming at them is destroyed there without hurting the
+	// helicopter; then they stop and go.
 	[Fact]
 	public void FlaresCatchAnEnemyShotButNotThePlayersOwnForTheirLifeTime()
 	{
@@ -79,11 +80,13 @@ public class PlayerWeaponsTests : Scene
 		Run(1f);
 		Assert.Equal(0, Count("FLAYERS_EXPL(Clone)"));
 		Assert.NotEqual(0, Count("G1_BULLET(Clone)"));
-		Assert.Equal(100, uScript_MasterComponent.LatestMaster.GetComponent<PlayerControls_Component>().PlayerHealth);
+		PlayerControls_Component player = uScript_MasterComponent.LatestMaster.GetComponent<PlayerControls_Component>();
+		Assert.Equal(100, player.PlayerHealth);
 
 		Object.Instantiate(Resources.Load("Bullets/Bullet01"), m_Helic.position + new Vector3(0f, 0f, 30f), Quaternion.Euler(0f, 180f, 0f));
 		Run(0.3f);
 		Assert.Equal(1, Count("FLAYERS_EXPL(Clone)"));
+		Assert.Equal(100, player.PlayerHealth);
 		Assert.True(particles.isPlaying);
 		Run(3f);
 		Assert.False(particles.isPlaying, "the flares stop after their life time");
