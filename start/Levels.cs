@@ -25,7 +25,7 @@ public static class Levels
 	internal const int Deactivation = 13;
 
 	/// <summary>The layer of the flares' catcher, which meets only the enemies' shots.</summary>
-	internal const int Flares = 14;
+	internal const int Flares = 15;
 
 	/// <summary>The build's levels in build-index order; index 0 is the splash scene.</summary>
 	public static readonly string[] Build = { "Splash", "MainMenu", "1_1", "fb_logout" };
