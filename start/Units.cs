@@ -249,8 +249,8 @@ public static class Units
 		return root;
 	}
 
-	/// <summary>A shot's box and body on the enemies' shots' layer, carrying the damage the
-	/// helicopter's hit handling reads.</summary>
+	/// <summary>A shot's (or a tower's damager's) box and body on the enemies' shots' layer, carrying
+	/// the damage the helicopter's hit handling reads (a damager's graph arms its own).</summary>
 	static void Charge(GameObject shot, int damage, Vector3 size)
 	{
 		shot.layer = Levels.EnemyShots;
@@ -539,10 +539,7 @@ public static class Units
 	{
 		GameObject unit = Placed(name, at);
 		GameObject damager = Child(unit, "electrDamager", "Untagged");
-		damager.layer = Levels.EnemyShots;
-		damager.AddComponent<BoxCollider>().size = new Vector3(300f, 10f, 10f);
-		damager.AddComponent<Rigidbody>().useGravity = false;
-		damager.AddComponent<GlobalVariables_Component>();
+		Charge(damager, 0, new Vector3(300f, 10f, 10f));
 		unit_electricTowers_Component graph = unit.AddComponent<unit_electricTowers_Component>();
 		graph.electrDamager = damager;
 		graph.z_electricity = Child(unit, "electricity", "Untagged");
@@ -566,11 +563,7 @@ public static class Units
 	public static GameObject FlameTowers(string name, Vector3 at)
 	{
 		GameObject unit = Placed(name, at);
-		GameObject damager = Child(unit, "electrDamager", "Untagged");
-		damager.layer = Levels.EnemyShots;
-		damager.AddComponent<BoxCollider>().size = new Vector3(10f, 10f, 10f);
-		damager.AddComponent<Rigidbody>().useGravity = false;
-		damager.AddComponent<GlobalVariables_Component>();
+		Charge(Child(unit, "electrDamager", "Untagged"), 0, new Vector3(10f, 10f, 10f));
 		unit.AddComponent<unit_FlameTowers_Component>().DAMAGE = 7;
 		return unit;
 	}
