@@ -37,6 +37,7 @@ public static class Stage
 		data.Z_MissionStatistic = master;
 		data.DISTANCE_STAGE_COEF = new[] { 1f, 1f };
 		Menu.GlobalData();
+		Menu.FuseBoxx();
 		Player(master);
 
 		// The follower the level scrolls; the player's zones ride with it, the deactivation zone behind.

@@ -12,9 +12,12 @@ public class BoostBuyTests : Scene
 		Run(0.5f);
 	}
 
+	/// <summary>The boost bought is reported through the stage's _FuseBoxx, with no exception.</summary>
 	[Fact]
 	public void ATapOnTheBuyBarPaysForABoostIntoAFreeSlot()
 	{
+		var log = new System.Collections.Generic.List<string>();
+		Host.LogWriter = log.Add;
 		Load(500);
 		GameObject buy = GameObject.Find("Camera3dGUI/BUY_AIRSTRIKE");
 		Vector3 slot = GameObject.Find("Camera3dGUI/SLOT1").transform.position;
@@ -26,6 +29,8 @@ public class BoostBuyTests : Scene
 		GameObject button = GameObject.Find("AIR_STRIKE(Clone)");
 		Assert.Equal("AIR_STRIKE", button.GetComponent<BOOST_BUTTON_Component>().BOOST_PREFAB);
 		Assert.Equal(slot, button.transform.position);
+		Assert.Single(log.FindAll(l => l.StartsWith("Fuse event BOOST_BUY") && l.Contains("item=AIR_STRIKE")));
+		Assert.DoesNotContain(log, l => l.Contains("Exception"));
 	}
 
 	[Fact]
