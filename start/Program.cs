@@ -68,19 +68,21 @@ public static class Program
 		foreach (string added in now.Except(seen).ToList()) { Console.WriteLine("[{0,6:F2}] started: {1}", Time.time, added); seen.Add(added); }
 	}
 
-	/// <summary>Prints each visible label's text when it shows or changes.</summary>
+	/// <summary>Prints each visible label's text (an NGUI label or a 3D TextMesh) when it shows or changes.</summary>
 	static void WatchLabels(Dictionary<string, string> shown)
 	{
 		var now = new Dictionary<string, string>();
 		foreach (GameObject go in Host.Objects)
 		{
 			UILabel label = go.GetComponent<UILabel>();
-			if (label == null || !label.enabled || !go.activeInHierarchy) continue;
+			TextMesh mesh = label == null ? go.GetComponent<TextMesh>() : null;
+			if ((label == null ? mesh == null : !label.enabled) || !go.activeInHierarchy) continue;
+			string text = label != null ? label.text : mesh.text;
 			string path = go.name;
 			for (Transform t = go.transform.parent; t != null; t = t.parent) path = t.name + "/" + path;
 			if (now.ContainsKey(path)) continue;
-			now[path] = label.text;
-			if (!shown.TryGetValue(path, out string was) || was != label.text) Console.WriteLine("[{0,6:F2}] label {1}: {2}", Time.time, path, label.text);
+			now[path] = text;
+			if (!shown.TryGetValue(path, out string was) || was != text) Console.WriteLine("[{0,6:F2}] label {1}: {2}", Time.time, path, text);
 		}
 		shown.Clear();
 		foreach (var pair in now) shown[pair.Key] = pair.Value;

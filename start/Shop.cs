@@ -63,13 +63,14 @@ public static class Shop
 		shop.Z_RESTORE_BUTTON = PackButton(shop.SHOP_PANEL, "RESTORE", new Vector3(-4f, 3f, 10f));
 		shop.BUTTONS = new GameObject[6];
 		for (int i = 0; i < shop.BUTTONS.Length; i++) shop.BUTTONS[i] = PackButton(shop.SHOP_PANEL, "PACK" + (i + 1), new Vector3(i * 2f - 5f, 0f, 10f));
-		shop.NAMES = Labels(shop.BUTTONS, "NAME");
-		shop.PRICES = Labels(shop.BUTTONS, "PRICE");
-		shop.VALUES = Labels(shop.BUTTONS, "VALUE");
-		shop.DESCRIPTIONS = Labels(shop.BUTTONS, "DESCRIPTION");
-		shop.SALES = Labels(shop.BUTTONS, "SALE");
-		shop.SALES_ART = Labels(shop.BUTTONS, "SALE_ART");
-		shop.STADART_ART = Labels(shop.BUTTONS, "STANDARD_ART");
+		// The graph writes the names, prices, descriptions and sales into a TextMesh, the values into a UILabel.
+		shop.NAMES = Labels<TextMesh>(shop.BUTTONS, "NAME");
+		shop.PRICES = Labels<TextMesh>(shop.BUTTONS, "PRICE");
+		shop.VALUES = Labels<UILabel>(shop.BUTTONS, "VALUE");
+		shop.DESCRIPTIONS = Labels<TextMesh>(shop.BUTTONS, "DESCRIPTION");
+		shop.SALES = Labels<TextMesh>(shop.BUTTONS, "SALE");
+		shop.SALES_ART = Labels<UILabel>(shop.BUTTONS, "SALE_ART");
+		shop.STADART_ART = Labels<UILabel>(shop.BUTTONS, "STANDARD_ART");
 		return root;
 	}
 
@@ -81,10 +82,10 @@ public static class Shop
 		return button;
 	}
 
-	static GameObject[] Labels(GameObject[] parents, string name)
+	static GameObject[] Labels<T>(GameObject[] parents, string name) where T : Component
 	{
 		var labels = new GameObject[parents.Length];
-		for (int i = 0; i < labels.Length; i++) { labels[i] = Child(parents[i], name); labels[i].AddComponent<UILabel>(); }
+		for (int i = 0; i < labels.Length; i++) { labels[i] = Child(parents[i], name); labels[i].AddComponent<T>(); }
 		return labels;
 	}
 }

@@ -28,6 +28,11 @@ public class IapShopTests : Scene
 		Open();
 		Assert.True(m_Shop.SHOP_PANEL.activeSelf);
 		Assert.Equal("@1000", m_Shop.VALUES[0].GetComponent<UILabel>().text);
+		// The pack's name, price and description come from the store's catalog (the language
+		// manager lowers the description's first letter).
+		Assert.Equal("Coins pack 6", m_Shop.NAMES[5].GetComponent<TextMesh>().text);
+		Assert.Equal("$49.99", m_Shop.PRICES[5].GetComponent<TextMesh>().text);
+		Assert.Equal("coins", m_Shop.DESCRIPTIONS[5].GetComponent<TextMesh>().text);
 		// The restore button shows on iOS only; it asks the shop with the signal "restore".
 		m_Shop.SHOP_PANEL.transform.parent.SendMessage("ReceiveSignal", "restore");
 		Run(2f);
