@@ -1,7 +1,7 @@
 // The project's FbFriends (on _FACEBOOK): the player's place among their Facebook friends by
-// score, and the names and pictures of the table that the results screen shows. The friends'
-// scores come from the Facebook Graph API; without an answer (not logged in, no connection) the
-// player stands alone in the table.
+// score, and the names and pictures of the table that the results screen shows. The player's
+// name and the friends' scores come from the Facebook Graph API; without an answer (not logged
+// in, no connection) the player stands alone in the table.
 using System;
 using System.Collections.Generic;
 using Facebook;
@@ -32,6 +32,13 @@ public class FbFriends : MonoBehaviour
 		List<Entry> ranking = new List<Entry>();
 		if (FB.IsLoggedIn)
 		{
+			// The player's own name comes with the player's score.
+			FB.API("/me/scores", HttpMethod.GET, result =>
+			{
+				if (result.Error != null) return;
+				foreach (object score in Util.DeserializeScores(result.Text))
+					fb_user_name = my_name = Convert.ToString(((Dictionary<string, object>)((Dictionary<string, object>)score)["user"])["name"]);
+			});
 			FB.API("/app/scores", HttpMethod.GET, result =>
 			{
 				if (result.Error != null) return;

@@ -68,6 +68,7 @@ public class ResultsTests : Scene
 	public void SignedInToFacebookThePlayerIsRankedAmongTheFriendsTopFive()
 	{
 		FB.SignIn("me");
+		FB.SetScore("me", "Dan", 40);
 		FB.SetScore("f1", "Ann", 500);
 		FB.SetScore("f2", "Bob", 10);
 		Load(0, 0);
@@ -75,7 +76,7 @@ public class ResultsTests : Scene
 		Finish(true);
 		Run(10f);
 		FB.SignOut();
-		Assert.Equal(new[] { "Ann", FbFriends.fb_user_name, "Bob" }, FbFriends.buf_list_names_arr);
+		Assert.Equal(new[] { "Ann", "Dan", "Bob" }, FbFriends.buf_list_names_arr);
 	}
 
 	[Fact]
