@@ -73,12 +73,14 @@ public static class Missions
 	}
 
 	/// <summary>Missions/&lt;type&gt;/&lt;type&gt;: a mission card, with its progress bar, task text,
-	/// skip menu (the button the top panel's camera sees under the card) and skip price label.</summary>
+	/// skip menu (the button the top panel's camera sees under the card) and skip price label, which
+	/// the card's graph holds in its exposed variables.</summary>
 	public static GameObject Card(string type)
 	{
 		var root = new GameObject(type);
-		Child(root, "proggres");
-		Child(root, "MISSION TASK").AddComponent<TextMesh>();
+		GameObject bar = Child(root, "proggres");
+		GameObject task = Child(root, "MISSION TASK");
+		task.AddComponent<TextMesh>();
 		GameObject skip = Child(root, "skipMenu");
 		skip.transform.localPosition = new Vector3(0f, -1f, 0f);
 		skip.layer = Menu.PanelLayer;
@@ -87,6 +89,11 @@ public static class Missions
 		price.AddComponent<UILabel>();
 		CHALANGE_BUTTON_Component card = root.AddComponent<CHALANGE_BUTTON_Component>();
 		card.ExposedVariables.skipPriceObj = price;
+		// The card holds its own parts: its hook-up looks them up by name across the scene only
+		// when they are unset, and all three cards of the window hook up once all are spawned.
+		card.ExposedVariables.MISSION_PROGRESS_BAR = bar;
+		card.ExposedVariables.taskGoal = task;
+		card.ExposedVariables.skipMenu = skip;
 		return root;
 	}
 }

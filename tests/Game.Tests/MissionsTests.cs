@@ -27,6 +27,10 @@ public class MissionsTests : Scene
 		Run(1f);
 		Assert.True(Card(1).ExposedVariables.COMPLETED);
 		Assert.False(Card(0).ExposedVariables.COMPLETED);
+		// The done mission's own bar is full, the others' are not.
+		Assert.Equal(1f, Card(1).transform.Find("proggres").localScale.x);
+		Assert.Equal(0f, Card(0).transform.Find("proggres").localScale.x);
+		Assert.Equal(0f, Card(2).transform.Find("proggres").localScale.x);
 		m_Data.Z_MissionStatistic.SendMessage("ReceiveSignal", "FS");
 		Run(1f);
 	}
@@ -37,6 +41,8 @@ public class MissionsTests : Scene
 		Assert.Equal(1, task.childCount);
 		return task.GetChild(0).GetComponent<CHALANGE_BUTTON_Component>();
 	}
+
+	string Task(int slot) { return Card(slot).transform.Find("MISSION TASK").GetComponent<TextMesh>().text; }
 
 	/// <summary>The menu with the saved coins, its missions window opened from the top panel.</summary>
 	void OpenInMenu(int coins)
@@ -63,6 +69,10 @@ public class MissionsTests : Scene
 		OpenInMenu(150);
 		Assert.Equal(new[] { "AA0", "BB0", "CC0" }, m_Screen.STAGEMIS_ACTIVE);
 		Assert.Equal("Destroy 50 units", Card(1).taskGoal_TEXT);
+		// Each card shows its own task.
+		Assert.Equal("Fly 3000 m", Task(0));
+		Assert.Equal("Destroy 50 units", Task(1));
+		Assert.Equal("Collect 500 coins", Task(2));
 		Skip(1);
 		Assert.Equal(50, SKConst.loadMoneyCript());
 		Assert.Equal("BB0", PlayerPrefs.GetString("S1_M_DONE"));
