@@ -56,6 +56,8 @@ public class ResultsTests : Scene
 		Run(8f);
 		// 100 m at 1 a metre, 3 kills at 10 and 5 stars at 2: 140 coins.
 		Assert.Equal(140, m_Data.EARNED_MONEY);
+		// The run's distance in metres, written with the coins before the cards' "STAT CHECK".
+		Assert.Equal(100f, m_Data.DISTANCE_CURENT);
 		Assert.Equal("140", Label("MONEY_EARNED"));
 		Assert.Equal("@240", Label("MONEY_TOTAL"));
 		Assert.Equal(240, SKConst.loadMoneyCript());
