@@ -7,7 +7,7 @@
 // fewer than 3 are left the next part is sent, after the fourth STAGE COMPLETE. STAGE COMPLETE
 // stops the boss, shows FINAL_EXPLOSION, calls the bonuses to the player, sets STAGE_COMPLETE and
 // sends FS; a boss that reaches REACHpOS first shows FAIL_FX, sends FAIL and DEATH to FAIL_RECIVER
-// and FS. Only the nodes this needs are written.
+// and FS; at the start the scroll orbits (ORBIT). Only the nodes this needs are written.
 using System;
 using System.Collections.Generic;
 using UnityEngine;
@@ -82,9 +82,21 @@ public partial class BOSS_STAGE15 : uScriptLogic
          component.Z_MissionStatistic = property_Z_MissionStatistic_Detox_ScriptEditor_Parameter_Z_MissionStatistic_136;
       }
    }
+   void property_ORBIT_Detox_ScriptEditor_Parameter_ORBIT_14_Set_Refresh()
+   {
+      _Scrolling_Component component = property_ORBIT_Detox_ScriptEditor_Parameter_Instance_14.GetComponent<_Scrolling_Component>();
+      if ( null != component )
+      {
+         component.ORBIT = property_ORBIT_Detox_ScriptEditor_Parameter_ORBIT_14;
+      }
+   }
    void SyncUnityHooks()
    {
       SyncEventListeners();
+      if ( null == property_ORBIT_Detox_ScriptEditor_Parameter_Instance_14 || false == m_RegisteredForEvents )
+      {
+         property_ORBIT_Detox_ScriptEditor_Parameter_Instance_14 = uScript_MasterComponent.LatestMaster;
+      }
       if ( null == property_STAGE_COMPLETE_Detox_ScriptEditor_Parameter_Instance_115 || false == m_RegisteredForEvents )
       {
          property_STAGE_COMPLETE_Detox_ScriptEditor_Parameter_Instance_115 = UnityEngine.GameObject.Find("_PlayerDATA");
@@ -425,9 +437,11 @@ public partial class BOSS_STAGE15 : uScriptLogic
       event_UnityEngine_GameObject_Signal_28 = e.Signal;
       Relay_OnReceiveSignal_28();
    }
-   // Start: d15Boss plays its move clip and glides to REACHpOS; the first part opens.
+   // Start: the scroll orbits (ORBIT, on by default, as the station sets it on the master's
+   // _Scrolling), d15Boss plays its move clip and glides to REACHpOS; the first part opens.
    void Relay_uScriptStart_16()
    {
+      property_ORBIT_Detox_ScriptEditor_Parameter_ORBIT_14_Set_Refresh();
       Relay_In_21();
       Relay_In_9();
       Relay_SendSignal_25();

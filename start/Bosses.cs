@@ -34,11 +34,14 @@ public static class Bosses
 	/// take the mission's failure from it), on the player's layer (its graphs take hits as the
 	/// player's does, from what carries damage, so the player's own shots pass it), its hit box and
 	/// kinematic body; with the horn marker ("CARIER gudok") 200 ahead and the dock ("CARIER
-	/// DOCKED") 400 ahead.</summary>
+	/// DOCKED") 400 ahead. It rides ahead with the scroll (under "DEFAULT FOLOWER"), whose camera
+	/// offset and follow delta its graph sets at the dock (CARIER nodes 175, 178), so the scroll
+	/// carries it to its horn and dock.</summary>
 	static GameObject CarierBody(Vector3 at)
 	{
 		var carier = new GameObject("CARIER") { tag = "CARIER", layer = Player };
 		carier.transform.position = at;
+		carier.transform.parent = GameObject.Find("DEFAULT FOLOWER").transform;
 		carier.AddComponent<BoxCollider>().size = new Vector3(10f, 10f, 10f);
 		carier.AddComponent<Rigidbody>().isKinematic = true;
 		Marker("CARIER gudok", at + new Vector3(0f, 0f, 200f));
@@ -63,7 +66,7 @@ public static class Bosses
 	}
 
 	/// <summary>Stage 12's carrier (CARIER_st12) of 30 health and a reward of 100: its art, health
-	/// bar parts and coins' locator.</summary>
+	/// bar parts, coins' locator and its horn's clip.</summary>
 	public static CARIER_st12_Component Carier12(Vector3 at)
 	{
 		GameObject carier = CarierBody(at);
@@ -76,6 +79,7 @@ public static class Bosses
 		c.HP = Child(carier, "HP");
 		c.CARIER_HP = Child(carier, "CARIER_HP");
 		c.COINS_SPAWN_LOCATOR = Child(carier, "COINS");
+		c.sGudok = new AudioClip { name = "gudok" };
 		return graph;
 	}
 
@@ -88,8 +92,8 @@ public static class Bosses
 	}
 
 	/// <summary>A gun of the stage 12 station: a wagon turret (UNIT_VAGON_TURRET, its gun with
-	/// the shot locator) in its container (Unit_BOSS_CONTAINER), both off until the station
-	/// switches them on.</summary>
+	/// the shot locator, firing Bullet01) in its container (Unit_BOSS_CONTAINER), both off until the
+	/// station switches them on.</summary>
 	public static GameObject StationGun(string name, Vector3 at)
 	{
 		var gun = new GameObject(name);
@@ -98,14 +102,18 @@ public static class Bosses
 		Part(barrel, "locator").tag = "shootlocator";
 		UNIT_VAGON_TURRET_Component turret = gun.AddComponent<UNIT_VAGON_TURRET_Component>();
 		turret.z_GUN = barrel;
+		turret.Bullet_Type = "Bullet01";
 		turret.enabled = false;
 		gun.AddComponent<Unit_BOSS_CONTAINER_Component>().enabled = false;
 		return gun;
 	}
 
 	/// <summary>The stage 12 station (BOSS_stage12) of 100 health: its collider, dome and doors
-	/// with their clips, the destroyed station (hidden), the coins' locator and its guns; a second
-	/// passes before the orbit and the doors start, and each door phase lasts a second.</summary>
+	/// with their clips, the destroyed station (hidden), the coins' locator, its guns and its
+	/// electric shot ("ELECTRICSHOT", found by name and switched with the open doors: the ELECTRICSHOT
+	/// graph, whose damager goes off for damageRateTime after each hit and spawns its damageFX
+	/// there); a second passes before the orbit and the doors start, and each door phase lasts a
+	/// second.</summary>
 	public static BOSS_stage12 Station(Vector3 at, params GameObject[] guns)
 	{
 		var station = new GameObject("STATION");
@@ -119,6 +127,20 @@ public static class Bosses
 		graph.DESTROYED3.SetActive(false);
 		graph.COINS_SPAWN_LOCATOR = Part(station, "coins");
 		graph.GUNS = guns;
+		// Our choice, as no file gives them: the shot's damager is a beam 20 wide reaching 150 from
+		// the station towards the player (a body on the enemies' shots' layer carrying 5 damage, as
+		// the towers' damagers), and its hit effect is the blank "_explosions/ExplosionFromRocket".
+		GameObject shot = Part(station, "ELECTRICSHOT");
+		GameObject damager = Part(shot, "electrDamager");
+		damager.transform.localPosition = new Vector3(0f, 0f, -75f);
+		damager.layer = EnemyShots;
+		damager.AddComponent<BoxCollider>().size = new Vector3(20f, 10f, 150f);
+		damager.AddComponent<Rigidbody>().useGravity = false;
+		damager.AddComponent<GlobalVariables_Component>().Damage = 5;
+		ELECTRICSHOT_Component electric = shot.AddComponent<ELECTRICSHOT_Component>();
+		electric.electrDamager = damager;
+		electric.damageFX = "ExplosionFromRocket";
+		graph.ELECTRICSHOT_damagers = new[] { damager };
 		graph.Health = 100;
 		graph.ORBIT_START_DELAY = 1f;
 		graph.DOORS_DELAY_CLOSED = 1f;
@@ -220,9 +242,11 @@ public static class Bosses
 	/// stands to the given length ahead, its path mover (hoMove, off until the car starts it), the
 	/// camera follower it sets (PLANE_FOLOWER), its death effect (hidden) and three parts side by side
 	/// (at x 0, -40 and 40),
-	/// each holding one forward-moving unit (tagged "unit"; as the stage's units, its Unit_ForwardMove
-	/// puts itself to sleep on its start until its part's turn wakes it); it starts at 10 and speeds
-	/// up to 100 over a second.</summary>
+	/// each holding one rising turret (Units.TurretHide, tagged "unit"), its Unit_turretHIDE off until
+	/// its part's turn switches it on (the car switches its parts' units on by component, node 97, and
+	/// the rising turret is in action from its start, where a forward-moving unit waits for the action
+	/// zone's "A", which the halted scroll never brings); it starts at 10 and speeds up to 100 over a
+	/// second.</summary>
 	public static Unit_BIGBOSS_CAR_Component BossCar(Vector3 at, float length)
 	{
 		var car = new GameObject("BIGBOSS_CAR");
@@ -243,8 +267,9 @@ public static class Bosses
 		{
 			parts[i] = Part(car, "PART" + (i + 1));
 			parts[i].transform.localPosition = new Vector3(i == 0 ? 0f : i * 80f - 120f, 0f, 0f);
-			GameObject unit = Units.ForwardMove("unit", parts[i].transform.position);
+			GameObject unit = Units.TurretHide("unit", parts[i].transform.position);
 			unit.tag = "unit";
+			unit.GetComponent<Unit_turretHIDE_Component>().enabled = false;
 			unit.transform.parent = parts[i].transform;
 		}
 		Unit_BIGBOSS_CAR_Component graph = car.AddComponent<Unit_BIGBOSS_CAR_Component>();
