@@ -245,9 +245,9 @@ public static class Bosses
 	/// each holding one rising turret (Units.TurretHide, tagged "unit"), its Unit_turretHIDE off until
 	/// its part's turn switches it on (the car switches its parts' units on by component, node 97, and
 	/// the rising turret is in action from its start, where a forward-moving unit waits for the action
-	/// zone's "A", which the halted scroll never brings); it starts at 10 and speeds up to 100 over a
-	/// second.</summary>
-	public static Unit_BIGBOSS_CAR_Component BossCar(Vector3 at, float length)
+	/// zone's "A", which the halted scroll never brings); it starts at 10 and speeds up to the given
+	/// speed (100 unless given) over a second.</summary>
+	public static Unit_BIGBOSS_CAR_Component BossCar(Vector3 at, float length, float speed = 100f)
 	{
 		var car = new GameObject("BIGBOSS_CAR");
 		car.transform.position = at;
@@ -276,7 +276,7 @@ public static class Bosses
 		graph.PARTS = parts;
 		graph.PARTS_CAMERA_OFFSETS = new[] { 10f, 20f, 30f };
 		graph.START_SPEED = 10f;
-		graph.SPEED = 100f;
+		graph.SPEED = speed;
 		graph.SPEED_UP_TIME = 1f;
 		graph.death_fx = Part(car, "death_fx");
 		graph.death_fx.SetActive(false);

@@ -3,23 +3,24 @@ using Xunit;
 
 public class BossCarTests : Scene
 {
-	/// <summary>The first stage, loaded through the start's table; each test then places the boss
-	/// car as level data ahead of the helicopter, its first part in line with the gun that fires
-	/// on its own.</summary>
+	/// <summary>The first stage, loaded through the start's table with the menu's saved loadout;
+	/// each test then places the boss car as level data ahead of the helicopter, its first part in
+	/// line with the gun that fires on its own.</summary>
 	public BossCarTests()
 	{
 		SKEventListener.init_param = 0;
+		Loadout();
 		Host.LoadFirstLevel("1_1");
 	}
 
-	static Unit_BIGBOSS_CAR_Component Car(float length)
+	static Unit_BIGBOSS_CAR_Component Car(float length, float speed = 100f)
 	{
-		return Bosses.BossCar(GameObject.Find("Helic").transform.position + new Vector3(0f, 0f, 50f), length);
+		return Bosses.BossCar(GameObject.Find("Helic").transform.position + new Vector3(0f, 0f, 50f), length, speed);
 	}
 
-	static Unit_ForwardMove_Component Unit(Unit_BIGBOSS_CAR_Component car, int part)
+	static Unit_turretHIDE_Component Unit(Unit_BIGBOSS_CAR_Component car, int part)
 	{
-		return car.PARTS[part].transform.GetChild(0).GetComponent<Unit_ForwardMove_Component>();
+		return car.PARTS[part].transform.GetChild(0).GetComponent<Unit_turretHIDE_Component>();
 	}
 
 	/// <summary>Steers the helicopter in line with the given part (by touch; the gun fires on its
@@ -30,9 +31,12 @@ public class BossCarTests : Scene
 		for (float end = Time.time + seconds; Time.time < end && car.PART_INDEX <= part && !car.BOSS_DESTROYED; ) Steer(x, 0.5f);
 	}
 
+	// The car's turn switches each part's rising turret on, which fires at the helicopter; the
+	// player's own fire kills it, and the next part's turn follows.
 	[Fact]
-	public void CarFollowsItsPathHandsOutItsPartsToThePlayersFireAndCompletesTheStageWhenDestroyed()
+	public void CarFollowsItsPathHandsOutItsFiringPartsToThePlayersFireAndCompletesTheStageWhenDestroyed()
 	{
+		PlayerControls_Component player = uScript_MasterComponent.LatestMaster.GetComponent<PlayerControls_Component>();
 		Unit_BIGBOSS_CAR_Component car = Car(100f);
 		PLANE_FOLOWER_Component camera = car.GetComponent<PLANE_FOLOWER_Component>();
 		Transform path = car.transform.Find("PATH");
@@ -42,7 +46,7 @@ public class BossCarTests : Scene
 		Assert.True(car.transform.position.z > 100f);
 		Assert.Same(uScript_MasterComponent.LatestMaster.transform, path.parent);
 		Run(4.5f);
-		Unit_ForwardMove_Component first = Unit(car, 0), second = Unit(car, 1);
+		Unit_turretHIDE_Component first = Unit(car, 0), second = Unit(car, 1);
 		Assert.True(first.enabled);
 		Assert.False(second.enabled);
 		Assert.Equal(10f, camera.CHECKED_OFFSET);
@@ -60,6 +64,7 @@ public class BossCarTests : Scene
 		Assert.Equal(2, car.PART_INDEX);
 		Fight(car, 2, 30f);
 		Assert.True(car.BOSS_DESTROYED);
+		Assert.InRange(player.PlayerHealth, 1, 199);
 		Assert.True(car.death_fx.activeSelf);
 		Assert.False(Data.STAGE_COMPLETE);
 		Run(4f);
@@ -71,8 +76,7 @@ public class BossCarTests : Scene
 	[Fact]
 	public void CarThatRunsPastTheEndSwitchesItsPartsOffAndEndsTheStageUncompleted()
 	{
-		Unit_BIGBOSS_CAR_Component car = Car(16000f);
-		car.SPEED = 2000f;
+		Unit_BIGBOSS_CAR_Component car = Car(16000f, 2000f);
 		Run(6.5f);
 		Assert.True(Unit(car, 0).enabled);
 		Run(6f);
