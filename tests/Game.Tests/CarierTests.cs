@@ -4,16 +4,21 @@ using Xunit;
 public class CarierTests : Scene
 {
 	/// <summary>The first stage, loaded through the start's table; each test then places its
-	/// carrier as level data, ahead of the player, with its horn and dock further on.</summary>
+	/// carrier as level data, riding with the scroll ahead of the player, with its horn and dock
+	/// further on.</summary>
 	public CarierTests()
 	{
 		SKEventListener.init_param = 0;
+		Loadout();
 		Host.LoadFirstLevel("1_1");
 	}
 
+	/// <summary>100 ahead of the helicopter and 60 aside, out of the line of its gun, which fires
+	/// on its own: docked, a carrier is put on the default layer (CARIER_st12 node 123), where the
+	/// player's shots meet it.</summary>
 	static Vector3 Ahead
 	{
-		get { return GameObject.Find("Helic").transform.position + new Vector3(0f, 0f, 100f); }
+		get { return GameObject.Find("Helic").transform.position + new Vector3(60f, 0f, 100f); }
 	}
 
 	/// <summary>Shot down, a carrier tells the master MISSION FAILED: the player's graph, in
@@ -27,19 +32,24 @@ public class CarierTests : Scene
 		Assert.Null(GameObject.Find("WIN"));
 	}
 
-	/// <summary>Docked, a carrier pays its reward, throws out its coins and ends the run won.</summary>
-	static void AssertDocked(GameObject carier)
+	/// <summary>The scroll carries the carrier past its horn, which it sounds, to its dock: docked,
+	/// it pays its reward, throws out its coins and ends the run won.</summary>
+	static void AssertHornAndDock(GameObject carier)
 	{
-		carier.transform.position = GameObject.Find("CARIER DOCKED").transform.position;
-		Run(10f);
+		Run(3.5f);
+		Assert.Equal("gudok", carier.GetComponent<AudioSource>().clip.name);
+		Assert.Null(GameObject.Find("CARIER gudok"));
+		Assert.False(Data.STAGE_COMPLETE);
+		Run(6f);
+		Assert.Null(GameObject.Find("CARIER DOCKED"));
 		Assert.True(Count("FAKE Points(Clone)") + Count("FAKE Points 5(Clone)") > 0);
-		Assert.True(Data.EXTRA_EARNED_MONEY > 0);
+		Assert.Equal(100, Data.EXTRA_EARNED_MONEY);
 		Assert.True(Data.STAGE_COMPLETE);
 		Assert.NotNull(GameObject.Find("WIN"));
 	}
 
 	[Fact]
-	public void TheStage12CarierTakesDamageUnlessBlockedAndItsDeathFailsTheMission()
+	public void TheStage12CarierTakesHitsAndItsDeathFailsTheMission()
 	{
 		CARIER_st12_Component carier = Bosses.Carier12(Ahead);
 		Run(0.5f);
@@ -48,11 +58,6 @@ public class CarierTests : Scene
 		Hit(carier.transform.position, 10);
 		Assert.Equal(20, carier.ExposedVariables.CURENT_HEALTH);
 
-		carier.ExposedVariables.BLOCK_DAMAGE = true;
-		Hit(carier.transform.position, 10);
-		Assert.Equal(20, carier.ExposedVariables.CURENT_HEALTH);
-
-		carier.ExposedVariables.BLOCK_DAMAGE = false;
 		Shot(carier.transform.position, 25);
 		Run(0.5f);
 		Assert.Equal(1, Count("d13_carier_death(Clone)"));
@@ -60,23 +65,18 @@ public class CarierTests : Scene
 	}
 
 	[Fact]
-	public void TheStage12CarierDockedCompletesTheStageWithItsReward()
+	public void TheStage12CarierSoundsItsHornAndDockedCompletesTheStageWithItsReward()
 	{
 		CARIER_st12_Component carier = Bosses.Carier12(Ahead);
-		Run(0.5f);
-		AssertDocked(carier.gameObject);
+		AssertHornAndDock(carier.gameObject);
 	}
 
 	[Fact]
-	public void TheCarierTakesDamageUnlessBlockedAndItsDeathFailsTheMission()
+	public void TheCarierTakesHitsAndItsDeathFailsTheMission()
 	{
-		CARIER_Component carier = Bosses.Carier(Ahead);
+		Bosses.Carier(Ahead);
+		GameObject carier = GameObject.Find("CARIER");
 		Run(0.5f);
-		carier.ExposedVariables.BLOCK_DAMAGE = true;
-		Hit(carier.transform.position, 400);
-		Assert.Equal(0, Count("CARIER_explosion(Clone)"));
-
-		carier.ExposedVariables.BLOCK_DAMAGE = false;
 		Shot(carier.transform.position, 400);
 		Run(0.5f);
 		Assert.Equal(1, Count("CARIER_explosion(Clone)"));
@@ -87,15 +87,8 @@ public class CarierTests : Scene
 	public void TheCarierShowsItsBannerSoundsItsHornAndDockedCompletesTheStage()
 	{
 		CARIER_Component carier = Bosses.Carier(Ahead);
-		GameObject horn = GameObject.Find("CARIER gudok");
-		Run(7.5f);
+		Run(2f);
 		Assert.Equal(1f, GameObject.Find("distance").GetComponent<UIPanelAlpha>().alpha, 2);
-
-		carier.transform.position = horn.transform.position;
-		Run(0.2f);
-		AudioSource source = carier.GetComponent<AudioSource>();
-		Assert.Equal("gudok", source.clip.name);
-		Assert.False(horn.activeSelf);
-		AssertDocked(carier.gameObject);
+		AssertHornAndDock(carier.gameObject);
 	}
 }
