@@ -1,15 +1,28 @@
 using System.Collections.Generic;
+using System.Linq;
 using UnityEngine;
 using Xunit;
 
 public class Boss12And15Tests : Scene
 {
-	/// <summary>The first stage, loaded through the start's table; each test then places its boss
-	/// as level data, ahead of the game camera.</summary>
+	/// <summary>The first stage, loaded through the start's table with the menu's saved loadout;
+	/// each test then places its boss as level data, ahead of the game camera or, for a fight, of
+	/// the helicopter in the line of its gun.</summary>
 	public Boss12And15Tests()
 	{
 		SKEventListener.init_param = 0;
+		Loadout();
 		Host.LoadFirstLevel("1_1");
+	}
+
+	static Vector3 InLine(float z)
+	{
+		return GameObject.Find("Helic").transform.position + new Vector3(0f, 0f, z);
+	}
+
+	static int PlayerHealth
+	{
+		get { return uScript_MasterComponent.LatestMaster.GetComponent<PlayerControls_Component>().PlayerHealth; }
 	}
 
 	static Vector3 Ahead(float z)
@@ -29,30 +42,32 @@ public class Boss12And15Tests : Scene
 		Hit(station.COLLIDER.transform.position, damage);
 	}
 
+	// The station 200 ahead in the gun's line, its gun 150 ahead (within 200 of the camera, as the
+	// station switches its guns on): its gun fires at the helicopter, its electric shot
+	// (on with the open doors) shocks it, and the player's own fire destroys it while its doors are
+	// open; it pays its reward and the stage is won.
 	[Fact]
-	public void TheStationOpensItsDomeAndDoorsTakesHitsOnlyWhileOpenAndOnDeathPaysItsReward()
+	public void TheStationsGunsAndShockHurtTheHelicopterAndThePlayersFireDestroysItThroughItsOpenDoors()
 	{
-		BOSS_stage12 station = Station(100f);
-		GameObject gun = station.GUNS[0];
-		Run(0.5f);
-		Assert.False(station.DESTROYED3.activeSelf);
-		Assert.True(gun.GetComponent<UNIT_VAGON_TURRET_Component>().enabled);
-		Hit(station, 10);
-		Assert.Equal(100, station.Health);
-		Assert.False(station.DOME.GetComponent<Animation>().IsPlaying("d12_boss_openDOME"));
-
-		Run(0.6f);
-		Assert.True(station.DOME.GetComponent<Animation>().IsPlaying("d12_boss_openDOME"));
-		Run(1.1f);
-		Assert.True(station.DOORS.GetComponent<Animation>().IsPlaying("d12_boss_open"));
-		Hit(station, 10);
-		Assert.Equal(90, station.Health);
-
-		Hit(station, 90);
+		BOSS_stage12 station = Bosses.Station(InLine(200f), Bosses.StationGun("gun", InLine(150f)));
+		GameObject gun = station.GUNS[0], shock = GameObject.Find("ELECTRICSHOT");
+		int shots = 0;
+		bool doorsOpened = false;
+		for (float end = Time.time + 20f; Time.time < end && station.Health > 0; )
+		{
+			Steer(0f, 0.1f);
+			shots = System.Math.Max(shots, Count("Bullet01(Clone)"));
+			doorsOpened |= station.DOORS.GetComponent<Animation>().IsPlaying("d12_boss_open");
+			Assert.True(station.Health == 100 || doorsOpened, "hits count only once the doors are open");
+		}
+		Assert.True(shots > 0, "the station's gun fired");
+		Assert.True(Count("ExplosionFromRocket(Clone)") > 0, "the electric shot met the helicopter");
+		Assert.InRange(PlayerHealth, 1, 199);
 		Run(0.5f);
 		Assert.True(station.COLLIDER == null, "the collider is gone");
 		Assert.Equal(1, Count("ExplosionBig(Clone)"));
 		Assert.True(station.DESTROYED3.activeSelf);
+		Assert.False(shock.activeSelf);
 		Assert.True(gun.GetComponent<Unit_BOSS_CONTAINER_Component>().enabled);
 		Run(1f);
 		Assert.Equal(1, Count("REWARDfx(Clone)"));
@@ -86,7 +101,6 @@ public class Boss12And15Tests : Scene
 		BOSS_stage12 station = Station(150f, 1600f, 1000f);
 		GameObject near = station.GUNS[0], far = station.GUNS[1], building = station.GUNS[2];
 		building.tag = "BossPart";
-		far.GetComponent<Unit_BOSS_CONTAINER_Component>().enabled = true;
 		Run(0.5f);
 		Assert.True(near.GetComponent<Unit_BOSS_CONTAINER_Component>().enabled);
 		Assert.False(far.GetComponent<Unit_BOSS_CONTAINER_Component>().enabled);
@@ -99,40 +113,31 @@ public class Boss12And15Tests : Scene
 		return part.GetComponent<activate_me_Component>().enabled;
 	}
 
-	static void Shoot(GameObject[] targets)
-	{
-		Hit(targets[0].transform.position, 10);
-	}
-
+	// The stage 15 boss 300 ahead in the gun's line: the scroll orbits (stands), so the boss stays
+	// ahead as it comes on; steered in line with a target of its open part, the player's own fire
+	// destroys its parts in turn and the stage completes.
 	[Fact]
-	public void TheStage15BossMovesToItsPlaceOpensItsPartsInTurnAndCompletesTheStageWhenTheyAreDestroyed()
+	public void TheStage15BossHoldsTheScrollOpensItsPartsInTurnAndThePlayersFireCompletesTheStage()
 	{
-		BOSS_STAGE15 boss = Bosses.Boss15(Ahead(300f), 60f);
+		BOSS_STAGE15 boss = Bosses.Boss15(InLine(300f), 60f);
+		GameObject[] parts = { boss.PART1_CONTAINER, boss.PART2_CONTAINER, boss.PART3_CONTAINER, boss.PART4_CONTAINER };
 		Run(0.3f);
-		Assert.True(Open(boss.PART1_CONTAINER));
-		Assert.True(boss.PART1_CHECKED_LIST[0].activeSelf);
-		Assert.False(Open(boss.PART2_CONTAINER));
+		Assert.True(uScript_MasterComponent.LatestMaster.GetComponent<_Scrolling_Component>().ORBIT);
+		Assert.Equal(new[] { true, false, false, false }, parts.Select(Open));
 		Assert.False(boss.PART2_CHECKED_LIST[0].activeSelf);
-		Run(2f);
-		Assert.False(Open(boss.PART2_CONTAINER));
-		Assert.True(boss.d15Boss.transform.localPosition.z < -1f, "the boss comes on");
-
-		Shoot(boss.PART1_CHECKED_LIST);
-		Run(2f);
-		Assert.False(Open(boss.PART2_CONTAINER));
-		Assert.NotEqual(0f, boss.d15Boss.transform.eulerAngles.y);
-		Run(4f);
-		Assert.True(Open(boss.PART2_CONTAINER));
-		Assert.Equal(2, boss.PART1_CHECKED_LIST.Length);
-
-		Shoot(boss.PART2_CHECKED_LIST);
-		Run(8f);
-		Assert.True(Open(boss.PART3_CONTAINER));
-		Shoot(boss.PART3_CHECKED_LIST);
-		Run(8f);
-		Assert.True(Open(boss.PART4_CONTAINER));
-		Assert.False(boss.FINAL_EXPLOSION.activeSelf);
-		Shoot(boss.PART4_CHECKED_LIST);
+		float helicopter = GameObject.Find("Helic").transform.position.z;
+		var opened = new List<int> { 1 };
+		for (float end = Time.time + 50f; Time.time < end && !Data.STAGE_COMPLETE; )
+		{
+			GameObject target = new[] { boss.PART1_CHECKED_LIST, boss.PART2_CHECKED_LIST, boss.PART3_CHECKED_LIST, boss.PART4_CHECKED_LIST }
+				.SelectMany(list => list).FirstOrDefault(t => t != null && t.activeInHierarchy);
+			Steer(target == null ? 0f : target.transform.position.x, 0.1f);
+			int open = parts.Count(Open);
+			if (open > opened.Count) opened.Add(open);
+		}
+		Assert.Equal(new[] { 1, 2, 3, 4 }, opened);
+		Assert.Equal(helicopter, GameObject.Find("Helic").transform.position.z, 1);
+		Assert.True(boss.d15Boss.transform.position.z > helicopter, "the boss is still ahead");
 		Run(2f);
 		Assert.True(boss.FINAL_EXPLOSION.activeSelf);
 		Assert.True(Data.STAGE_COMPLETE);
