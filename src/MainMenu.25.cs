@@ -895,8 +895,8 @@ public partial class MainMenu : uScriptLogic
    }
    
    /// <summary>
-   /// Entry to the wait loop for the shared data object. Only a null _GlobalDATA goes on to the
-   /// lookup. When it is already set, this node stops here and nothing downstream fires from it.
+   /// Entry to the wait loop for the shared data object. A null _GlobalDATA goes on to the
+   /// lookup; a set one goes on to signal 472, as a found one does.
    /// </summary>
    private void Relay_In_1017()
    {
@@ -909,9 +909,14 @@ public partial class MainMenu : uScriptLogic
       
       
       bool test = logic_uScriptAct_IsNull_uScriptAct_IsNull_1017.Null;
+      bool testOk = logic_uScriptAct_IsNull_uScriptAct_IsNull_1017.Ok;
       if ( test == true )
       {
          Relay_In_1018();
+      }
+      if ( testOk == true )
+      {
+         Relay_SendSignal_472();
       }
    }
    

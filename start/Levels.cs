@@ -27,15 +27,21 @@ public static class Levels
 	/// <summary>The layer of the flares' catcher, which meets only the enemies' shots.</summary>
 	internal const int Flares = 15;
 
-	/// <summary>The build's levels in build-index order; index 0 is the splash scene.</summary>
-	public static readonly string[] Build = { "Splash", "MainMenu", "1_1", "fb_logout" };
+	/// <summary>The build's levels in build-index order; index 0 is the splash scene. The map's
+	/// stages 1 to 3 are played in three parts each ("1_1" to "3_3", as the menu's PLAY names them).</summary>
+	public static readonly string[] Build = { "Splash", "MainMenu", "1_1", "fb_logout", "1_2", "1_3", "2_1", "2_2", "2_3", "3_1", "3_2", "3_3" };
 
+	/// <summary>Every stage part holds the start's one stage layout (the stage scenes are the engine's
+	/// data, not written).</summary>
 	static readonly Dictionary<string, Action> s_Levels = new Dictionary<string, Action>
 	{
 		{ "Splash", Splash },
 		{ "MainMenu", Menu.Level },
 		{ "1_1", Stage.Build },
 		{ "fb_logout", () => Master() },
+		{ "1_2", Stage.Build }, { "1_3", Stage.Build },
+		{ "2_1", Stage.Build }, { "2_2", Stage.Build }, { "2_3", Stage.Build },
+		{ "3_1", Stage.Build }, { "3_2", Stage.Build }, { "3_3", Stage.Build },
 	};
 
 	static readonly Dictionary<string, Func<GameObject>> s_Prefabs = new Dictionary<string, Func<GameObject>>(StringComparer.OrdinalIgnoreCase)

@@ -160,7 +160,9 @@ public static partial class Menu
 
 	/// <summary>SETTINGS_WINDOW: the settings panel with its own camera, the sound level buttons
 	/// "0" (silent) to "3" under "SOUND", the music on and off buttons with their marks, the control
-	/// scheme buttons with their marks, GOOGLE_plus and CLOSE.</summary>
+	/// scheme buttons with their marks (a UIPanel, which the graph switches), GOOGLE_plus and CLOSE.
+	/// Each mark is under its button: opening and closing switch the window's direct children, the
+	/// graph the marks alone.</summary>
 	static void SettingsWindow(Vector3 position)
 	{
 		var root = new GameObject("SETTINGS_WINDOW");
@@ -177,12 +179,14 @@ public static partial class Menu
 		settings.SOUND = levels;
 		settings.MUSIC_ON = Button(root, "MUSIC_ON", 0, p + new Vector3(-2f, 0f, 0f));
 		settings.MUSIC_OFF = Button(root, "MUSIC_OFF", 0, p + new Vector3(-1f, 0f, 0f));
-		settings.MUSIC_1 = Child(root, "music_on_mark");
-		settings.MUSIC_0 = Child(root, "music_off_mark");
+		settings.MUSIC_1 = Child(settings.MUSIC_ON, "music_on_mark");
+		settings.MUSIC_0 = Child(settings.MUSIC_OFF, "music_off_mark");
 		settings.touch_controls = Button(root, "touch_controls", 0, p + new Vector3(1f, 0f, 0f));
 		settings.relative_controls = Button(root, "relative_controls", 0, p + new Vector3(2f, 0f, 0f));
-		settings.touch_controls_ACT = Child(root, "touch_controls_ACT");
-		settings.relative_controls_ACT = Child(root, "relative_controls_ACT");
+		settings.touch_controls_ACT = Child(settings.touch_controls, "touch_controls_ACT");
+		settings.touch_controls_ACT.AddComponent<UIPanel>();
+		settings.relative_controls_ACT = Child(settings.relative_controls, "relative_controls_ACT");
+		settings.relative_controls_ACT.AddComponent<UIPanel>();
 		settings.GOOGLE_plus = Button(root, "GOOGLE_plus", 0, p + new Vector3(0f, -2f, 0f));
 		settings.CLOSE = Button(root, "CLOSE", 0, p + new Vector3(2f, -2f, 0f));
 	}

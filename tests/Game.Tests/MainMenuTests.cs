@@ -29,6 +29,7 @@ public class MainMenuTests : Scene
 	{
 		Open(1500);
 		Assert.Equal(1500, Player.PlayerMoney);
+		Assert.Equal("@1500", GameObject.Find("MONEY").GetComponent<UILabel>().text);
 		Assert.True(On("MapCamera") && On("LevelSelectMenu"));
 		Assert.False(On("MainShopCamera"));
 

@@ -40,6 +40,24 @@ public class StageMapTests : Scene
 		Assert.Equal("1_1", Application.loadedLevelName);
 	}
 
+	/// <summary>Three PLAYs in a row each load the stage's next part (the menu opened again after
+	/// each, as the results screen leaves for it); at rank 2, stages 2 and 3 load too.</summary>
+	[Fact]
+	public void EachPlayLoadsTheNextPartAndStagesTwoAndThreeLoad()
+	{
+		PlayerPrefs.SetInt("PLAYER_LEVEL", 2);
+		foreach (string part in new[] { "1_1", "1_2", "1_3", "2_1", "3_1" })
+		{
+			Host.LoadFirstLevel("MainMenu");
+			Run(2f);
+			if (part[0] != '1') Tap.On("MapCamera", GameObject.Find("Stages/" + part[0] + "/mark_unlocked"));
+			Tap.On("TopPanel_Camera", GameObject.Find("PLAY"));
+			Run(0.5f);
+			Assert.Equal(part, Application.loadedLevelName);
+			Assert.NotNull(GameObject.Find("_PlayerControls"));
+		}
+	}
+
 	[Theory]
 	[InlineData("1_2", "1_3")]
 	[InlineData("1_3", "1_1")]
