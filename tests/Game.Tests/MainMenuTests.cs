@@ -22,6 +22,12 @@ public class MainMenuTests : Scene
 		Run(2f);
 	}
 
+	static void Missile(string button)
+	{
+		Tap.On("MainShopCamera", GameObject.Find("MISS_SCROLL/M1").transform.Find("BUTTON_CONTENT/" + button + "/" + button + "_BUTTON").gameObject);
+		Run(0.5f);
+	}
+
 	static GameObject Card(int number, string button) { return GameObject.Find("HelicsBar/H0" + number + "/frame/frame/frame/frame/" + button); }
 
 	[Fact]
@@ -69,6 +75,31 @@ public class MainMenuTests : Scene
 		Assert.Equal(1500, Player.PlayerMoney);
 		Assert.False(PlayerPrefs.HasKey("H03_B"));
 		Assert.NotNull(Card(3, "BUY_HELIC"));
+	}
+
+	/// <summary>The ammo shop's top-panel button: its chain ends by placing the equipped gun's and
+	/// missile's marks (MainMenu nodes 319–343), then node 217's end frees the menu's input (356),
+	/// so with a missile bought and equipped in the hangar the cards, to_hangar and PLAY answer after it.</summary>
+	[Fact]
+	public void AfterTheAmmoShopButtonTheCardsAndPlayStillAnswer()
+	{
+		Open(1000);
+		Tap.On("MapCamera", GameObject.Find("selected"));
+		Run(2f);
+		Missile("BUY");
+		Missile("EQUIP");
+		Assert.Equal("M1", PlayerPrefs.GetString("equipedM"));
+
+		Tap.On("TopPanel_Camera", GameObject.Find("HANGARButtons/to_AMMO"));
+		Run(2f);
+		Missile("UPGRADE");
+		Assert.Equal(1, PlayerPrefs.GetInt("M1_U"));
+		Tap.On("TopPanel_Camera", GameObject.Find("AMMOButtons/to_hangar"));
+		Run(2f);
+		Assert.True(GameObject.Find("HANGARButtons/to_AMMO").activeInHierarchy);
+		Tap.On("TopPanel_Camera", GameObject.Find("PLAY"));
+		Run(0.5f);
+		Assert.Equal("1_1", Application.loadedLevelName);
 	}
 
 	/// <summary>Escape (Android's Back) opens the quit window: "0" closes it, "1" quits.</summary>
