@@ -1,5 +1,6 @@
 // The project's GCManageer (on _GameCentre): the game's leaderboard and achievements, in this
-// Android build through Google Play games (the GOOGLE_PLAY graph's buttons, Achivements' scores).
+// Android build through Google Play games (the GOOGLE_PLAY graph's buttons, Achivements' scores,
+// and the achievements GiFiManager queued while signed out, sent once the player connects).
 using UnityEngine;
 
 public class GCManageer : MonoBehaviour
@@ -26,5 +27,21 @@ public class GCManageer : MonoBehaviour
 	public void toConnectButton()
 	{
 		GooglePlayConnection.instance.connect();
+	}
+
+	// Once the player is connected, the achievements queued while signed out go to Google Play.
+	void OnEnable()
+	{
+		GooglePlayConnection.instance.addEventListener("player_connected", OnPlayerConnected);
+	}
+
+	void OnDisable()
+	{
+		GooglePlayConnection.instance.removeEventListener("player_connected", OnPlayerConnected);
+	}
+
+	void OnPlayerConnected(CEvent e)
+	{
+		GiFiManager.initAchievements();
 	}
 }

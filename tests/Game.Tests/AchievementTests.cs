@@ -41,6 +41,7 @@ public class AchievementTests : Scene
 		GooglePlayConnection.SignOut();
 	}
 
+	/// <summary>The menu's _GameCentre hands the sign-in on to GiFiManager, which sends the queue.</summary>
 	[Fact]
 	public void SignedOutTheReportWaitsInAchievementIniUntilSignIn()
 	{
@@ -49,7 +50,6 @@ public class AchievementTests : Scene
 		Assert.Equal("100", IniFile.Load("achievement.ini")["achievement_first_blood"]);
 
 		GooglePlayConnection.SignIn();
-		GiFiManager.initAchievements();
 		Assert.Contains("achievement_first_blood", GooglePlayManager.instance.reportedAchievements);
 		Assert.False(File.Exists(IniFile.GetFullPath("achievement.ini")));
 		GooglePlayConnection.SignOut();
