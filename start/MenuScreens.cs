@@ -65,10 +65,11 @@ public static partial class Menu
 		Button(quit, "1", PanelLayer, p + new Vector3(1f, 0f, 0f));
 
 		// The helicopter cards: HelicsBar / card / four frames / the BUY_HELIC and EQUIP_HELIC
-		// buttons, which the graph climbs five parents up from. H01, the player's first, is free.
+		// buttons, which the graph climbs five parents up from. H01, the player's first, is free;
+		// H04, the last that Achivements' Collector reads, costs four times H03 (our choice).
 		GameObject bar = new GameObject("HelicsBar");
 		Vector3 s = shop.transform.position + new Vector3(0f, 0f, 10f);
-		int[] prices = { 0, 500, 2000 };
+		int[] prices = { 0, 500, 2000, 8000 };
 		for (int i = 1; i <= prices.Length; i++)
 		{
 			GameObject card = Child(bar, "H0" + i);

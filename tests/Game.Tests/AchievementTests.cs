@@ -66,6 +66,30 @@ public class AchievementTests : Scene
 		Assert.Equal(0, Reports("achievement_scrooge_mcduck"));
 	}
 
+	/// <summary>H02 to H04 bought in the hangar make Collector, reported on "setAchives_static" (which
+	/// a weapon card's node 561 would send; no file wires it, so the test sends it).</summary>
+	[Fact]
+	public void TheHangarsLastHelicopterIsBoughtAndCollectorIsReported()
+	{
+		PlayerPrefs.SetInt("RATED", 1);
+		SKConst.saveMoneyCript(10500);
+		GooglePlayConnection.SignIn();
+		Host.LoadFirstLevel("MainMenu");
+		Run(2f);
+		Tap.On("MapCamera", GameObject.Find("selected"));
+		Run(2f);
+		for (int i = 2; i <= 4; i++)
+		{
+			Tap.On("MainShopCamera", GameObject.Find("HelicsBar/H0" + i + "/frame/frame/frame/frame/BUY_HELIC"));
+			Run(0.5f);
+		}
+		Assert.Equal(1, PlayerPrefs.GetInt("H04_B"));
+		Assert.Equal(0, SKConst.loadMoneyCript());
+		Signal("setAchives_static");
+		Assert.Contains("achievement_collector", GooglePlayManager.instance.reportedAchievements);
+		GooglePlayConnection.SignOut();
+	}
+
 	/// <summary>Signed in, the menu's GAME_CENTRE button shows the leaderboard and the scores
 	/// sent reach it, through _GameCentre.</summary>
 	[Fact]
