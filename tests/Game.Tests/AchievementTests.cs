@@ -41,6 +41,7 @@ public class AchievementTests : Scene
 		GooglePlayConnection.SignOut();
 	}
 
+	/// <summary>The menu's _GameCentre hands the sign-in on to GiFiManager, which sends the queue.</summary>
 	[Fact]
 	public void SignedOutTheReportWaitsInAchievementIniUntilSignIn()
 	{
@@ -49,7 +50,6 @@ public class AchievementTests : Scene
 		Assert.Equal("100", IniFile.Load("achievement.ini")["achievement_first_blood"]);
 
 		GooglePlayConnection.SignIn();
-		GiFiManager.initAchievements();
 		Assert.Contains("achievement_first_blood", GooglePlayManager.instance.reportedAchievements);
 		Assert.False(File.Exists(IniFile.GetFullPath("achievement.ini")));
 		GooglePlayConnection.SignOut();
@@ -64,6 +64,30 @@ public class AchievementTests : Scene
 		Assert.Equal("10", IniFile.Load("achievement.ini")["achievement_scrooge_mcduck"]);
 		Assert.False(ABM.isAchScroogeMcDuck());
 		Assert.Equal(0, Reports("achievement_scrooge_mcduck"));
+	}
+
+	/// <summary>H02 to H04 bought in the hangar make Collector, reported on "setAchives_static" (which
+	/// a weapon card's node 561 would send; no file wires it, so the test sends it).</summary>
+	[Fact]
+	public void TheHangarsLastHelicopterIsBoughtAndCollectorIsReported()
+	{
+		PlayerPrefs.SetInt("RATED", 1);
+		SKConst.saveMoneyCript(10500);
+		GooglePlayConnection.SignIn();
+		Host.LoadFirstLevel("MainMenu");
+		Run(2f);
+		Tap.On("MapCamera", GameObject.Find("selected"));
+		Run(2f);
+		for (int i = 2; i <= 4; i++)
+		{
+			Tap.On("MainShopCamera", GameObject.Find("HelicsBar/H0" + i + "/frame/frame/frame/frame/BUY_HELIC"));
+			Run(0.5f);
+		}
+		Assert.Equal(1, PlayerPrefs.GetInt("H04_B"));
+		Assert.Equal(0, SKConst.loadMoneyCript());
+		Signal("setAchives_static");
+		Assert.Contains("achievement_collector", GooglePlayManager.instance.reportedAchievements);
+		GooglePlayConnection.SignOut();
 	}
 
 	/// <summary>Signed in, the menu's GAME_CENTRE button shows the leaderboard and the scores
