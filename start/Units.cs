@@ -287,7 +287,9 @@ public static class Units
 	}
 
 	/// <summary>A ground unit with guns (Unit_With2PlusGuns) of 30 health: its hit box and body
-	/// and its gun (tagged "gun") with the gun's shoot locator. It moves (only a unit that is not
+	/// and its gun (tagged "gun") with the gun's shoot locator and its muzzle flash "shootFlame" (with
+	/// its clip "ShootingFlame"; found, the set-up goes on to turn the unit off until a zone wakes
+	/// it, nodes 60, 146, 148, 131, 31). It moves (only a unit that is not
 	/// static aims and fires) and fires Bullet01 from the Resources root (its spawn, node 49, names
 	/// no folder) with its Damage. Its death moves the stage's pooled explosion to it
 	/// (Stage.ExplosionPool).</summary>
@@ -295,7 +297,9 @@ public static class Units
 	{
 		GameObject unit = Placed(name, at);
 		Body(unit);
-		Child(Child(unit, "gun", "gun"), "locator", "shootlocator");
+		GameObject gun = Child(unit, "gun", "gun");
+		Child(gun, "locator", "shootlocator");
+		Levels.Clips(Child(gun, "shootFlame", "Untagged"), "ShootingFlame");
 		Unit_With2PlusGuns_Component graph = unit.AddComponent<Unit_With2PlusGuns_Component>();
 		graph.Health = 30;
 		graph.is_ground = true;

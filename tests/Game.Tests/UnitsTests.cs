@@ -128,8 +128,9 @@ public class UnitsTests : Scene
 		Assert.Equal(0, Data.SCORES);
 	}
 
-	// Woken by the zone, the gun unit (moving, as only a unit that is not static aims and fires)
-	// turns its gun to the helicopter and fires; within their reach its shots hurt it. The player's
+	// Its set-up (which finds its gun's muzzle flash) puts it to sleep; woken by the zone, the gun
+	// unit (moving, as only a unit that is not static aims and fires) turns its gun to the
+	// helicopter and fires; within their reach its shots hurt it. The player's
 	// own fire takes its health to zero: it drops its collider and the level's pooled explosion comes
 	// to it; its graph has no bonus (node 24 has no caller), score or kill-count nodes.
 	[Fact]
@@ -138,7 +139,10 @@ public class UnitsTests : Scene
 		Loadout();
 		GameObject unit = InStage(Units.GunUnit);
 		Unit_With2PlusGuns_Component graph = unit.GetComponent<Unit_With2PlusGuns_Component>();
-		Run(4f);
+		Run(1f);
+		Assert.False(graph.enabled, "it sleeps until a zone meets it");
+		Assert.Equal(0, Count("Bullet01(Clone)"));
+		Run(3f);
 		Assert.True(graph.enabled, "the stage's zone switches it on");
 		GameObject collider = graph.UnitCollider;
 		Assert.Equal("GroundUnitCollider(Clone)", collider.name);
