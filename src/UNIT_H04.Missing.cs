@@ -409,7 +409,7 @@ public partial class UNIT_H04 : uScriptLogic
 
     private void Relay_In_83()
     {
-        logic_uScriptAct_SetComponentsVector3_X_83 = local_X_POS_MODIFIER_System_Single;
+        logic_uScriptAct_SetComponentsVector3_X_83 = local_84_System_Single;
         logic_uScriptAct_SetComponentsVector3_Y_83 = local_85_System_Single;
         logic_uScriptAct_SetComponentsVector3_Z_83 = local_87_System_Single;
         logic_uScriptAct_SetComponentsVector3_uScriptAct_SetComponentsVector3_83.In(logic_uScriptAct_SetComponentsVector3_X_83, logic_uScriptAct_SetComponentsVector3_Y_83, logic_uScriptAct_SetComponentsVector3_Z_83, out logic_uScriptAct_SetComponentsVector3_OutputVector3_83);

@@ -487,11 +487,12 @@ public static class Units
 
 	/// <summary>A geared fighter (UNIT_H04) of 30 health: its body with the gun (and its shoot
 	/// locator) and two gears, and its hit box; it fires Bullet01 and Bullet02 along its facing,
-	/// so it faces the player, as UNIT_H03.</summary>
-	public static GameObject H04(string name, Vector3 at)
+	/// so it faces the player, as UNIT_H03, turned with its children (the gun and its locator face
+	/// as it does). A level may block its first type (BLOCK_SHOOT_TYPE1): then its gun fires the
+	/// second.</summary>
+	public static GameObject H04(string name, Vector3 at, bool blockFirstType = false)
 	{
 		GameObject unit = Placed(name, at);
-		unit.transform.rotation = Quaternion.Euler(0f, 180f, 0f);
 		UNIT_H04_Component graph = unit.AddComponent<UNIT_H04_Component>();
 		graph.Z_MESH = Child(unit, "mesh", "mesh");
 		graph.Z_GUN = Child(graph.Z_MESH, "gun", "Untagged");
@@ -502,10 +503,12 @@ public static class Units
 		graph.Z_COLLIDER.AddComponent<BoxCollider>().size = new Vector3(10f, 10f, 10f);
 		graph.BULLET_TYPE = "Bullet01";
 		graph.BULLET_TYPE_2 = "Bullet02";
+		graph.BLOCK_SHOOT_TYPE1 = blockFirstType;
 		graph.BULLETS_COUNT = 3;
 		graph.HEALTH = 30;
 		graph.RELOAD_TIME = 1f;
 		graph.uGround = true;
+		unit.transform.rotation = Quaternion.Euler(0f, 180f, 0f);
 		return unit;
 	}
 

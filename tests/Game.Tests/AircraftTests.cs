@@ -73,13 +73,16 @@ public class AircraftTests : Scene
 		Assert.Equal(1, Data.zUNITSKILLED_GROUND);
 	}
 
+	// Placed aside of the gun's line, it flies in at its own x.
 	[Fact]
 	public void AGearedFighterAsideOfTheGunFliesInWithItsGearsUpFiresItsBurstsAndLeavesUnscored()
 	{
-		GameObject unit = InStage(Units.H04, 200f);
+		GameObject unit = InStage((name, at) => Units.H04(name, at), 200f);
 		UNIT_H04_Component h04 = unit.GetComponent<UNIT_H04_Component>();
-		Run(2.6f);
-		Assert.True(Mathf.Abs(unit.transform.localPosition.z - 3200f) < 1f, "it reaches its place");
+		Run(1f);
+		Assert.True(Mathf.Abs(unit.transform.localPosition.x - 200f) < 1f, "it flies in at its x");
+		Run(1.6f);
+		Assert.True(Vector3.Distance(unit.transform.localPosition, new Vector3(200f, 0f, 3200f)) < 1f, "it reaches its place");
 		Assert.True(Quaternion.Angle(Quaternion.identity, h04.Z_GEAR1.transform.localRotation) < 1f, "its gears are up");
 		Run(2f);
 		Assert.True(Count("Bullet01(Clone)") >= 3, "it fires its bursts");
@@ -89,14 +92,17 @@ public class AircraftTests : Scene
 		Assert.Equal(0, Data.SCORES);
 	}
 
+	// With its first type blocked (as a level places it), its gun, turned with it, fires the second
+	// type at the helicopter: its shots hurt it, and the player's fire kills it.
 	[Fact]
-	public void WithItsFirstBulletTypeBlockedTheFighterFiresTheSecondFromItsGun()
+	public void WithItsFirstBulletTypeBlockedTheFighterFiresTheSecondFromItsGunAtThePlayer()
 	{
 		Host.LoadFirstLevel("1_1");
-		UNIT_H04_Component h04 = Units.H04("unit", new Vector3(0f, 0f, 150f)).GetComponent<UNIT_H04_Component>();
-		h04.BLOCK_SHOOT_TYPE1 = true;
-		Run(4f);
+		GameObject unit = Units.H04("unit", new Vector3(0f, 0f, 150f), true);
+		Run(1f / 30f);
+		Assert.Equal(95, RunUntilHurt(5f)); // a shot of 5
 		Assert.Equal(0, Count("Bullet01(Clone)"));
-		Assert.True(Count("Bullet02(Clone)") >= 3, "the gun fires the second type");
+		Run(8f);
+		Assert.True(unit == null, "the player's fire killed it");
 	}
 }
