@@ -541,7 +541,8 @@ public static class Units
 	/// <summary>Electric towers (unit_electricTowers) of 30 health: two towers 300 apart (wide of the
 	/// helicopter's path, so that its missiles spare them), each with its hit box, and the beam
 	/// between them (the electricity and its damager, of 5 damage: a body on the enemies' shots'
-	/// layer, as the helicopter's body is kinematic and takes its hits from bodies that meet it).</summary>
+	/// layer, as the helicopter's body is kinematic and takes its hits from bodies that meet it); its
+	/// hit effect (damageFX, node 60) is _explosions/ExplosionFromRocket.</summary>
 	public static GameObject ElectricTowers(string name, Vector3 at)
 	{
 		GameObject unit = Placed(name, at);
@@ -551,6 +552,7 @@ public static class Units
 		graph.electrDamager = damager;
 		graph.z_electricity = Child(unit, "electricity", "Untagged");
 		graph.DAMAGE = 5;
+		graph.damageFX = "ExplosionFromRocket"; // our choice: the hit effect the rockets spawn from _explosions
 		graph.HEALTH = 30;
 		GameObject[] towers = new GameObject[2];
 		for (int i = 0; i < 2; i++)

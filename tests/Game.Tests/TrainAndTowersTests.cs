@@ -57,12 +57,17 @@ public class TrainAndTowersTests : Scene
 	[Fact]
 	public void ElectricTowersInTheStageHurtThePlayerInTheirBeamAndWithBothTowersDownScoreOnceAndGo()
 	{
+		var log = new System.Collections.Generic.List<string>();
+		Host.LogWriter = log.Add;
 		GameObject unit = InStage(Units.ElectricTowers);
 		unit_electricTowers_Component graph = unit.GetComponent<unit_electricTowers_Component>();
 		Run(4f);
 		Assert.Equal(5, graph.electrDamager.GetComponent<GlobalVariables_Component>().Damage);
 		Assert.Equal(95, RunUntilHurt(47f)); // the helicopter flew through the beam
 		Assert.InRange(GameObject.Find("Helic").transform.position.z, 3185f, 3215f);
+		Run(0.1f);
+		Assert.NotEqual(0, Count("ExplosionFromRocket(Clone)")); // its hit effect, with no error
+		Assert.DoesNotContain(log, line => line.Contains("no prefab"));
 		GameObject tower1 = graph.z_tower1;
 		Scene.Hit(graph.zT1_collider.transform.position, 30);
 		Assert.False(tower1.activeSelf, "tower 1 is down");
