@@ -76,6 +76,7 @@ public static class Levels
 		{ "Bullets/Bullet01", () => Units.UnitBullet("Bullet01", 5) },
 		{ "Bullets/Bullet02", () => Units.UnitBullet("Bullet02", 5) },
 		{ "Bullets/Rocket01_X1", Units.Rocket },
+		{ "_Units/AIR_BOMB_SIMPLE", Units.Mine },
 		{ "Wave_01", Units.Wave },
 		{ "SPAWN_WAVES/Wave_01", Units.Wave },
 		{ "TRAIN_VAGONS/LOCO", () => Units.Wagon("LOCO") },

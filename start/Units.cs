@@ -465,8 +465,30 @@ public static class Units
 		graph.Z_COLLIDER = Child(unit, "collider", "enemy");
 		graph.Z_COLLIDER.AddComponent<BoxCollider>().size = new Vector3(10f, 10f, 10f);
 		graph.HEALTH = 20;
+		graph.MINE_TYPE = "AIR_BOMB_SIMPLE";
 		graph.uAir = true;
 		return unit;
+	}
+
+	/// <summary>_Units/AIR_BOMB_SIMPLE, H05's mine (its MINE_TYPE): the air bomb's graph
+	/// (AIR_BOMB_SIMPLE), which turns it upright and sinks it to y 0 in 3 s, takes hits on its
+	/// Z_COLLIDER (tagged "enemy", on the units' layer, where the player's shots meet it; a kinematic
+	/// body of its own, so the air plane and the helicopter pass it) by the hitter's Damage from its
+	/// HEALTH (5), flashes its Z_MESH, and spawns its explosion from _explosions and is gone at 0 or
+	/// when anything meets the bomb itself: a charge on the enemies' shots' layer (our choice: 10
+	/// damage), which the helicopter meets. Its explosion is our choice: the one mine explosion a
+	/// file names, WATER_BOMB's ExplosionWATERMINE.</summary>
+	public static GameObject Mine()
+	{
+		var root = new GameObject("AIR_BOMB_SIMPLE");
+		Charge(root, 10, new Vector3(6f, 6f, 6f));
+		AIR_BOMB_SIMPLE_Component graph = root.AddComponent<AIR_BOMB_SIMPLE_Component>();
+		graph.Z_MESH = Child(root, "mesh", "mesh");
+		graph.Z_COLLIDER = Child(root, "collider", "enemy");
+		graph.Z_COLLIDER.AddComponent<BoxCollider>().size = new Vector3(6f, 6f, 6f);
+		graph.Z_COLLIDER.AddComponent<Rigidbody>().isKinematic = true;
+		graph.EXPLOSION_TYPE = "ExplosionWATERMINE";
+		return root;
 	}
 
 	/// <summary>A fighter (UNIT_H03) of 20 health: its body and hit box; it fires Bullet01 from

@@ -55,6 +55,32 @@ public class EnemyUnits2Tests : Scene
 		Assert.Equal(1, Data.zUNITSKILLED_AIR);
 	}
 
+	// H05's mine (its MINE_TYPE from _Units, as node 132 spawns it; its graph never sends itself the
+	// ACTION that starts the drops, so the mines are dropped here) turns upright and sinks to y 0: in
+	// the gun's line the player's own fire destroys it with its explosion, and one the helicopter
+	// meets hurts it by its charge and explodes.
+	[Fact]
+	public void AMineLayersMineSinksDiesToThePlayersFireAndHurtsTheHelicopterItMeets()
+	{
+		Loadout();
+		string mine = InStage(Units.H05).GetComponent<UNIT_H05_Component>().MINE_TYPE;
+		Run(1f);
+		Transform helic = GameObject.Find("Helic").transform;
+		new uScriptAct_SpawnPrefabAtLocation().In(mine, "_Units", helic.position + new Vector3(0f, 100f, 250f), Quaternion.Euler(30f, 40f, 0f), "", out GameObject ahead, out int id);
+		Run(2f);
+		Assert.Equal(Quaternion.identity, ahead.transform.rotation);
+		Assert.InRange(ahead.transform.position.y, 1f, 99f);
+		Run(3f);
+		Assert.True(ahead == null, "the player's fire destroyed it");
+		Assert.Equal(1, Count("ExplosionWATERMINE(Clone)"));
+		Assert.Equal(200, uScript_MasterComponent.LatestMaster.GetComponent<PlayerControls_Component>().PlayerHealth);
+		new uScriptAct_SpawnPrefabAtLocation().In(mine, "_Units", helic.position, Quaternion.identity, "", out GameObject met, out id);
+		Assert.Equal(190, RunUntilHurt(1f));
+		Run(0.1f);
+		Assert.True(met == null, "it exploded");
+		Assert.Equal(2, Count("ExplosionWATERMINE(Clone)"));
+	}
+
 	// The plain wagon turret, a train's or a boss's gun, cycles its bursts from its start and, once
 	// within their reach, its shots hurt the helicopter; it has no health. The one with health fires
 	// one burst and a shot and stops (its node 12 sets the shot count to 1000), long before the
