@@ -159,12 +159,15 @@ public class UnitsTests : Scene
 		Assert.Equal(0, Data.UNITS_KILLED);
 	}
 
+	// A second pair on the level finds the first "electrDamager" by name too: its own stays unarmed.
 	[Fact]
 	public void FlameTowersInTheStageArmTheirDamagerAndBurnThePlayerFlyingThrough()
 	{
 		GameObject unit = InStage(Units.FlameTowers);
+		GameObject other = Units.FlameTowers("other", new Vector3(300f, 0f, 3200f));
 		Run(4f);
 		Assert.Equal(7, unit.transform.Find("electrDamager").GetComponent<GlobalVariables_Component>().Damage);
+		Assert.Equal(0, other.transform.Find("electrDamager").GetComponent<GlobalVariables_Component>().Damage);
 		// The flame re-arms every damageRateTime (0.3 s), about as long as the crossing: the first burn.
 		Assert.Equal(93, RunUntilHurt(47f));
 		Assert.InRange(GameObject.Find("Helic").transform.position.z, 3185f, 3215f);
