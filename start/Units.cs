@@ -287,7 +287,9 @@ public static class Units
 	}
 
 	/// <summary>A ground unit with guns (Unit_With2PlusGuns) of 30 health: its hit box and body
-	/// and its gun (tagged "gun") with the gun's shoot locator. It moves (only a unit that is not
+	/// and its gun (tagged "gun") with the gun's shoot locator and its muzzle flash "shootFlame" (with
+	/// its clip "ShootingFlame"; found, the set-up goes on to turn the unit off until a zone wakes
+	/// it, nodes 60, 146, 148, 131, 31). It moves (only a unit that is not
 	/// static aims and fires) and fires Bullet01 from the Resources root (its spawn, node 49, names
 	/// no folder) with its Damage. Its death moves the stage's pooled explosion to it
 	/// (Stage.ExplosionPool).</summary>
@@ -295,7 +297,9 @@ public static class Units
 	{
 		GameObject unit = Placed(name, at);
 		Body(unit);
-		Child(Child(unit, "gun", "gun"), "locator", "shootlocator");
+		GameObject gun = Child(unit, "gun", "gun");
+		Child(gun, "locator", "shootlocator");
+		Levels.Clips(Child(gun, "shootFlame", "Untagged"), "ShootingFlame");
 		Unit_With2PlusGuns_Component graph = unit.AddComponent<Unit_With2PlusGuns_Component>();
 		graph.Health = 30;
 		graph.is_ground = true;
@@ -461,8 +465,30 @@ public static class Units
 		graph.Z_COLLIDER = Child(unit, "collider", "enemy");
 		graph.Z_COLLIDER.AddComponent<BoxCollider>().size = new Vector3(10f, 10f, 10f);
 		graph.HEALTH = 20;
+		graph.MINE_TYPE = "AIR_BOMB_SIMPLE";
 		graph.uAir = true;
 		return unit;
+	}
+
+	/// <summary>_Units/AIR_BOMB_SIMPLE, H05's mine (its MINE_TYPE): the air bomb's graph
+	/// (AIR_BOMB_SIMPLE), which turns it upright and sinks it to y 0 in 3 s, takes hits on its
+	/// Z_COLLIDER (tagged "enemy", on the units' layer, where the player's shots meet it; a kinematic
+	/// body of its own, so the air plane and the helicopter pass it) by the hitter's Damage from its
+	/// HEALTH (5), flashes its Z_MESH, and spawns its explosion from _explosions and is gone at 0 or
+	/// when anything meets the bomb itself: a charge on the enemies' shots' layer (our choice: 10
+	/// damage), which the helicopter meets. Its explosion is our choice: the one mine explosion a
+	/// file names, WATER_BOMB's ExplosionWATERMINE.</summary>
+	public static GameObject Mine()
+	{
+		var root = new GameObject("AIR_BOMB_SIMPLE");
+		Charge(root, 10, new Vector3(6f, 6f, 6f));
+		AIR_BOMB_SIMPLE_Component graph = root.AddComponent<AIR_BOMB_SIMPLE_Component>();
+		graph.Z_MESH = Child(root, "mesh", "mesh");
+		graph.Z_COLLIDER = Child(root, "collider", "enemy");
+		graph.Z_COLLIDER.AddComponent<BoxCollider>().size = new Vector3(6f, 6f, 6f);
+		graph.Z_COLLIDER.AddComponent<Rigidbody>().isKinematic = true;
+		graph.EXPLOSION_TYPE = "ExplosionWATERMINE";
+		return root;
 	}
 
 	/// <summary>A fighter (UNIT_H03) of 20 health: its body and hit box; it fires Bullet01 from
@@ -483,11 +509,12 @@ public static class Units
 
 	/// <summary>A geared fighter (UNIT_H04) of 30 health: its body with the gun (and its shoot
 	/// locator) and two gears, and its hit box; it fires Bullet01 and Bullet02 along its facing,
-	/// so it faces the player, as UNIT_H03.</summary>
-	public static GameObject H04(string name, Vector3 at)
+	/// so it faces the player, as UNIT_H03, turned with its children (the gun and its locator face
+	/// as it does). A level may block its first type (BLOCK_SHOOT_TYPE1): then its gun fires the
+	/// second.</summary>
+	public static GameObject H04(string name, Vector3 at, bool blockFirstType = false)
 	{
 		GameObject unit = Placed(name, at);
-		unit.transform.rotation = Quaternion.Euler(0f, 180f, 0f);
 		UNIT_H04_Component graph = unit.AddComponent<UNIT_H04_Component>();
 		graph.Z_MESH = Child(unit, "mesh", "mesh");
 		graph.Z_GUN = Child(graph.Z_MESH, "gun", "Untagged");
@@ -498,10 +525,12 @@ public static class Units
 		graph.Z_COLLIDER.AddComponent<BoxCollider>().size = new Vector3(10f, 10f, 10f);
 		graph.BULLET_TYPE = "Bullet01";
 		graph.BULLET_TYPE_2 = "Bullet02";
+		graph.BLOCK_SHOOT_TYPE1 = blockFirstType;
 		graph.BULLETS_COUNT = 3;
 		graph.HEALTH = 30;
 		graph.RELOAD_TIME = 1f;
 		graph.uGround = true;
+		unit.transform.rotation = Quaternion.Euler(0f, 180f, 0f);
 		return unit;
 	}
 
@@ -534,7 +563,8 @@ public static class Units
 	/// <summary>Electric towers (unit_electricTowers) of 30 health: two towers 300 apart (wide of the
 	/// helicopter's path, so that its missiles spare them), each with its hit box, and the beam
 	/// between them (the electricity and its damager, of 5 damage: a body on the enemies' shots'
-	/// layer, as the helicopter's body is kinematic and takes its hits from bodies that meet it).</summary>
+	/// layer, as the helicopter's body is kinematic and takes its hits from bodies that meet it); its
+	/// hit effect (damageFX, node 60) is _explosions/ExplosionFromRocket.</summary>
 	public static GameObject ElectricTowers(string name, Vector3 at)
 	{
 		GameObject unit = Placed(name, at);
@@ -544,6 +574,7 @@ public static class Units
 		graph.electrDamager = damager;
 		graph.z_electricity = Child(unit, "electricity", "Untagged");
 		graph.DAMAGE = 5;
+		graph.damageFX = "ExplosionFromRocket"; // our choice: the hit effect the rockets spawn from _explosions
 		graph.HEALTH = 30;
 		GameObject[] towers = new GameObject[2];
 		for (int i = 0; i < 2; i++)
