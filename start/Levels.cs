@@ -60,6 +60,7 @@ public static class Levels
 		{ "H01", () => Weapons.Helicopter("H01", 100) },
 		{ "H02", () => Weapons.Helicopter("H02", 150) },
 		{ "H03", () => Weapons.Helicopter("H03", 200) },
+		{ "H04", () => Weapons.Helicopter("H04", 250) }, // the hangar sells H04 too; its health, 50 above H03 as each step before, is our choice
 		{ "G1_m", () => Weapons.Model("G1_m", "G_LOCATOR") },
 		{ "G2_m", () => Weapons.Model("G2_m", "G_LOCATOR") },
 		{ "M1_m", () => Weapons.Model("M1_m", "M_LOCATOR") },
