@@ -120,8 +120,10 @@ public static partial class Menu
 		data.DAMAGE_up = damageUp;
 		data.SHOOT_INTERVAL = interval;
 		data.SHOOT_INTERVAL_up = intervalUp;
-		data.BULLETS_COUNT = 1;
-		data.RELOAD_TIME = 1f;
+		// The clip and the reload: the stage's own fallbacks for the kind (PlayerControls nodes 241, 244,
+		// 246, 247: a gun 5 shots and no reload, a missile 2 and 1 s).
+		data.BULLETS_COUNT = name[0] == 'G' ? 5 : 2;
+		data.RELOAD_TIME = name[0] == 'G' ? 0f : 1f;
 		data.VISUAL_PREFAB = name + "_BULLET";
 		data.DefaultGun = given;
 		return card;

@@ -102,13 +102,29 @@ public abstract class Scene : IDisposable
 		return player.PlayerHealth;
 	}
 
-	/// <summary>A saved game that flies the bought H03 (health 200) with the gun's saved damage, as
-	/// the menu leaves them, so the player outlasts a strong enemy's guns (from the next level load).</summary>
+	/// <summary>A saved game as the menu writes it: the bought H03 (health 200) equipped, the given
+	/// gun G1 and the bought missile M1 equipped with what their cards save, so the player outlasts a
+	/// strong enemy's guns (from the next level load).</summary>
 	protected static void Loadout()
 	{
 		PlayerPrefs.SetInt("H03_B", 1);
 		PlayerPrefs.SetString("equipedHELIC", "H03");
+		PlayerPrefs.SetInt("G1_B", 1);
+		PlayerPrefs.SetInt("G1_U", 0);
+		PlayerPrefs.SetString("equipedG", "G1");
+		PlayerPrefs.SetFloat("G_SHOOT_INTERVAL", 0.2f);
+		PlayerPrefs.SetFloat("G_RELOAD_TIME", 0f);
+		PlayerPrefs.SetInt("G_BULLETS_COUNT", 5);
 		PlayerPrefs.SetInt("G_DAMAGE", 10);
+		PlayerPrefs.SetString("G_VISUAL_PREFAB", "G1_BULLET");
+		PlayerPrefs.SetInt("M1_B", 1);
+		PlayerPrefs.SetInt("M1_U", 0);
+		PlayerPrefs.SetString("equipedM", "M1");
+		PlayerPrefs.SetFloat("M_SHOOT_INTERVAL", 1f);
+		PlayerPrefs.SetFloat("M_RELOAD_TIME", 1f);
+		PlayerPrefs.SetInt("M_BULLETS_COUNT", 2);
+		PlayerPrefs.SetInt("M_DAMAGE", 60);
+		PlayerPrefs.SetString("M_VISUAL_PREFAB", "M1_BULLET");
 	}
 
 	/// <summary>Holds the finger on the screen where the helicopter's side at the given x shows, for
