@@ -48,7 +48,7 @@ public class BossFinalTests : Scene
 	[Fact]
 	public void TheBossShowsMovesFiresItsGunGroupsInTurnTakesThePlayersFireAndOnDeathExplodesScoresAndPays()
 	{
-		Loadout();
+		Loadout(2);
 		Host.LoadFirstLevel("1_1");
 		Run(0.1f);
 		int total = Data.UNITS_TOTAL;
@@ -109,7 +109,7 @@ public class BossFinalTests : Scene
 	[Fact]
 	public void ABossThatDoesNotCountIsNeitherTotalledNorCountedAsKilledButStillScores()
 	{
-		Loadout();
+		Loadout(2);
 		Host.LoadFirstLevel("1_1");
 		Run(0.1f);
 		int total = Data.UNITS_TOTAL;

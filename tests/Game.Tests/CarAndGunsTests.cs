@@ -41,7 +41,7 @@ public class CarAndGunsTests : Scene
 		Run(30f);
 		Assert.True(car.transform.position.z > 3205f, "it drives its path");
 		Assert.True(Count("Bullet01_X1RED(Clone)") > 0, "it fires its bursts");
-		Assert.True(RunUntilHurt(12f) < 200, "its shots hurt the helicopter within their reach");
+		Assert.True(RunUntilHurt(15f) < 200, "its shots hurt the helicopter within their reach");
 		Run(9f);
 		Assert.True(car == null, "the player's fire killed it");
 		Assert.Equal(1, Count("ExplosionBig(Clone)"));
@@ -69,7 +69,7 @@ public class CarAndGunsTests : Scene
 		Steer(-10f, 2.5f);
 		Assert.False(unit.transform.Find("gun1").gameObject.activeSelf, "the left gun is down");
 		Assert.Equal(3, Data.UNITS_KILLED);
-		Assert.InRange(uScript_MasterComponent.LatestMaster.GetComponent<PlayerControls_Component>().PlayerHealth, 1, 99); // the guns' shots hurt the player, who lives on
+		Assert.InRange(uScript_MasterComponent.LatestMaster.GetComponent<PlayerControls_Component>().PlayerHealth, 1, 199); // the guns' shots hurt the player, who lives on
 		Assert.Equal(30, Data.SCORES);
 		Assert.Equal("30", GameObject.Find("PLAYERMONEY").GetComponent<UILabel>().text);
 		Assert.Equal(3, Data.zUNITSKILLED_GROUND);

@@ -63,6 +63,27 @@ public class PlayerTests : Scene
 		Assert.Equal("M1_BULLET", m_Player.MISS_VISUAL_PREFAB);
 	}
 
+	// Job 1: the gun the menu saves (G1, given) fires on the stage with the stage's own clip and reload.
+	[Fact]
+	public void TheGunTheMenuSavesFiresWithTheStagesOwnClipAndReload()
+	{
+		PlayerPrefs.SetInt("RATED", 1);
+		Host.LoadFirstLevel("MainMenu");
+		Run(2f);
+		Tap.On("MapCamera", GameObject.Find("selected"));
+		Run(2f);
+		Tap.On("TopPanel_Camera", GameObject.Find("HANGARButtons/to_MAP"));
+		Run(1f);
+		Tap.On("TopPanel_Camera", GameObject.Find("PLAY"));
+		for (int i = 0; i < 100 && Application.loadedLevelName != "1_1"; i++) Run(0.1f);
+		Run(0.2f);
+		m_Player = uScript_MasterComponent.LatestMaster.GetComponent<PlayerControls_Component>();
+		Assert.Equal(5, m_Player.GUN_BULLETS_COUNT);
+		Assert.Equal(0f, m_Player.GUN_RELOAD_TIME);
+		Run(2f);
+		Assert.InRange(Count("G1_BULLET(Clone)"), 8, 12); // a shot each 0.2 s, no pause between clips
+	}
+
 	static Transform Find(string name)
 	{
 		return GameObject.Find(name).transform;

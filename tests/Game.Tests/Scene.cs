@@ -103,19 +103,19 @@ public abstract class Scene : IDisposable
 	}
 
 	/// <summary>A saved game as the menu writes it: the bought H03 (health 200) equipped, the given
-	/// gun G1 and the bought missile M1 equipped with what their cards save, so the player outlasts a
-	/// strong enemy's guns (from the next level load).</summary>
-	protected static void Loadout()
+	/// gun G1 (upgraded the given times, up to 3) and the bought missile M1 equipped with what their
+	/// cards save, so the player outlasts a strong enemy's guns (from the next level load).</summary>
+	protected static void Loadout(int upgrades = 0)
 	{
 		PlayerPrefs.SetInt("H03_B", 1);
 		PlayerPrefs.SetString("equipedHELIC", "H03");
 		PlayerPrefs.SetInt("G1_B", 1);
-		PlayerPrefs.SetInt("G1_U", 0);
+		PlayerPrefs.SetInt("G1_U", upgrades);
 		PlayerPrefs.SetString("equipedG", "G1");
-		PlayerPrefs.SetFloat("G_SHOOT_INTERVAL", 0.2f);
+		PlayerPrefs.SetFloat("G_SHOOT_INTERVAL", new[] { 0.2f, 0.18f, 0.16f, 0.14f }[upgrades]);
 		PlayerPrefs.SetFloat("G_RELOAD_TIME", 0f);
 		PlayerPrefs.SetInt("G_BULLETS_COUNT", 5);
-		PlayerPrefs.SetInt("G_DAMAGE", 10);
+		PlayerPrefs.SetInt("G_DAMAGE", new[] { 10, 12, 15, 20 }[upgrades]);
 		PlayerPrefs.SetString("G_VISUAL_PREFAB", "G1_BULLET");
 		PlayerPrefs.SetInt("M1_B", 1);
 		PlayerPrefs.SetInt("M1_U", 0);

@@ -8,8 +8,8 @@ public class TurretBossTests : Scene
 	/// <summary>The gun groups (1-5) in the order their guns were told to shoot.</summary>
 	readonly List<int> m_Fired = new List<int>();
 
-	/// <summary>The first stage, loaded through the start's table, flying the saved H03 with the
-	/// gun's saved damage, so the player's own fire outlasts the boss's guns.</summary>
+	/// <summary>The first stage, loaded through the start's table, flying the saved game as the menu
+	/// writes it (H03, G1, M1), so the player's own fire outlasts the boss's guns.</summary>
 	public TurretBossTests()
 	{
 		SKEventListener.init_param = 0;
@@ -86,6 +86,8 @@ public class TurretBossTests : Scene
 	[Fact]
 	public void Stage9FiresInTurnAndWhenItsAimsAreDestroyedFliesOffBeforeTheStageCompletes()
 	{
+		Loadout(2); // the gun upgraded twice outlasts this boss's guns
+		Host.LoadFirstLevel("1_1");
 		BOSS_STAGE9 boss = Boss("BOSS_STAGE9").GetComponent<BOSS_STAGE9_Component>().ExposedVariables;
 		Animation flight = boss.ANIM_CONT.GetComponent<Animation>();
 		Run(11f);

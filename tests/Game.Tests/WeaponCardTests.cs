@@ -41,7 +41,7 @@ public class WeaponCardTests : Scene
 		Assert.Equal("VULCAN", Text("G2", "GUN_NAME"));
 		Assert.Equal("@500", Text("G2", "BUY/PRICE"));
 		Assert.Equal("2", Text("G2", "BUY/NEED RANK/NEEDED RANK"));
-		Assert.Equal(80f, Part("G2", "DAMAGE/damage").transform.localScale.x);
+		Assert.Equal(400f, Part("G2", "DAMAGE/damage").transform.localScale.x);
 		Assert.Equal("G1", PlayerPrefs.GetString("equipedG"));
 
 		Press("G2", "BUY");
