@@ -61,6 +61,19 @@ public class ReviveTests : Scene
 		Assert.True(offer == null, "the offer removed itself");
 		Assert.Equal(1, PlayerPrefs.GetInt("REVIVES"));
 		Assert.Equal(500, SKConst.loadMoneyCript());
+
+		// The shield keeps the turrets' shots off for its time (8 s), then it is gone.
+		Transform helic = GameObject.Find("Helic").transform;
+		for (int i = 0; i < 6; i++)
+		{
+			Object.Instantiate(Resources.Load("Bullets/EMI BULLET"), helic.position, Quaternion.identity);
+			Run(1f);
+		}
+		Assert.Equal(100, m_Player.PlayerHealth);
+		Assert.True(m_Player.BLOCK_DAMAGE);
+		Run(2f);
+		Assert.False(m_Player.BLOCK_DAMAGE);
+		Assert.Null(GameObject.Find("SHIELD(Clone)"));
 	}
 
 	// Past the free revives the offer costs half the coins earned in the run, taken once.

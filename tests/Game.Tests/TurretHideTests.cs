@@ -8,7 +8,8 @@ public class TurretHideTests : Scene
 	// player's air plane, sinks after its third shot (HIDE_DELAY, 0 unless the level sets it) and
 	// reloads 5 s, so it is up and open to hits some 0.4 s in each 5.4 s; once the helicopter is
 	// within its shots' reach they hurt it. In the one burst that falls within the player's gun's
-	// reach, the saved gun's damage kills it: its explosion, its bonus, its score and one ground kill.
+	// reach, the saved gun's damage kills it (its hit box goes 1.3 s later, then it explodes): its
+	// explosion, its bonus, its score and one ground kill.
 	[Fact]
 	public void ATurretInTheStageRisesForItsBurstsWhoseShotsHurtTheHelicopterAndKilledWhileUpScoresOnce()
 	{
@@ -18,7 +19,7 @@ public class TurretHideTests : Scene
 		Assert.Equal(3, Count("Bullet01_X1RED(Clone)"));
 		Assert.Equal(200, RunUntilHurt(9f));
 		Assert.True(RunUntilHurt(9f) < 200, "its shots hurt the helicopter within their reach");
-		Run(9f);
+		Run(11f);
 		Assert.True(unit == null, "the player's fire killed it while it was up");
 		Assert.Equal(1, Count("ExplosionBig(Clone)"));
 		Assert.NotEqual(0, Count("Points(Clone)"));
