@@ -799,9 +799,21 @@ public partial class PlayerControls : uScriptLogic
       logic_uScriptAct_Raycast_uScriptAct_Raycast_27.In(logic_uScriptAct_Raycast_Start_27, logic_uScriptAct_Raycast_End_27, logic_uScriptAct_Raycast_layerMask_27, logic_uScriptAct_Raycast_include_27, logic_uScriptAct_Raycast_showRay_27, out logic_uScriptAct_Raycast_HitObject_27, out logic_uScriptAct_Raycast_HitDistance_27, out logic_uScriptAct_Raycast_HitLocation_27, out logic_uScriptAct_Raycast_HitNormal_27);
    }
 
+   /// <summary>
+   /// The revive receiver's last compare: DEATH (sent by the death count, Relay_SendSignal_285, and
+   /// by stop in the pause menu, Relay_SendSignal_456) checks the death achievements
+   /// (Relay_SendSignal_767), which hides the helicopter and offers the revive or, when it is
+   /// skipped, leads to the results (Relay_In_464).
+   /// </summary>
    private void Relay_In_286()
    {
+      logic_uScriptCon_CompareString_A_286 = local_SIGNAL_System_String;
+      logic_uScriptCon_CompareString_B_286 = local_DEATH_System_String;
       logic_uScriptCon_CompareString_uScriptCon_CompareString_286.In(logic_uScriptCon_CompareString_A_286, logic_uScriptCon_CompareString_B_286);
+      if (logic_uScriptCon_CompareString_uScriptCon_CompareString_286.Same == true)
+      {
+         Relay_SendSignal_767();
+      }
    }
 
    private void Relay_In_287()
@@ -1047,17 +1059,13 @@ public partial class PlayerControls : uScriptLogic
    }
 
    /// <summary>
-   /// DEATH, sent once the death is counted; then the death achievements are checked
-   /// (Relay_SendSignal_767), which hides the helicopter and offers the revive.
+   /// DEATH, sent to the graph's own object once the death is counted; its receiver goes on
+   /// (Relay_In_286).
    /// </summary>
    private void Relay_SendSignal_285()
    {
       logic_uScriptAct_SendSignal_signalName_285 = local_DEATH_System_String;
       logic_uScriptAct_SendSignal_uScriptAct_SendSignal_285.SendSignal(logic_uScriptAct_SendSignal_objectToSignal_285, logic_uScriptAct_SendSignal_signalName_285);
-      if (logic_uScriptAct_SendSignal_uScriptAct_SendSignal_285.Out == true)
-      {
-         Relay_SendSignal_767();
-      }
    }
 
    /// <summary>

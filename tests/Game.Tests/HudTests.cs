@@ -80,6 +80,23 @@ public class HudTests : Scene
 		Assert.False(menu.activeSelf);
 	}
 
+	// Stop in the pause menu ends the run: the helicopter is taken off and, with no revive offered,
+	// the results come up.
+	[Fact]
+	public void ATapOnStopInThePauseMenuEndsTheRunInTheResults()
+	{
+		Stage(1024, 768);
+		Run(1f);
+		uScript_MasterComponent.LatestMaster.SendMessage("OnApplicationFocus", false);
+		RunReal(0.5f);
+		Tap.On("PAUSE_MENU_CAMERA", GameObject.Find("P_STOP"));
+		RunReal(5f);
+		Assert.True(m_Controls.PlayerDestroyed);
+		Assert.False(m_Controls.GamePaused);
+		Assert.Null(GameObject.Find("REVIVE(Clone)"));
+		Assert.NotNull(GameObject.Find("LOSE"));
+	}
+
 	[Fact]
 	public void NoSecondPauseWhileAlreadyPaused()
 	{
