@@ -8,7 +8,10 @@ using static Levels;
 public static class Weapons
 {
 	/// <summary>BOOSTS/AIR_STRIKE: the aim line, the bomber, the blast effect and the damager that
-	/// carries the strike's damage.</summary>
+	/// carries the strike's damage. The blast and the damager are off until the strike turns them on
+	/// (node 11); the damager is a box with a body on the player's shots' layer along the bomber's
+	/// 1300 of path ahead (node 2), so it meets the units there and not the helicopter (its width 40
+	/// and height 100 are our choice).</summary>
 	public static GameObject AirStrike()
 	{
 		var root = new GameObject("AIR_STRIKE");
@@ -16,9 +19,15 @@ public static class Weapons
 		graph.AIM_LINE = Child(root, "AIM LINE");
 		graph.BOMBER = Child(root, "BOMBER");
 		graph.EXPLfx = Child(root, "EXPLfx");
+		graph.EXPLfx.SetActive(false);
 		graph.DAMAGER = Child(root, "DAMAGER");
+		graph.DAMAGER.layer = Levels.PlayerShots;
 		graph.DAMAGER.AddComponent<GlobalVariables_Component>();
-		graph.DAMAGER.AddComponent<BoxCollider>().isTrigger = true;
+		BoxCollider box = graph.DAMAGER.AddComponent<BoxCollider>();
+		box.center = new Vector3(0f, 0f, 650f);
+		box.size = new Vector3(40f, 100f, 1300f);
+		graph.DAMAGER.AddComponent<Rigidbody>().useGravity = false;
+		graph.DAMAGER.SetActive(false);
 		return root;
 	}
 

@@ -48,18 +48,28 @@ public class PlayerWeaponsTests : Scene
 		Assert.Equal(25, GameObject.Find("Explosion(Clone)").GetComponentInChildren<GlobalVariables_Component>().Damage);
 	}
 
-	// Job 5: the airstrike takes its damage from the upgrade level, slows time while it aims and
-	// strikes, then restores time and removes itself.
+	// Job 5: the airstrike, bought and tapped, takes its damage from the upgrade level, slows time
+	// while it aims, strikes the units ahead along its bomber's path, then restores time and
+	// removes itself.
 	[Fact]
-	public void TheAirstrikeDamagesByItsUpgradeLevelAndRestoresTime()
+	public void TheAirstrikeDamagesTheUnitsAheadByItsUpgradeLevelAndRestoresTime()
 	{
 		PlayerPrefs.SetInt("AIR_STRIKE", 2);
-		GameObject strike = (GameObject)Object.Instantiate(Resources.Load("BOOSTS/AIR_STRIKE"));
+		SKConst.saveMoneyCript(500);
+		GameObject unit = Units.Car("unit", new Vector3(0f, 0f, 3200f));
+		Tap.On("Camera3dGUI", GameObject.Find("Camera3dGUI/BUY_AIRSTRIKE"));
+		Run(25f);
+		Tap.On("Camera3dGUI", GameObject.Find("AIR_STRIKE(Clone)"));
 		Run(0.1f);
+		GameObject strike = Object.FindObjectOfType<BOOST_AIRSTRIKE_Component>().gameObject;
 		Assert.Equal(150, strike.transform.Find("DAMAGER").GetComponent<GlobalVariables_Component>().Damage);
 		Assert.True(Time.timeScale < 1f, "time slows while the strike aims");
+		Assert.True(unit != null);
 
-		Run(15f);
+		Run(5f);
+		Assert.True(unit == null, "the strike killed the unit ahead");
+		Assert.Equal(1, Data.UNITS_KILLED);
+		Run(10f);
 		Assert.True(strike == null, "the strike removed itself");
 		Assert.Equal(1f, Time.timeScale, 2);
 	}
