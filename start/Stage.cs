@@ -151,7 +151,11 @@ public static class Stage
 		Child(hud, "PLAYERMONEY").AddComponent<UILabel>();
 		Child(hud, "PLAYERSCORES").AddComponent<UILabel>();
 		Child(hud, "distance").AddComponent<UIPanelAlpha>().alpha = 0f;
-		Child(hud, "HEALTH_PROGRESS").AddComponent<UISlicedSprite>();
+		// The health bar starts full, as the player's hits write it (nodes 428, 425: x 10000 times
+		// health over the most, y 450, z 1).
+		GameObject health = Child(hud, "HEALTH_PROGRESS");
+		health.AddComponent<UISlicedSprite>();
+		health.transform.localScale = new Vector3(10000f, 450f, 1f);
 		Child(hud, "boost_BACKGROUND").AddComponent<UISprite>();
 		string[] sold = { "BUY_DRONES", "BUY_SATELLITE", "BUY_AIRSTRIKE", "BUY_ARTSTRIKE", "BUY_FLAYERS", "BUY_HEAL" };
 		for (int i = 0; i < sold.Length; i++)

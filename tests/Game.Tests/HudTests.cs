@@ -26,7 +26,7 @@ public class HudTests : Scene
 	}
 
 	[Fact]
-	public void PicksTheLayoutForTheScreenAndShowsTheCoinsAndTheScore()
+	public void PicksTheLayoutForTheScreenAndShowsTheCoinsTheScoreAndAFullHealthBar()
 	{
 		SKConst.saveMoneyCript(250);
 		PlayerPrefs.SetInt("SCORES", 1200);
@@ -36,6 +36,7 @@ public class HudTests : Scene
 		Assert.Equal(0f, Shown("INGAME 16x9"));
 		Assert.Equal("@250", Hud("PLAYERMONEY").GetComponent<UILabel>().text);
 		Assert.Equal("1200", Hud("PLAYERSCORES").GetComponent<UILabel>().text);
+		Assert.Equal(new Vector3(10000f, 450f, 1f), Hud("HEALTH_PROGRESS").transform.localScale);
 		Assert.Equal(1200, GameObject.Find("_PlayerDATA").GetComponent<_PlayerDATA_Component>().SCORES);
 		Run(1.5f);
 		Assert.Equal(1f, Hud("distance").GetComponent<UIPanelAlpha>().alpha, 2);
