@@ -33,12 +33,13 @@ public static class StageHud
 		}
 	}
 
-	/// <summary>The stage's clock "TIMER" (COUNTDOWN_TIMER_Component at its own settings), faded
+	/// <summary>The stage's clock "TIMER_CAMERA", the name the train's STOP looks it up by
+	/// (COUNTDOWN_TIMER_Component at its own settings), faded
 	/// out until it starts: its minutes and seconds labels, the separator and back sprites and the
 	/// warning effect, off until near the end.</summary>
 	public static void Countdown(GameObject hud)
 	{
-		GameObject clock = Child(hud, "TIMER");
+		GameObject clock = Child(hud, "TIMER_CAMERA");
 		clock.AddComponent<UIPanelAlpha>().alpha = 0f;
 		COUNTDOWN_TIMER_Component timer = clock.AddComponent<COUNTDOWN_TIMER_Component>();
 		timer.M = Child(clock, "M");

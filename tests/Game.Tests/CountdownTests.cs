@@ -10,7 +10,7 @@ public class CountdownTests : Scene
 	{
 		SKEventListener.init_param = 0;
 		Host.LoadFirstLevel("1_1");
-		m_Timer = GameObject.Find("Camera3dGUI/TIMER").GetComponent<COUNTDOWN_TIMER_Component>();
+		m_Timer = GameObject.Find("Camera3dGUI/TIMER_CAMERA").GetComponent<COUNTDOWN_TIMER_Component>();
 	}
 
 	string Shown() { return m_Timer.M.GetComponent<UILabel>().text + ":" + m_Timer.S.GetComponent<UILabel>().text; }

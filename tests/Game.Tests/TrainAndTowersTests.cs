@@ -7,15 +7,16 @@ public class TrainAndTowersTests : Scene
 	// The train in the stage as a train level places it: the scroller follows its head wagon, whose
 	// turret (and, once the train is in, the last wagon's) fires shots that hurt the player; steered
 	// in line with it by touch, the player's own fire kills it: explosion, bonus, its health scored
-	// once, the kill counted, the game's speed back after the slow motion, and the train complete,
-	// so the results show.
+	// once, the kill counted, the game's speed back after the slow motion, the stage's clock
+	// stopped, and the train complete, so the results show.
 	[Fact]
 	public void ATrainInTheStageHurtsThePlayerAndItsHeadFallsToThePlayersFireScoresAndCompletesTheStage()
 	{
 		Loadout();
-		GameObject head = InStage((name, at) => Units.Train(at));
+		GameObject head = InStage((name, at) => Units.Train(at), 30f);
 		Run(1f);
 		Assert.True(RunUntilHurt(15f) < 200, "its turrets' shots hurt the player");
+		Run(9f - Time.time); // the stage's clock is on
 		Steer(head.transform.position.x, 4f);
 		Assert.Equal(1, Count("ExplosionBig(Clone)"));
 		Assert.Equal(3, Count("Points(Clone)"));
@@ -23,7 +24,11 @@ public class TrainAndTowersTests : Scene
 		Assert.Equal("30", GameObject.Find("PLAYERSCORES").GetComponent<UILabel>().text);
 		Assert.Equal(1, Data.UNITS_KILLED);
 		Host.SetKey(KeyCode.Mouse0, false);
+		COUNTDOWN_TIMER_Component clock = GameObject.Find("Camera3dGUI/TIMER_CAMERA").GetComponent<COUNTDOWN_TIMER_Component>();
+		string shown = clock.S.GetComponent<UILabel>().text;
 		Run(5f);
+		Assert.Equal(shown, clock.S.GetComponent<UILabel>().text);
+		Assert.Equal(0f, clock.GetComponent<UIPanelAlpha>().alpha, 2);
 		Assert.Equal(1f, Time.timeScale);
 		Assert.True(Data.STAGE_COMPLETE);
 		Assert.NotNull(GameObject.Find("WIN"));
