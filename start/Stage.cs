@@ -76,7 +76,8 @@ public static class Stage
 
 	/// <summary>The stage's enemies, asleep ahead of the scroll: two EMI turrets and a building,
 	/// which the activation zone wakes at once, the tutorial's targets (the first part's two
-	/// buildings "tut_aim1" before them, within the steering's reach, the second part's "tut_aim2"
+	/// buildings "tut_aim1" before them, within the steering's reach and right of where the missiles
+	/// veer, the second part's "tut_aim2"
 	/// past the mark z 6000 where the tutorial shows its shop hint, far enough ahead that the
 	/// activation zone meets it after the second part shows it, and within the gun's reach where the
 	/// scroll stops; placed by our choice), then the boss at z 6850, whose marker stops the scroll with
@@ -87,8 +88,8 @@ public static class Stage
 		Units.Turret("TurretEMI", new Vector3(-40f, 0f, 3600f));
 		Units.Turret("TurretEMI", new Vector3(40f, 0f, 3650f));
 		Units.Building("House", new Vector3(0f, 0f, 3700f));
-		Units.Building("tut_aim1", new Vector3(-30f, 0f, 3100f));
-		Units.Building("tut_aim1", new Vector3(30f, 0f, 3300f));
+		Units.Building("tut_aim1", new Vector3(38f, 0f, 3100f));
+		Units.Building("tut_aim1", new Vector3(38f, 0f, 3300f));
 		Units.Building("tut_aim2", new Vector3(25f, 0f, 6750f));
 		Units.Boss(new Vector3(0f, 0f, 6850f));
 		Units.WaveSpawner(new Vector3(1500f, 0f, 900f));

@@ -14,8 +14,7 @@ public class TutorialTests : Scene
 		Assert.Null(GameObject.Find("tut_aim2"));
 		Assert.Equal(0, PlayerPrefs.GetInt("tutorial"));
 		Run(37f);
-		Steer(-30f, 10f);
-		Steer(30f, 10f);
+		Steer(38f, 20f);
 		Assert.Null(GameObject.Find("tut_aim1"));
 		Assert.Equal(1, PlayerPrefs.GetInt("tutorial"));
 		Assert.NotNull(GameObject.Find("tut_aim2"));
