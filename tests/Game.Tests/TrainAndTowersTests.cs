@@ -13,7 +13,7 @@ public class TrainAndTowersTests : Scene
 	public void ATrainInTheStageHurtsThePlayerAndItsHeadFallsToThePlayersFireScoresAndCompletesTheStage()
 	{
 		Loadout();
-		GameObject head = InStage((name, at) => Units.Train(at), 30f);
+		GameObject head = InStage((name, at) => Units.Train(at), -25f);
 		Run(1f);
 		Assert.True(RunUntilHurt(15f) < 200, "its turrets' shots hurt the player");
 		Run(9f - Time.time); // the stage's clock is on
