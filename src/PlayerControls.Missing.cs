@@ -219,11 +219,13 @@ public partial class PlayerControls : uScriptLogic
    }
 
    /// <summary>
-   /// Every frame the helicopter flies to its move point (Relay_In_10).
+   /// Every frame the helicopter flies to its move point (Relay_In_10) and casts its aim rays
+   /// (Relay_In_84, which no other node starts), which set the Aim the bullets and drones turn to.
    /// </summary>
    private void Relay_OnUpdate_6()
    {
       Relay_In_10();
+      Relay_In_84();
    }
 
    /// <summary>
@@ -855,9 +857,23 @@ public partial class PlayerControls : uScriptLogic
       logic_uScriptCon_CompareBool_uScriptCon_CompareBool_337.In(logic_uScriptCon_CompareBool_Bool_337);
    }
 
+   /// <summary>
+   /// Both aim rays clear: the Aim is the point ahead, AimsDetection (node 93, which no other node
+   /// reads).
+   /// </summary>
    private void Relay_In_34()
    {
+      if (local_93_UnityEngine_GameObject_previous != local_93_UnityEngine_GameObject || (m_RegisteredForEvents == false))
+      {
+         local_93_UnityEngine_GameObject_previous = local_93_UnityEngine_GameObject;
+      }
+      logic_uScriptAct_SetGameObject_Value_34 = local_93_UnityEngine_GameObject;
       logic_uScriptAct_SetGameObject_uScriptAct_SetGameObject_34.In(logic_uScriptAct_SetGameObject_Value_34, out logic_uScriptAct_SetGameObject_TargetGameObject_34);
+      Aim = logic_uScriptAct_SetGameObject_TargetGameObject_34;
+      if ((Aim_previous != Aim) || (m_RegisteredForEvents == false))
+      {
+         Aim_previous = Aim;
+      }
    }
 
    private void Relay_In_340()

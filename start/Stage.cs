@@ -118,6 +118,12 @@ public static class Stage
 		Child(helic, "mgSplash").AddComponent<ParticleSystem>();
 		Child(helic, "_MG_locator");
 		Child(helic, "aiming point");
+		// The ends of the player's aim rays and the point ahead it aims at when they meet nothing,
+		// in line with the gun's muzzles and far enough ahead that the bullets turned to it keep
+		// their line (our figures).
+		Child(helic, "ground1").transform.localPosition = new Vector3(0f, 0f, 150f);
+		Child(helic, "ground2").transform.localPosition = new Vector3(0f, 0f, 300f);
+		Child(helic, "AimsDetection").transform.localPosition = new Vector3(0f, -1.5f, 3000f);
 		Child(player, "HelicMovePos");
 		GameObject air = Child(player, "air");
 		air.layer = 8;

@@ -28,7 +28,6 @@ public class PlayerBoostTests : Scene
 	[Fact]
 	public void TheDronesButtonSpawnsDronesThatFireForTheirLifeTime()
 	{
-		m_Player.Aim = GameObject.Find("House");
 		Tap.On("Camera3dGUI", GameObject.Find("Camera3dGUI/BUY_DRONES"));
 		Run(2f);
 		Tap.On("Camera3dGUI", GameObject.Find("DRONES(Clone)"));
