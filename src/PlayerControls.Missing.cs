@@ -219,11 +219,13 @@ public partial class PlayerControls : uScriptLogic
    }
 
    /// <summary>
-   /// Every frame the helicopter flies to its move point (Relay_In_10).
+   /// Every frame the helicopter flies to its move point (Relay_In_10) and casts its aim rays
+   /// (Relay_In_84, which no other node starts), which set the Aim the bullets and drones turn to.
    /// </summary>
    private void Relay_OnUpdate_6()
    {
       Relay_In_10();
+      Relay_In_84();
    }
 
    /// <summary>
@@ -799,9 +801,21 @@ public partial class PlayerControls : uScriptLogic
       logic_uScriptAct_Raycast_uScriptAct_Raycast_27.In(logic_uScriptAct_Raycast_Start_27, logic_uScriptAct_Raycast_End_27, logic_uScriptAct_Raycast_layerMask_27, logic_uScriptAct_Raycast_include_27, logic_uScriptAct_Raycast_showRay_27, out logic_uScriptAct_Raycast_HitObject_27, out logic_uScriptAct_Raycast_HitDistance_27, out logic_uScriptAct_Raycast_HitLocation_27, out logic_uScriptAct_Raycast_HitNormal_27);
    }
 
+   /// <summary>
+   /// The revive receiver's last compare: DEATH (sent by the death count, Relay_SendSignal_285, and
+   /// by stop in the pause menu, Relay_SendSignal_456) checks the death achievements
+   /// (Relay_SendSignal_767), which hides the helicopter and offers the revive or, when it is
+   /// skipped, leads to the results (Relay_In_464).
+   /// </summary>
    private void Relay_In_286()
    {
+      logic_uScriptCon_CompareString_A_286 = local_SIGNAL_System_String;
+      logic_uScriptCon_CompareString_B_286 = local_DEATH_System_String;
       logic_uScriptCon_CompareString_uScriptCon_CompareString_286.In(logic_uScriptCon_CompareString_A_286, logic_uScriptCon_CompareString_B_286);
+      if (logic_uScriptCon_CompareString_uScriptCon_CompareString_286.Same == true)
+      {
+         Relay_SendSignal_767();
+      }
    }
 
    private void Relay_In_287()
@@ -843,9 +857,23 @@ public partial class PlayerControls : uScriptLogic
       logic_uScriptCon_CompareBool_uScriptCon_CompareBool_337.In(logic_uScriptCon_CompareBool_Bool_337);
    }
 
+   /// <summary>
+   /// Both aim rays clear: the Aim is the point ahead, AimsDetection (node 93, which no other node
+   /// reads).
+   /// </summary>
    private void Relay_In_34()
    {
+      if (local_93_UnityEngine_GameObject_previous != local_93_UnityEngine_GameObject || (m_RegisteredForEvents == false))
+      {
+         local_93_UnityEngine_GameObject_previous = local_93_UnityEngine_GameObject;
+      }
+      logic_uScriptAct_SetGameObject_Value_34 = local_93_UnityEngine_GameObject;
       logic_uScriptAct_SetGameObject_uScriptAct_SetGameObject_34.In(logic_uScriptAct_SetGameObject_Value_34, out logic_uScriptAct_SetGameObject_TargetGameObject_34);
+      Aim = logic_uScriptAct_SetGameObject_TargetGameObject_34;
+      if ((Aim_previous != Aim) || (m_RegisteredForEvents == false))
+      {
+         Aim_previous = Aim;
+      }
    }
 
    private void Relay_In_340()
@@ -1047,17 +1075,13 @@ public partial class PlayerControls : uScriptLogic
    }
 
    /// <summary>
-   /// DEATH, sent once the death is counted; then the death achievements are checked
-   /// (Relay_SendSignal_767), which hides the helicopter and offers the revive.
+   /// DEATH, sent to the graph's own object once the death is counted; its receiver goes on
+   /// (Relay_In_286).
    /// </summary>
    private void Relay_SendSignal_285()
    {
       logic_uScriptAct_SendSignal_signalName_285 = local_DEATH_System_String;
       logic_uScriptAct_SendSignal_uScriptAct_SendSignal_285.SendSignal(logic_uScriptAct_SendSignal_objectToSignal_285, logic_uScriptAct_SendSignal_signalName_285);
-      if (logic_uScriptAct_SendSignal_uScriptAct_SendSignal_285.Out == true)
-      {
-         Relay_SendSignal_767();
-      }
    }
 
    /// <summary>

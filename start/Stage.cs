@@ -77,8 +77,11 @@ public static class Stage
 
 	/// <summary>The stage's enemies, asleep ahead of the scroll: two EMI turrets and a building,
 	/// which the activation zone wakes at once, the tutorial's targets (the first part's two
-	/// buildings "tut_aim1" beside them, the second part's "tut_aim2" past the mark z 6000 where
-	/// the tutorial shows its shop hint), then the boss at z 6850, whose marker stops the scroll with
+	/// buildings "tut_aim1" before them, within the steering's reach and right of where the missiles
+	/// veer, the second part's "tut_aim2"
+	/// past the mark z 6000 where the tutorial shows its shop hint, far enough ahead that the
+	/// activation zone meets it after the second part shows it, and within the gun's reach where the
+	/// scroll stops; placed by our choice), then the boss at z 6850, whose marker stops the scroll with
 	/// the helicopter near z 6550; aside, out of the zones' reach (x 1500), a wave spawner and the
 	/// drive with its activator and the building it wakes.</summary>
 	static void Enemies()
@@ -86,9 +89,9 @@ public static class Stage
 		Units.Turret("TurretEMI", new Vector3(-40f, 0f, 3600f));
 		Units.Turret("TurretEMI", new Vector3(40f, 0f, 3650f));
 		Units.Building("House", new Vector3(0f, 0f, 3700f));
-		Units.Building("tut_aim1", new Vector3(-120f, 0f, 3800f));
-		Units.Building("tut_aim1", new Vector3(120f, 0f, 3800f));
-		Units.Building("tut_aim2", new Vector3(0f, 0f, 6400f));
+		Units.Building("tut_aim1", new Vector3(38f, 0f, 3100f));
+		Units.Building("tut_aim1", new Vector3(38f, 0f, 3300f));
+		Units.Building("tut_aim2", new Vector3(25f, 0f, 6750f));
 		Units.Boss(new Vector3(0f, 0f, 6850f));
 		Units.WaveSpawner(new Vector3(1500f, 0f, 900f));
 		Units.Drive(new Vector3(1500f, 0f, 600f));
@@ -116,6 +119,12 @@ public static class Stage
 		Child(helic, "mgSplash").AddComponent<ParticleSystem>();
 		Child(helic, "_MG_locator");
 		Child(helic, "aiming point");
+		// The ends of the player's aim rays and the point ahead it aims at when they meet nothing,
+		// in line with the gun's muzzles and far enough ahead that the bullets turned to it keep
+		// their line (our figures).
+		Child(helic, "ground1").transform.localPosition = new Vector3(0f, 0f, 150f);
+		Child(helic, "ground2").transform.localPosition = new Vector3(0f, 0f, 300f);
+		Child(helic, "AimsDetection").transform.localPosition = new Vector3(0f, -1.5f, 3000f);
 		Child(player, "HelicMovePos");
 		GameObject air = Child(player, "air");
 		air.layer = 8;
@@ -152,7 +161,11 @@ public static class Stage
 		Child(hud, "PLAYERMONEY").AddComponent<UILabel>();
 		Child(hud, "PLAYERSCORES").AddComponent<UILabel>();
 		Child(hud, "distance").AddComponent<UIPanelAlpha>().alpha = 0f;
-		Child(hud, "HEALTH_PROGRESS").AddComponent<UISlicedSprite>();
+		// The health bar starts full, as the player's hits write it (nodes 428, 425: x 10000 times
+		// health over the most, y 450, z 1).
+		GameObject health = Child(hud, "HEALTH_PROGRESS");
+		health.AddComponent<UISlicedSprite>();
+		health.transform.localScale = new Vector3(10000f, 450f, 1f);
 		Child(hud, "boost_BACKGROUND").AddComponent<UISprite>();
 		string[] sold = { "BUY_DRONES", "BUY_SATELLITE", "BUY_AIRSTRIKE", "BUY_ARTSTRIKE", "BUY_FLAYERS", "BUY_HEAL" };
 		for (int i = 0; i < sold.Length; i++)

@@ -26,7 +26,7 @@ public class HudTests : Scene
 	}
 
 	[Fact]
-	public void PicksTheLayoutForTheScreenAndShowsTheCoinsAndTheScore()
+	public void PicksTheLayoutForTheScreenAndShowsTheCoinsTheScoreAndAFullHealthBar()
 	{
 		SKConst.saveMoneyCript(250);
 		PlayerPrefs.SetInt("SCORES", 1200);
@@ -36,6 +36,7 @@ public class HudTests : Scene
 		Assert.Equal(0f, Shown("INGAME 16x9"));
 		Assert.Equal("@250", Hud("PLAYERMONEY").GetComponent<UILabel>().text);
 		Assert.Equal("1200", Hud("PLAYERSCORES").GetComponent<UILabel>().text);
+		Assert.Equal(new Vector3(10000f, 450f, 1f), Hud("HEALTH_PROGRESS").transform.localScale);
 		Assert.Equal(1200, GameObject.Find("_PlayerDATA").GetComponent<_PlayerDATA_Component>().SCORES);
 		Run(1.5f);
 		Assert.Equal(1f, Hud("distance").GetComponent<UIPanelAlpha>().alpha, 2);
@@ -78,6 +79,23 @@ public class HudTests : Scene
 		Assert.Equal(0.5f, Time.timeScale, 3);
 		Assert.False(m_Controls.GamePaused);
 		Assert.False(menu.activeSelf);
+	}
+
+	// Stop in the pause menu ends the run: the helicopter is taken off and, with no revive offered,
+	// the results come up.
+	[Fact]
+	public void ATapOnStopInThePauseMenuEndsTheRunInTheResults()
+	{
+		Stage(1024, 768);
+		Run(1f);
+		uScript_MasterComponent.LatestMaster.SendMessage("OnApplicationFocus", false);
+		RunReal(0.5f);
+		Tap.On("PAUSE_MENU_CAMERA", GameObject.Find("P_STOP"));
+		RunReal(5f);
+		Assert.True(m_Controls.PlayerDestroyed);
+		Assert.False(m_Controls.GamePaused);
+		Assert.Null(GameObject.Find("REVIVE(Clone)"));
+		Assert.NotNull(GameObject.Find("LOSE"));
 	}
 
 	[Fact]
