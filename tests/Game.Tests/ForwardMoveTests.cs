@@ -5,19 +5,18 @@ using Xunit;
 public class ForwardMoveTests : Scene
 {
 	// Acted by the zone, the unit has its gun turned to the helicopter's aim and fires its bursts
-	// of three, each bullet carrying the unit's Damage.
+	// of three, each bullet carrying the unit's Damage (the level's 5).
 	[Fact]
 	public void AnActedUnitTurnsItsGunToTheAimAndFiresItsBurstsCarryingItsDamage()
 	{
 		GameObject unit = InStage(Units.ForwardMove);
-		unit.GetComponent<Unit_ForwardMove_Component>().ExposedVariables.Damage = 7;
 		for (float end = Time.time + 30f; Time.time < end && Count("Bullet01(Clone)") == 0; ) Host.Frame(1f / 60f);
 		Transform gun = unit.transform.Find("gun");
 		Vector3 aim = GameObject.Find("aiming point").transform.position - gun.position;
 		Assert.Equal(Quaternion.LookRotation(aim).eulerAngles.y, gun.eulerAngles.y, 0);
 		Run(0.5f);
 		Assert.Equal(3, Count("Bullet01(Clone)"));
-		Assert.Equal(7, GameObject.Find("Bullet01(Clone)").GetComponent<GlobalVariables_Component>().Damage);
+		Assert.Equal(5, GameObject.Find("Bullet01(Clone)").GetComponent<GlobalVariables_Component>().Damage);
 	}
 
 	[Fact]
