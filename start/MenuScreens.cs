@@ -24,7 +24,10 @@ public static partial class Menu
 		Cam("LevelSelectFrontCamera", Vector3.zero);
 		Camera panel = Cam("TopPanel_Camera", new Vector3(1000f, 0f, 0f));
 		Cam("LogoCamera", new Vector3(-1000f, 0f, 0f));
-		Button(null, "selected", PanelLayer, new Vector3(0f, -2f, 5f));
+		// The mark that leads to the hangar, above the stages (our choice): the release of its tap goes on to
+		// the hangar's own click (MainMenu nodes 943, 944, then 13 → 14 → 18 in the same frame), so it must
+		// not lie where the hangar's camera shows a card's button.
+		Button(null, "selected", PanelLayer, new Vector3(0f, 2f, 5f));
 		new GameObject("SELCTED_STAGE_CHECK");
 		new GameObject("stages_move_cont");
 		// The hangar.
@@ -96,8 +99,9 @@ public static partial class Menu
 
 	/// <summary>The ammo shop's weapon cards, the lots the menu signals after a purchase: the guns
 	/// on GUNS_SCROLL (G1, the gun the player starts with, and G2, which needs rank 2) and the
-	/// missile on MISS_SCROLL (M1). Each card spawns its look, the Resources prefab BUTTON_CONTENT,
-	/// whose buttons the hangar's camera sees.</summary>
+	/// missile on MISS_SCROLL (M1, the missile the player starts with: the stage flies M1 when no
+	/// missile is saved, PlayerControls node 162). Each card spawns its look, the Resources prefab
+	/// BUTTON_CONTENT, whose buttons the hangar's camera sees.</summary>
 	static GameObject[] WeaponCards(Vector3 row)
 	{
 		GameObject guns = new GameObject("GUNS_SCROLL"), missiles = new GameObject("MISS_SCROLL");
@@ -105,7 +109,7 @@ public static partial class Menu
 		{
 			WeaponCard(guns, "G1", row + new Vector3(-4.5f, 0f, 0f), "MINIGUN", 200, 0, 10, new[] { 12, 15, 20 }, 0.2f, new[] { 0.18f, 0.16f, 0.14f }, true),
 			WeaponCard(guns, "G2", row + new Vector3(-2f, 0f, 0f), "VULCAN", 500, 2, 20, new[] { 24, 30, 40 }, 0.25f, new[] { 0.22f, 0.2f, 0.18f }, false),
-			WeaponCard(missiles, "M1", row + new Vector3(0.5f, 0f, 0f), "ROCKETS", 300, 0, 60, new[] { 70, 85, 100 }, 1f, new[] { 0.9f, 0.8f, 0.7f }, false),
+			WeaponCard(missiles, "M1", row + new Vector3(0.5f, 0f, 0f), "ROCKETS", 300, 0, 60, new[] { 70, 85, 100 }, 1f, new[] { 0.9f, 0.8f, 0.7f }, true),
 		};
 	}
 

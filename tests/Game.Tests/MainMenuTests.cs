@@ -79,15 +79,15 @@ public class MainMenuTests : Scene
 
 	/// <summary>The ammo shop's top-panel button: its chain ends by placing the equipped gun's and
 	/// missile's marks (MainMenu nodes 319–343), then node 217's end frees the menu's input (356),
-	/// so with a missile bought and equipped in the hangar the cards, to_hangar and PLAY answer after it.</summary>
+	/// so on a new game (G1 and M1 given and equipped) the cards, to_hangar and PLAY answer after it;
+	/// the tap that entered the hangar spent nothing.</summary>
 	[Fact]
 	public void AfterTheAmmoShopButtonTheCardsAndPlayStillAnswer()
 	{
 		Open(1000);
 		Tap.On("MapCamera", GameObject.Find("selected"));
 		Run(2f);
-		Missile("BUY");
-		Missile("EQUIP");
+		Assert.Equal(1000, Player.PlayerMoney);
 		Assert.Equal("M1", PlayerPrefs.GetString("equipedM"));
 
 		Tap.On("TopPanel_Camera", GameObject.Find("HANGARButtons/to_AMMO"));

@@ -103,7 +103,7 @@ public abstract class Scene : IDisposable
 	}
 
 	/// <summary>A saved game as the menu writes it: the bought H03 (health 200) equipped, the given
-	/// gun G1 (upgraded the given times, up to 3) and the bought missile M1 equipped with what their
+	/// gun G1 (upgraded the given times, up to 3) and the given missile M1 equipped with what their
 	/// cards save, so the player outlasts a strong enemy's guns (from the next level load).</summary>
 	protected static void Loadout(int upgrades = 0)
 	{

@@ -1,8 +1,8 @@
 using UnityEngine;
 using Xunit;
 
-/// <summary>The weapon cards in the hangar's ammo shop (G1, the gun the player starts with, G2,
-/// which needs rank 2, and the missile M1): each shows its name, damage, price and the rank it
+/// <summary>The weapon cards in the hangar's ammo shop (G1 and the missile M1, which the player
+/// starts with, and G2, which needs rank 2): each shows its name, damage, price and the rank it
 /// needs; the menu takes the coins and tells the card to buy, equip or upgrade itself, and the
 /// card keeps each step in PlayerPrefs.</summary>
 public class WeaponCardTests : Scene
@@ -41,6 +41,7 @@ public class WeaponCardTests : Scene
 		Assert.Equal("VULCAN", Text("G2", "GUN_NAME"));
 		Assert.Equal("@500", Text("G2", "BUY/PRICE"));
 		Assert.Equal("2", Text("G2", "BUY/NEED RANK/NEEDED RANK"));
+		Assert.False(Part("G2", "BUY/NEED RANK").activeSelf);
 		Assert.Equal(400f, Part("G2", "DAMAGE/damage").transform.localScale.x);
 		Assert.Equal("G1", PlayerPrefs.GetString("equipedG"));
 
@@ -76,12 +77,13 @@ public class WeaponCardTests : Scene
 	[Fact]
 	public void AWeaponDearerThanTheCoinsIsNotBought()
 	{
+		PlayerPrefs.SetInt("PLAYER_LEVEL", 2);
 		Open(250);
-		Press("M1", "BUY");
+		Press("G2", "BUY");
 		Assert.Equal(250, Player.PlayerMoney);
-		Assert.False(PlayerPrefs.HasKey("M1_B"));
-		Assert.NotNull(Part("M1", "BUY"));
-		Assert.False(Part("M1", "EQUIP").activeSelf);
+		Assert.False(PlayerPrefs.HasKey("G2_B"));
+		Assert.NotNull(Part("G2", "BUY"));
+		Assert.False(Part("G2", "EQUIP").activeSelf);
 	}
 
 	[Fact]
@@ -90,7 +92,6 @@ public class WeaponCardTests : Scene
 		PlayerPrefs.SetInt("PLAYER_LEVEL", 1);
 		Open(1000);
 		Assert.True(Part("G2", "BUY/NEED RANK").activeSelf);
-		Assert.False(Part("M1", "BUY/NEED RANK").activeSelf);
 		Press("G2", "BUY");
 		Assert.Equal(1000, Player.PlayerMoney);
 		Assert.False(PlayerPrefs.HasKey("G2_B"));
