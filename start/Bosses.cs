@@ -133,10 +133,7 @@ public static class Bosses
 		GameObject shot = Part(station, "ELECTRICSHOT");
 		GameObject damager = Part(shot, "electrDamager");
 		damager.transform.localPosition = new Vector3(0f, 0f, -75f);
-		damager.layer = EnemyShots;
-		damager.AddComponent<BoxCollider>().size = new Vector3(20f, 10f, 150f);
-		damager.AddComponent<Rigidbody>().useGravity = false;
-		damager.AddComponent<GlobalVariables_Component>().Damage = 5;
+		Units.Charge(damager, 5, new Vector3(20f, 10f, 150f));
 		ELECTRICSHOT_Component electric = shot.AddComponent<ELECTRICSHOT_Component>();
 		electric.electrDamager = damager;
 		electric.damageFX = "ExplosionFromRocket";

@@ -251,7 +251,7 @@ public static class Units
 
 	/// <summary>A shot's (or a tower's damager's) box and body on the enemies' shots' layer, carrying
 	/// the damage the helicopter's hit handling reads (a damager's graph arms its own).</summary>
-	static void Charge(GameObject shot, int damage, Vector3 size)
+	public static void Charge(GameObject shot, int damage, Vector3 size)
 	{
 		shot.layer = Levels.EnemyShots;
 		shot.AddComponent<BoxCollider>().size = size;
