@@ -114,11 +114,13 @@ public static class Levels
 		Host.LevelBuilder = name => { if (s_Levels.TryGetValue(name, out Action build)) build(); };
 		Host.PrefabBuilder = path => s_Prefabs.TryGetValue(path, out Func<GameObject> build) ? build() : null;
 		// The project's collision matrix: the player's shots and their blasts touch neither the
-		// helicopter, each other nor the enemies' shots; the enemies' shots touch neither the units
-		// and the scene (the default layer), the player's air plane (cast on by touches) nor each other.
+		// helicopter, each other, the enemies' shots nor the player's air plane (layer 8, cast on by
+		// touches); the enemies' shots touch neither the units and the scene (the default layer),
+		// the air plane nor each other.
 		Physics.IgnoreLayerCollision(PlayerShots, Player);
 		Physics.IgnoreLayerCollision(PlayerShots, PlayerShots);
 		Physics.IgnoreLayerCollision(PlayerShots, EnemyShots);
+		Physics.IgnoreLayerCollision(PlayerShots, 8);
 		Physics.IgnoreLayerCollision(EnemyShots, 0);
 		Physics.IgnoreLayerCollision(EnemyShots, 8);
 		Physics.IgnoreLayerCollision(EnemyShots, EnemyShots);

@@ -51,7 +51,8 @@ public static class Weapons
 	}
 
 	/// <summary>BOOSTS/DRONES: the two drones, each with its gun, that follow the drones' locator and
-	/// fire the second gun's bullets; their life time by upgrade level.</summary>
+	/// fire the second gun's bullets; their life time by upgrade level; drone 2 flies on the right,
+	/// as its departure mirrors drone 1's x.</summary>
 	public static GameObject Drones()
 	{
 		var root = new GameObject("DRONES");
@@ -60,6 +61,7 @@ public static class Weapons
 		graph.GUN_SHOOT_INTERVAL = 0.2f;
 		graph.GUN_DAMAGE = 5;
 		graph.BULET_TYPE = "G2_BULLET";
+		graph.ExposedVariables.D2_OFFSET = new Vector3(45f, 0f, 0f);
 		graph.D_LOCATOR = Child(root, "D_LOCATOR");
 		graph.D1 = Child(root, "D1");
 		graph.G1 = Child(graph.D1, "G1");

@@ -43,4 +43,25 @@ public class BoostBuyTests : Scene
 		Assert.NotNull(GameObject.Find("IAPShop"));
 		Assert.Null(GameObject.Find("DRONES(Clone)"));
 	}
+
+	// Issue 35: fired drones fly one on each side of the helicopter, and their own shots kill the
+	// cars ahead in their lines, out of the helicopter gun's line.
+	[Fact]
+	public void FiredDronesFlankTheHelicopterAndTheirShotsKillTheCarsInTheirLines()
+	{
+		Loadout();
+		Load(500);
+		GameObject left = Units.Car("left", new Vector3(-45f, 0f, 700f));
+		GameObject right = Units.Car("right", new Vector3(45f, 0f, 700f));
+		Tap.On("Camera3dGUI", GameObject.Find("Camera3dGUI/BUY_DRONES"));
+		Run(2f);
+		Tap.On("Camera3dGUI", GameObject.Find("DRONES(Clone)"));
+		Run(1f);
+		Transform drones = Object.FindObjectOfType<BOOST_DRONES_Component>().transform;
+		float x = GameObject.Find("Helic").transform.position.x;
+		Assert.InRange(drones.Find("D1").position.x, x - 50f, x - 40f);
+		Assert.InRange(drones.Find("D2").position.x, x + 40f, x + 50f);
+		Run(6f);
+		Assert.True(left == null && right == null, "the drones' shots killed both cars");
+	}
 }
