@@ -63,7 +63,8 @@ public static class StageHud
 
 	/// <summary>A buy bar button, in a row in front of Camera3dGUI on the buttons' layer (10); those
 	/// of the boosts the project holds sell them (BOOST_BUTTON_BUY_Component at 100 coins, with its
-	/// price label, back, lock and image).</summary>
+	/// price label, back, lock and image). The label is not named "PRICE": the revive offer finds
+	/// its own by that name (Z_PRICE, REVIVE.cs).</summary>
 	public static void BuyButton(GameObject buy, int index)
 	{
 		buy.layer = 10;
@@ -72,7 +73,7 @@ public static class StageHud
 		BOOST_BUTTON_BUY_Component button = buy.AddComponent<BOOST_BUTTON_BUY_Component>();
 		button.BOOST_PREFAB = boost;
 		button.PRICE = 100;
-		button.PRICE_OBJ = Child(buy, "PRICE");
+		button.PRICE_OBJ = Child(buy, "PRICE_OBJ");
 		button.PRICE_OBJ.AddComponent<UILabel>();
 		button.BACK = Child(buy, "BACK");
 		button.LOCK = Child(buy, "LOCK");

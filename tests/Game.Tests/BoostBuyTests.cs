@@ -21,7 +21,7 @@ public class BoostBuyTests : Scene
 		Load(500);
 		GameObject buy = GameObject.Find("Camera3dGUI/BUY_AIRSTRIKE");
 		Vector3 slot = GameObject.Find("Camera3dGUI/SLOT1").transform.position;
-		Assert.Equal("@100", buy.transform.Find("PRICE").GetComponent<UILabel>().text);
+		Assert.Equal("@100", buy.transform.Find("PRICE_OBJ").GetComponent<UILabel>().text);
 		Tap.On("Camera3dGUI", buy);
 		Run(2f);
 		Assert.Equal(400, SKConst.loadMoneyCript());

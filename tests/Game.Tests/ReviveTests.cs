@@ -30,7 +30,7 @@ public class ReviveTests : Scene
 		while (Time.unscaledTime < end) Host.Frame(1f / 60f);
 	}
 
-	static string Price() { return GameObject.Find("PRICE").GetComponent<UILabel>().text; }
+	static string Price(GameObject label) { return label.GetComponent<UILabel>().text; }
 
 	// One death (the health run out by the turrets' shots) counts once and brings the revive offer,
 	// which slows the game.
@@ -44,19 +44,23 @@ public class ReviveTests : Scene
 		Assert.Equal(0.1f, Time.timeScale, 3);
 	}
 
-	// A tap on a free offer revives the helicopter (full health, the game back to speed), counts
-	// the revive and takes no coins.
+	// With a saved game, a tap on a free offer revives the helicopter (full health, the saved H03's
+	// 200, the game back to speed), counts the revive and takes no coins. The offer shows its price
+	// on its own label; the buy bar's labels keep theirs.
 	[Fact]
 	public void ATapOnAFreeOfferRevives()
 	{
+		Loadout();
 		SKConst.saveMoneyCript(500);
 		GameObject offer = Die();
 		RunReal(0.5f);
-		Assert.Equal("FREE", Price());
+		Assert.Equal("FREE", Price(offer.transform.Find("PRICE").gameObject));
+		foreach (string buy in new[] { "BUY_DRONES", "BUY_AIRSTRIKE", "BUY_FLAYERS" })
+			Assert.Equal("@100", Price(GameObject.Find("Camera3dGUI/" + buy).GetComponent<BOOST_BUTTON_BUY_Component>().PRICE_OBJ));
 		Tap.On("Camera3dGUI", offer);
 		RunReal(1f);
 		Assert.False(m_Player.PlayerDestroyed);
-		Assert.Equal(100, m_Player.PlayerHealth);
+		Assert.Equal(200, m_Player.PlayerHealth);
 		Assert.Equal(1f, Time.timeScale, 3);
 		Assert.True(offer == null, "the offer removed itself");
 		Assert.Equal(1, PlayerPrefs.GetInt("REVIVES"));
@@ -69,7 +73,7 @@ public class ReviveTests : Scene
 			Object.Instantiate(Resources.Load("Bullets/EMI BULLET"), helic.position, Quaternion.identity);
 			Run(1f);
 		}
-		Assert.Equal(100, m_Player.PlayerHealth);
+		Assert.Equal(200, m_Player.PlayerHealth);
 		Assert.True(m_Player.BLOCK_DAMAGE);
 		Run(2f);
 		Assert.False(m_Player.BLOCK_DAMAGE);
@@ -84,7 +88,7 @@ public class ReviveTests : Scene
 		SKConst.saveMoneyCript(500);
 		GameObject offer = Die(200);
 		RunReal(0.5f);
-		Assert.Equal("@100", Price());
+		Assert.Equal("@100", Price(offer.transform.Find("PRICE").gameObject));
 		Tap.On("Camera3dGUI", offer);
 		RunReal(1f);
 		Assert.False(m_Player.PlayerDestroyed);
