@@ -970,6 +970,15 @@ public partial class FINAL_STATISTIC : uScriptLogic
         }
     }
 
+    void property_text_Detox_ScriptEditor_Parameter_text_421_Set_Refresh()
+    {
+        UILabel component = local_413_UnityEngine_GameObject.GetComponent<UILabel>();
+        if (null != component)
+        {
+            component.text = property_text_Detox_ScriptEditor_Parameter_text_421;
+        }
+    }
+
     void property_text_Detox_ScriptEditor_Parameter_text_422_Set_Refresh()
     {
         UILabel component = local_400_UnityEngine_GameObject.GetComponent<UILabel>();
@@ -1020,6 +1029,11 @@ public partial class FINAL_STATISTIC : uScriptLogic
     string[] property_buf_list_names_arr_Detox_ScriptEditor_Parameter_buf_list_names_arr_403_Get_Refresh()
     {
         return FbFriends.buf_list_names_arr;
+    }
+
+    int[] property_buf_list_scores_arr_Detox_ScriptEditor_Parameter_buf_list_scores_arr_415_Get_Refresh()
+    {
+        return FbFriends.buf_list_scores_arr;
     }
 
     Texture2D[] property_buf_list_textures_arr_Detox_ScriptEditor_Parameter_buf_list_textures_arr_363_Get_Refresh()
@@ -2314,8 +2328,8 @@ public partial class FINAL_STATISTIC : uScriptLogic
     }
 
     /// <summary>
-    /// The row's "PLACE" label shows its place, one more than its index (407, 409); then the next
-    /// row (451, 384).
+    /// The row's "PLACE" label shows its place, one more than its index (407, 409), and its
+    /// "SCORES" label the score at its index (411, 416, 418); then the next row (451, 384).
     /// </summary>
     void Relay_In_404()
     {
@@ -2362,6 +2376,57 @@ public partial class FINAL_STATISTIC : uScriptLogic
         property_text_Detox_ScriptEditor_Parameter_text_420 = logic_uScriptAct_ConvertVariable_StringValue_409;
         property_text_Detox_ScriptEditor_Parameter_text_420_Set_Refresh();
         if (logic_uScriptAct_ConvertVariable_uScriptAct_ConvertVariable_409.Out)
+        {
+            Relay_In_411();
+        }
+    }
+
+    void Relay_In_411()
+    {
+        if (local_SPAWNED_TABLE_UnityEngine_GameObject_previous != local_SPAWNED_TABLE_UnityEngine_GameObject || false == m_RegisteredForEvents)
+        {
+            local_SPAWNED_TABLE_UnityEngine_GameObject_previous = local_SPAWNED_TABLE_UnityEngine_GameObject;
+        }
+        logic_uScriptAct_GetChildrenByName_Target_411 = local_SPAWNED_TABLE_UnityEngine_GameObject;
+        logic_uScriptAct_GetChildrenByName_uScriptAct_GetChildrenByName_411.In(logic_uScriptAct_GetChildrenByName_Target_411, logic_uScriptAct_GetChildrenByName_Name_411, logic_uScriptAct_GetChildrenByName_SearchMethod_411, logic_uScriptAct_GetChildrenByName_recursive_411, out logic_uScriptAct_GetChildrenByName_FirstChild_411, out logic_uScriptAct_GetChildrenByName_Children_411, out logic_uScriptAct_GetChildrenByName_ChildrenCount_411);
+        local_413_UnityEngine_GameObject = logic_uScriptAct_GetChildrenByName_FirstChild_411;
+        if (local_413_UnityEngine_GameObject_previous != local_413_UnityEngine_GameObject || false == m_RegisteredForEvents)
+        {
+            local_413_UnityEngine_GameObject_previous = local_413_UnityEngine_GameObject;
+        }
+        bool test_0 = logic_uScriptAct_GetChildrenByName_uScriptAct_GetChildrenByName_411.ChildrenFound;
+        bool test_1 = logic_uScriptAct_GetChildrenByName_uScriptAct_GetChildrenByName_411.ChildrenNotFound;
+        if (test_0)
+        {
+            Relay_AtIndex_416();
+        }
+        if (test_1)
+        {
+            Relay_In_451();
+        }
+    }
+
+    void Relay_AtIndex_416()
+    {
+        List<int> list = new List<int>();
+        list.AddRange(property_buf_list_scores_arr_Detox_ScriptEditor_Parameter_buf_list_scores_arr_415_Get_Refresh());
+        logic_uScriptAct_AccessListInt_IntList_416 = list.ToArray();
+        logic_uScriptAct_AccessListInt_Index_416 = local_CURENT_WORK_INDEX_System_Int32;
+        logic_uScriptAct_AccessListInt_uScriptAct_AccessListInt_416.AtIndex(logic_uScriptAct_AccessListInt_IntList_416, logic_uScriptAct_AccessListInt_Index_416, out logic_uScriptAct_AccessListInt_Value_416);
+        local_419_System_Int32 = logic_uScriptAct_AccessListInt_Value_416;
+        if (logic_uScriptAct_AccessListInt_uScriptAct_AccessListInt_416.Out)
+        {
+            Relay_In_418();
+        }
+    }
+
+    void Relay_In_418()
+    {
+        logic_uScriptAct_ConvertVariable_Target_418 = local_419_System_Int32;
+        logic_uScriptAct_ConvertVariable_uScriptAct_ConvertVariable_418.In(logic_uScriptAct_ConvertVariable_Target_418, out logic_uScriptAct_ConvertVariable_IntValue_418, out logic_uScriptAct_ConvertVariable_Int64Value_418, out logic_uScriptAct_ConvertVariable_FloatValue_418, out logic_uScriptAct_ConvertVariable_StringValue_418, out logic_uScriptAct_ConvertVariable_BooleanValue_418, out logic_uScriptAct_ConvertVariable_Vector3Value_418, logic_uScriptAct_ConvertVariable_FloatGroupSeparator_418);
+        property_text_Detox_ScriptEditor_Parameter_text_421 = logic_uScriptAct_ConvertVariable_StringValue_418;
+        property_text_Detox_ScriptEditor_Parameter_text_421_Set_Refresh();
+        if (logic_uScriptAct_ConvertVariable_uScriptAct_ConvertVariable_418.Out)
         {
             Relay_In_451();
         }

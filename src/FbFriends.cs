@@ -1,5 +1,5 @@
 // The project's FbFriends (on _FACEBOOK): the player's place among their Facebook friends by
-// score, and the names and pictures of the table that the results screen shows. The player's
+// score, and the names, scores and pictures of the table that the results screen shows. The player's
 // name and the friends' scores come from the Facebook Graph API; without an answer (not logged
 // in, no connection) the player stands alone in the table.
 using System;
@@ -14,6 +14,7 @@ public class FbFriends : MonoBehaviour
 	public static string fb_user_name = string.Empty;
 	public static Texture2D fb_user_photo;
 	public static string[] buf_list_names_arr = new string[0];
+	public static int[] buf_list_scores_arr = new int[0];
 	public static Texture2D[] buf_list_textures_arr = new Texture2D[0];
 
 	class Entry
@@ -59,6 +60,7 @@ public class FbFriends : MonoBehaviour
 		List<Entry> table = ranking.GetRange(0, Math.Min(TABLE_SIZE, ranking.Count));
 		if (place > TABLE_SIZE) table[TABLE_SIZE - 1] = me;
 		buf_list_names_arr = table.ConvertAll(row => row.name).ToArray();
+		buf_list_scores_arr = table.ConvertAll(row => row.score).ToArray();
 		buf_list_textures_arr = table.TrueForAll(row => row.photo != null) ? table.ConvertAll(row => row.photo).ToArray() : new Texture2D[0];
 		return place;
 	}

@@ -204,7 +204,10 @@ public static class Stage
 	/// layer (10) in front of it (to the map, to the hangar, on to the next stage), which come
 	/// back with the camera when the stage ends (HIDED); the win and lose panels and the
 	/// double-coins button, which come up on their own; the missions window, whose cards check
-	/// the run when the stage ends.</summary>
+	/// the run when the stage ends; the Facebook part: the friends' table's slots, which take a
+	/// row each (FbFriends gives at most five) and the invite button after the last, and the log-in
+	/// button on the buttons' layer, which come back with the camera, and the offline note
+	/// "internet error", which only node 382 brings back.</summary>
 	static void Results(GameObject master)
 	{
 		var camera = new GameObject("CAMERA");
@@ -228,10 +231,44 @@ public static class Stage
 			if (i < 3) hided.Add(button);
 			else button.AddComponent<VungleButton>();
 		}
+		var slots = new GameObject[6];
+		for (int i = 0; i < slots.Length; i++)
+		{
+			slots[i] = Child(camera, "RaitingTable" + (i + 1));
+			slots[i].transform.localPosition = new Vector3(7.5f, 3f - i, 20f);
+			hided.Add(slots[i]);
+		}
+		GameObject login = Child(camera, "fb_login");
+		login.layer = 10;
+		login.transform.localPosition = new Vector3(7.5f, -4f, 20f);
+		login.AddComponent<BoxCollider>();
+		hided.Add(login);
+		Child(camera, "internet error");
 		FINAL_STATISTIC results = master.AddComponent<FINAL_STATISTIC_Component>().ExposedVariables;
 		results.HIDED = hided.ToArray();
 		results.Z_Chalanges = Missions.Window(false);
+		results.z_RaitingTable = slots;
 		new GameObject("_FACEBOOK").AddComponent<FbFriends>();
+	}
+
+	/// <summary>fb_friend_tab and fb_my_tab: a row of the results screen's friends' table (a
+	/// friend's, the player's own), with the labels the results screen finds by name and writes
+	/// (NAME, PLACE, SCORES) and the picture "F" (blank art).</summary>
+	public static GameObject FbTab(string name)
+	{
+		var root = new GameObject(name);
+		foreach (string label in new[] { "NAME", "PLACE", "SCORES" }) Child(root, label).AddComponent<UILabel>();
+		Child(root, "F");
+		return root;
+	}
+
+	/// <summary>fb_INVITE: the invite button the results screen puts after the table's last row,
+	/// on the buttons' layer (10).</summary>
+	public static GameObject FbInvite()
+	{
+		var root = new GameObject("fb_INVITE") { layer = 10 };
+		root.AddComponent<BoxCollider>();
+		return root;
 	}
 
 	/// <summary>BOOSTS/REVIVE, which the player's graph spawns after a death: the revive offer

@@ -64,6 +64,10 @@ public class ResultsTests : Scene
 		Assert.Equal("40", Label("SCORES_EARNED"));
 		Assert.Equal(90, PlayerPrefs.GetInt("SCORES"));
 		Assert.Equal(100, m_Data.zTotalDistance);
+		// Signed out of Facebook, with no answer from the store (init_param 0): the log-in button
+		// and the offline note show (nodes 349, 559, 382).
+		Assert.NotNull(GameObject.Find("CAMERA/fb_login"));
+		Assert.NotNull(GameObject.Find("CAMERA/internet error"));
 	}
 
 	[Fact]
@@ -79,6 +83,17 @@ public class ResultsTests : Scene
 		Run(10f);
 		FB.SignOut();
 		Assert.Equal(new[] { "Ann", "Dan", "Bob" }, FbFriends.buf_list_names_arr);
+		// The results screen's table: a row a slot, the player's own row with the run's score.
+		Assert.Equal(new[] { "Ann", "1", "500" }, Row("RaitingTable1/fb_friend_tab(Clone)"));
+		Assert.Equal(new[] { "Dan", "2", "90" }, Row("RaitingTable2/fb_my_tab(Clone)"));
+		Assert.Equal(new[] { "Bob", "3", "10" }, Row("RaitingTable3/fb_friend_tab(Clone)"));
+		Assert.Null(GameObject.Find("CAMERA/internet error"));
+	}
+
+	/// <summary>The name, place and score labels of a row of the results screen's friends' table.</summary>
+	static string[] Row(string path)
+	{
+		return System.Array.ConvertAll(new[] { "NAME", "PLACE", "SCORES" }, label => Label("CAMERA/" + path + "/" + label));
 	}
 
 	[Fact]
