@@ -147,8 +147,8 @@ public partial class MainMenu : uScriptLogic
    
    /// <summary>
    /// The rank test before the price test, in the form of node 159: a NEED_RANK above the
-   /// player's level only tells the button container "Pressed" (node 253); otherwise the price is
-   /// checked against the money (node 159).
+   /// player's level only tells the button container "Pressed" (node 253) and frees the input lock
+   /// (node 255); otherwise the price is checked against the money (node 159).
    /// </summary>
    private void Relay_In_251()
    {
@@ -176,6 +176,16 @@ public partial class MainMenu : uScriptLogic
       }
       logic_uScriptAct_SendSignal_objectToSignal_253 = local_CurentButtonCintainer_UnityEngine_GameObject;
       logic_uScriptAct_SendSignal_uScriptAct_SendSignal_253.SendSignal(logic_uScriptAct_SendSignal_objectToSignal_253, logic_uScriptAct_SendSignal_signalName_253);
+      if (logic_uScriptAct_SendSignal_uScriptAct_SendSignal_253.Out == true)
+      {
+         Relay_False_255();
+      }
+   }
+   
+   private void Relay_False_255()
+   {
+      logic_uScriptAct_SetBool_uScriptAct_SetBool_255.False(out logic_uScriptAct_SetBool_Target_255);
+      local_CheckBool_System_Boolean = logic_uScriptAct_SetBool_Target_255;
    }
    
    /// <summary>

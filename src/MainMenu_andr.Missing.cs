@@ -164,6 +164,16 @@ public partial class MainMenu_andr : uScriptLogic
       }
       logic_uScriptAct_SendSignal_objectToSignal_267 = local_CurentButtonCintainer_UnityEngine_GameObject;
       logic_uScriptAct_SendSignal_uScriptAct_SendSignal_267.SendSignal(logic_uScriptAct_SendSignal_objectToSignal_267, logic_uScriptAct_SendSignal_signalName_267);
+      if (logic_uScriptAct_SendSignal_uScriptAct_SendSignal_267.Out == true)
+      {
+         Relay_False_269();
+      }
+   }
+
+   private void Relay_False_269()
+   {
+      logic_uScriptAct_SetBool_uScriptAct_SetBool_269.False(out logic_uScriptAct_SetBool_Target_269);
+      local_CheckBool_System_Boolean = logic_uScriptAct_SetBool_Target_269;
    }
 
    private void Relay_False_271()

@@ -195,7 +195,7 @@ public static class Stage
 			Child(slots[i], "ACTIVE");
 		}
 		INGAME_GUI_PREPARE_Component gui = hud.AddComponent<INGAME_GUI_PREPARE_Component>();
-		gui.HELICOPTERS_LIST = new[] { "H01", "H02", "H03" };
+		gui.HELICOPTERS_LIST = new[] { "H01", "H02", "H03", "H04" };
 		gui.BOOST_SLOTS = slots;
 	}
 

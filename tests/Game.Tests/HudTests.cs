@@ -98,6 +98,20 @@ public class HudTests : Scene
 		Assert.NotNull(GameObject.Find("LOSE"));
 	}
 
+	/// <summary>The HUD finds the equipped H04, the hangar's last helicopter, in its list (node 22)
+	/// and unlocks the boost slots up to its place (nodes 26, 28, 30).</summary>
+	[Fact]
+	public void AnEquippedH04UnlocksTheBoostSlots()
+	{
+		Loadout();
+		PlayerPrefs.SetInt("H04_B", 1);
+		PlayerPrefs.SetString("equipedHELIC", "H04");
+		Stage(1024, 768);
+		Run(0.5f);
+		foreach (string slot in new[] { "SLOT1", "SLOT2", "SLOT3" })
+			Assert.Null(Hud(slot + "/LOCKED"));
+	}
+
 	[Fact]
 	public void NoSecondPauseWhileAlreadyPaused()
 	{

@@ -102,6 +102,23 @@ public class MainMenuTests : Scene
 		Assert.Equal("1_1", Application.loadedLevelName);
 	}
 
+	/// <summary>A weapon BUY refused for the rank tells the card "Pressed" (node 253) and frees the
+	/// menu's input (255), so PLAY still answers.</summary>
+	[Fact]
+	public void AfterARankLockedBuyPlayStillAnswers()
+	{
+		PlayerPrefs.SetInt("PLAYER_LEVEL", 1);
+		Open(1000);
+		Tap.On("MapCamera", GameObject.Find("selected"));
+		Run(2f);
+		Tap.On("MainShopCamera", GameObject.Find("GUNS_SCROLL/G2").transform.Find("BUTTON_CONTENT/BUY/BUY_BUTTON").gameObject);
+		Run(0.5f);
+		Assert.Equal(0, PlayerPrefs.GetInt("G2_B"));
+		Tap.On("TopPanel_Camera", GameObject.Find("PLAY"));
+		Run(0.5f);
+		Assert.Equal("1_1", Application.loadedLevelName);
+	}
+
 	/// <summary>Escape (Android's Back) opens the quit window: "0" closes it, "1" quits.</summary>
 	[Fact]
 	public void TheQuitWindowStaysOrQuits()
