@@ -1240,7 +1240,7 @@ public partial class FINAL_STATISTIC : uScriptLogic
     }
 
     /// <summary>
-    /// The menu reads GO_TO to open the hangar or the map.
+    /// Saves GO_TO for the menu; the menu's nodes 224/226 delete it unread (README).
     /// </summary>
     void Relay_In_29()
     {
