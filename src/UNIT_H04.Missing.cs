@@ -1112,7 +1112,7 @@ public partial class UNIT_H04 : uScriptLogic
         logic_uScriptAct_Destroy_WaitOneTick_143 = logic_uScriptAct_Destroy_uScriptAct_Destroy_143.WaitOneTick();
     }
 
-    // ---- death: the collider goes, then explosion, bonus, kill and score counts, once ----
+    // ---- death: the collider is set to go (node 148, in 5 s), then explosion, bonus, kill and score counts ----
 
     private void Relay_True_101()
     {
@@ -1133,20 +1133,20 @@ public partial class UNIT_H04 : uScriptLogic
         logic_uScriptAct_Destroy_Target_148 = new UnityEngine.GameObject[] { Z_COLLIDER };
         logic_uScriptAct_Destroy_uScriptAct_Destroy_148.In(logic_uScriptAct_Destroy_Target_148, logic_uScriptAct_Destroy_DelayTime_148);
         logic_uScriptAct_Destroy_WaitOneTick_148 = true;
-        if (logic_uScriptAct_Destroy_uScriptAct_Destroy_148.ObjectsDestroyed == true)
+        if (logic_uScriptAct_Destroy_uScriptAct_Destroy_148.Out == true)
         {
             Relay_In_144();
         }
     }
 
     /// <summary>
-    /// The death goes on one tick later, once the collider is reported destroyed; a second hit
-    /// in between does not count the kill twice.
+    /// The death goes on from the node's Out, at once, as Unit_Helicopter's node 36 does: the
+    /// collider goes only after node 148's 5 s, and the unit (node 143) takes it with it before.
     /// </summary>
     private void Relay_WaitOneTick_148()
     {
         logic_uScriptAct_Destroy_WaitOneTick_148 = logic_uScriptAct_Destroy_uScriptAct_Destroy_148.WaitOneTick();
-        if (logic_uScriptAct_Destroy_WaitOneTick_148 == true && logic_uScriptAct_Destroy_uScriptAct_Destroy_148.ObjectsDestroyed == true)
+        if (logic_uScriptAct_Destroy_WaitOneTick_148 == true && logic_uScriptAct_Destroy_uScriptAct_Destroy_148.Out == true)
         {
             Relay_In_144();
         }

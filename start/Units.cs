@@ -529,7 +529,7 @@ public static class Units
 		graph.BULLETS_COUNT = 3;
 		graph.HEALTH = 30;
 		graph.RELOAD_TIME = 1f;
-		graph.uGround = true;
+		graph.uAir = true;
 		unit.transform.rotation = Quaternion.Euler(0f, 180f, 0f);
 		return unit;
 	}
@@ -560,8 +560,8 @@ public static class Units
 		return unit;
 	}
 
-	/// <summary>Electric towers (unit_electricTowers) of 30 health: two towers 300 apart (wide of the
-	/// helicopter's path, so that its missiles spare them), each with its hit box, and the beam
+	/// <summary>Electric towers (unit_electricTowers) of 30 health: two towers 40 apart (within the
+	/// helicopter's reach, ±40, so that its gun meets each), each with its hit box, and the beam
 	/// between them (the electricity and its damager, of 5 damage: a body on the enemies' shots'
 	/// layer, as the helicopter's body is kinematic and takes its hits from bodies that meet it); its
 	/// hit effect (damageFX, node 60) is _explosions/ExplosionFromRocket.</summary>
@@ -569,7 +569,7 @@ public static class Units
 	{
 		GameObject unit = Placed(name, at);
 		GameObject damager = Child(unit, "electrDamager", "Untagged");
-		Charge(damager, 0, new Vector3(300f, 10f, 10f));
+		Charge(damager, 0, new Vector3(40f, 10f, 10f));
 		unit_electricTowers_Component graph = unit.AddComponent<unit_electricTowers_Component>();
 		graph.electrDamager = damager;
 		graph.z_electricity = Child(unit, "electricity", "Untagged");
@@ -580,7 +580,7 @@ public static class Units
 		for (int i = 0; i < 2; i++)
 		{
 			towers[i] = Child(unit, "tower" + (i + 1), "Untagged");
-			towers[i].transform.localPosition = new Vector3(i * 300f - 150f, 0f, 0f);
+			towers[i].transform.localPosition = new Vector3(i * 40f - 20f, 0f, 0f);
 			Child(towers[i], "hitbox", "enemy").AddComponent<BoxCollider>().size = new Vector3(10f, 10f, 10f);
 		}
 		graph.z_tower1 = towers[0];

@@ -52,25 +52,32 @@ public class AircraftTests : Scene
 
 	// In the stage the geared fighter takes the player's frame and flies in from SHOW_OFFSET behind
 	// to the place it was given in that frame (here 150 ahead, in the gun's line), where, facing the
-	// helicopter, its first burst hurts it and the player's fire kills it: its explosion, its bonus,
-	// its health times 10 and one ground kill.
+	// helicopter, its first burst hurts it and the player's fire kills it: when its health ends it
+	// goes at once with its explosion, its bonus, its health times 10 and one air kill, and fires no
+	// more (its shots in flight gone after their 3 s).
 	[Fact]
-	public void AGearedFighterInTheStageFliesInFromBehindToItsPlaceAndDiesToThePlayersFireScoringOnce()
+	public void AGearedFighterInTheStageFliesInFromBehindToItsPlaceAndDiesToThePlayersFireAtOnceScoringOnce()
 	{
 		Host.LoadFirstLevel("1_1");
 		GameObject unit = Units.H04("unit", new Vector3(0f, 0f, 150f));
+		UNIT_H04_Component h04 = unit.GetComponent<UNIT_H04_Component>();
 		Run(1f / 30f);
 		Assert.Same(GameObject.Find("_PlayerControls").transform, unit.transform.parent);
 		Assert.True(unit.transform.localPosition.z < -75f, "it starts behind the helicopter");
 		Run(2.5f);
 		Assert.True(unit != null && Mathf.Abs(unit.transform.localPosition.z - 150f) < 1f, "it reaches its place");
 		Assert.Equal(85, RunUntilHurt(2f)); // its burst: three shots of 5
-		Run(8f);
-		Assert.True(unit == null, "the player's fire killed it");
+		for (float end = Time.time + 8f; Time.time < end && h04.HEALTH > 0; ) Host.Frame(1f / 60f);
+		Assert.True(h04.HEALTH <= 0, "the player's fire ends its health");
+		Host.Frame(1f / 60f);
+		Assert.True(unit == null, "it dies at once");
 		Assert.Equal(1, Count("ExplosionBig(Clone)"));
 		Assert.NotEqual(0, Count("Points(Clone)"));
 		Assert.Equal(300, Data.SCORES);
-		Assert.Equal(1, Data.zUNITSKILLED_GROUND);
+		Assert.Equal(1, Data.zUNITSKILLED_AIR);
+		Assert.Equal(0, Data.zUNITSKILLED_GROUND);
+		Run(3.5f);
+		Assert.Equal(0, Count("Bullet01(Clone)"));
 	}
 
 	// Placed aside of the gun's line, it flies in at its own x.

@@ -59,29 +59,36 @@ public class TrainAndTowersTests : Scene
 		Assert.False(Data.STAGE_COMPLETE);
 	}
 
+	// Electric towers in the stage stand within the helicopter's reach: steered in line with each by
+	// touch, the player's gun brings both down (the beam dies with the first) and the unit goes with
+	// their explosions, its bonus, its health scored once and a ground kill; a pair's beam crosses the
+	// helicopter's way, so flying through the next pair's hurts it, with its hit effect.
 	[Fact]
-	public void ElectricTowersInTheStageHurtThePlayerInTheirBeamAndWithBothTowersDownScoreOnceAndGo()
+	public void ElectricTowersInTheStageFallToThePlayersFireScoringOnceAndTheirBeamHurtsThePlayer()
 	{
 		var log = new System.Collections.Generic.List<string>();
 		Host.LogWriter = log.Add;
+		Loadout();
 		GameObject unit = InStage(Units.ElectricTowers);
 		unit_electricTowers_Component graph = unit.GetComponent<unit_electricTowers_Component>();
-		Run(4f);
+		Units.ElectricTowers("next", new Vector3(0f, 0f, 3800f));
+		Run(40f);
 		Assert.Equal(5, graph.electrDamager.GetComponent<GlobalVariables_Component>().Damage);
-		Assert.Equal(95, RunUntilHurt(47f)); // the helicopter flew through the beam
-		Assert.InRange(GameObject.Find("Helic").transform.position.z, 3185f, 3215f);
-		Run(0.1f);
-		Assert.NotEqual(0, Count("ExplosionFromRocket(Clone)")); // its hit effect, with no error
-		Assert.DoesNotContain(log, line => line.Contains("no prefab"));
 		GameObject tower1 = graph.z_tower1;
-		Scene.Hit(graph.zT1_collider.transform.position, 30);
+		Steer(tower1.transform.position.x, 6f);
 		Assert.False(tower1.activeSelf, "tower 1 is down");
 		Assert.False(graph.z_electricity.activeSelf, "the beam dies with it");
-		Scene.Hit(graph.zT2_collider.transform.position, 30);
-		Run(0.1f);
+		Steer(graph.z_tower2.transform.position.x, 2.5f);
 		Assert.True(unit == null, "the unit is gone");
+		Assert.Equal(2, Count("ExplosionBig(Clone)"));
 		Assert.Equal(3, Count("Points(Clone)"));
 		Assert.Equal(30, Data.SCORES);
 		Assert.Equal(1, Data.zUNITSKILLED_GROUND);
+		Steer(0f, 1f);
+		Assert.Equal(195, RunUntilHurt(15f)); // the helicopter flew through the next pair's beam
+		Assert.InRange(GameObject.Find("Helic").transform.position.z, 3785f, 3815f);
+		Run(0.1f);
+		Assert.NotEqual(0, Count("ExplosionFromRocket(Clone)")); // its hit effect, with no error
+		Assert.DoesNotContain(log, line => line.Contains("no prefab"));
 	}
 }
