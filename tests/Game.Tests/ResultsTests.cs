@@ -5,12 +5,15 @@ public class ResultsTests : Scene
 {
 	_PlayerDATA_Component m_Data;
 
+	/// <summary>The menu, whose store bridge _IAP asks the store for the packs, then the first stage.</summary>
 	void Load(int coins, int scores)
 	{
-		SKEventListener.init_param = 0;
 		LangZone.LangManager.lang_settings = new System.Collections.Generic.Dictionary<string, string>();
 		SKConst.saveMoneyCript(coins);
 		PlayerPrefs.SetInt("SCORES", scores);
+		PlayerPrefs.SetInt("RATED", 1);
+		Host.LoadFirstLevel("MainMenu");
+		Run(0.5f);
 		Host.LoadFirstLevel("1_1");
 		Run(0.1f);
 		m_Data = GameObject.Find("_PlayerDATA").GetComponent<_PlayerDATA_Component>();
@@ -64,8 +67,8 @@ public class ResultsTests : Scene
 		Assert.Equal("40", Label("SCORES_EARNED"));
 		Assert.Equal(90, PlayerPrefs.GetInt("SCORES"));
 		Assert.Equal(100, m_Data.zTotalDistance);
-		// Signed out of Facebook, with no answer from the store (init_param 0): the log-in button
-		// and the offline note show (nodes 349, 559, 382).
+		// Signed out of Facebook and offline, so the store's product request failed (init_param
+		// -1): the log-in button and the offline note show (nodes 349, 559, 382).
 		Assert.NotNull(GameObject.Find("CAMERA/fb_login"));
 		Assert.NotNull(GameObject.Find("CAMERA/internet error"));
 	}
@@ -77,8 +80,8 @@ public class ResultsTests : Scene
 		FB.SetScore("me", "Dan", 40);
 		FB.SetScore("f1", "Ann", 500);
 		FB.SetScore("f2", "Bob", 10);
+		Host.InternetReachability = NetworkReachability.ReachableViaLocalAreaNetwork;
 		Load(0, 0);
-		SKEventListener.init_param = 1; // the store has answered
 		Finish(true);
 		Run(10f);
 		FB.SignOut();

@@ -1,6 +1,7 @@
-// Stand-in for Prime31's StoreKitBinding (in-app purchases): it answers, on the next frame through StoreKitManager's events, the product list from the catalog it holds; no store account is signed in here, so every purchase and every restore comes back unpaid.
+// Stand-in for Prime31's StoreKitBinding (in-app purchases): it answers, on the next frame through StoreKitManager's events, the product list from the catalog it holds (a failed request while the device is offline); no store account is signed in here, so every purchase and every restore comes back unpaid.
 using System;
 using System.Collections.Generic;
+using UnityEngine;
 
 namespace Prime31
 {
@@ -8,6 +9,11 @@ namespace Prime31
 	{
 		public static void requestProductData(string[] productIdentifiers)
 		{
+			if (Application.internetReachability == NetworkReachability.NotReachable)
+			{
+				StoreKitManager.Answer(() => StoreKitManager.ProductListRequestFailed("cannot connect to the store: the device is offline"));
+				return;
+			}
 			List<StoreKitProduct> products = StoreKitManager.Catalog.FindAll(p => Array.IndexOf(productIdentifiers, p.productIdentifier) >= 0);
 			StoreKitManager.Answer(() => StoreKitManager.ProductListReceived(products));
 		}

@@ -46,6 +46,11 @@ namespace Prime31
 			if (productListReceivedEvent != null) productListReceivedEvent(products);
 		}
 
+		internal static void ProductListRequestFailed(string error)
+		{
+			if (productListRequestFailedEvent != null) productListRequestFailedEvent(error);
+		}
+
 		internal static void PurchaseFailed(string error)
 		{
 			if (purchaseFailedEvent != null) purchaseFailedEvent(error);
