@@ -309,7 +309,9 @@ public static class Bosses
 
 	/// <summary>Stage 14's tank (BOSS_STAGE14_TANK) of 30 health, eating 5000 of the fuel money in
 	/// 10 s: its unit with its clips ("ST14_BOSS_IN", "ST14_BOSS_OUT") and hit box, its fuel and
-	/// health bars; and its controller ("BOSS_CONTROLLER", BOSS_STAGE14 holding the fuel money,
+	/// health bars, its waves (SPAWN_WAVES/Wave_02, each brought once the last is gone, at the
+	/// spawner it finds by name, "_SPAWNER": on the scroll's "DEFAULT FOLOWER", 500 ahead of the
+	/// helicopter); and its controller ("BOSS_CONTROLLER", BOSS_STAGE14 holding the fuel money,
 	/// 10000, with the signal receiver its graph listens on).</summary>
 	public static BOSS_STAGE14_TANK_Component Tank14(Vector3 at)
 	{
@@ -329,6 +331,9 @@ public static class Bosses
 		t.HP_CONT = Part(tank, "hp");
 		t.HP_ART = Part(t.HP_CONT, "art");
 		t.Health = 30;
+		t.WAVES_PATH = "SPAWN_WAVES";
+		t.WAVES_LIST = new[] { "Wave_02" };
+		Part(GameObject.Find("DEFAULT FOLOWER"), "_SPAWNER");
 		return graph;
 	}
 

@@ -89,6 +89,7 @@ public static class Levels
 		{ "_Units/AIR_BOMB_SIMPLE", Units.Mine },
 		{ "Wave_01", Units.Wave },
 		{ "SPAWN_WAVES/Wave_01", Units.Wave },
+		{ "SPAWN_WAVES/Wave_02", Units.PlaneWave },
 		{ "TRAIN_VAGONS/LOCO", () => Units.Wagon("LOCO") },
 		{ "TRAIN_VAGONS/CAR", () => Units.Wagon("CAR") },
 		{ "TRAIN_VAGONS/TANKER", () => Units.Wagon("TANKER") },

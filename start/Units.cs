@@ -1,6 +1,6 @@
 // The start's table for the enemy units: the units and the boss the stage places, and the
 // Resources prefabs their graphs spawn and look into (hit collider, HP bar, damage smoke, bonus,
-// the boss's wave). Other art (explosions) is a blank placeholder.
+// the bosses' waves). Other art (explosions) is a blank placeholder.
 using UnityEngine;
 
 public static class Units
@@ -162,6 +162,16 @@ public static class Units
 		Turret("TurretEMI", new Vector3(-30f, 0f, 0f)).transform.parent = wave.transform;
 		Turret("TurretEMI", new Vector3(30f, 0f, 0f)).transform.parent = wave.transform;
 		return wave;
+	}
+
+	/// <summary>Wave_02, stage 14's tank's wave: a plane (Unit_Air) spawned by a wave (Spawned), so
+	/// that it flies at the player at once, where a placed unit sleeps until the zones ahead meet it;
+	/// the wave is the plane itself, so it is gone with it.</summary>
+	public static GameObject PlaneWave()
+	{
+		GameObject plane = Plane("Wave_02", Vector3.zero);
+		plane.GetComponent<Unit_Air_Component>().Spawned = true;
+		return plane;
 	}
 
 	/// <summary>A unit's bullet ("Bullets/Bullet01_X1RED", UNIT_UH1's BULLET_TYPE; "Bullets/Bullet01" and

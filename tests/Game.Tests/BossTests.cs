@@ -59,10 +59,10 @@ public class BossTests : Scene
 		Assert.Equal(1, Count("ExplosionBig(Clone)"));
 	}
 
-	/// <summary>Stage 14's tank 300 ahead, its controller's signals noted.</summary>
-	static BOSS_STAGE14_TANK_Component Tank(List<string> signals, out BOSS_STAGE14_Component controller)
+	/// <summary>Stage 14's tank 300 ahead (or at the point given), its controller's signals noted.</summary>
+	static BOSS_STAGE14_TANK_Component Tank(List<string> signals, out BOSS_STAGE14_Component controller, Vector3? at = null)
 	{
-		BOSS_STAGE14_TANK_Component tank = Bosses.Tank14(Ahead(300f));
+		BOSS_STAGE14_TANK_Component tank = Bosses.Tank14(at ?? Ahead(300f));
 		controller = tank.ExposedVariables.BOSS_CONTROLLER.GetComponent<BOSS_STAGE14_Component>();
 		controller.GetComponent<uScript_ReceiveSignal>().OnReceiveSignal += (o, e) => signals.Add(e.Signal);
 		return tank;
@@ -78,12 +78,12 @@ public class BossTests : Scene
 
 		Hit(tank.ExposedVariables.UnitCollider.transform.position, 10);
 		Assert.Equal(20, tank.ExposedVariables.Health);
-		int left = controller.MONEY;
+		int left = controller.MONEY, explosions = Count("ExplosionBig(Clone)"); // its waves' too
 		Hit(tank.ExposedVariables.UnitCollider.transform.position, 25);
 		Run(0.8f);
 		Assert.InRange(controller.MONEY, left + 1000, 10000);
 		Assert.Contains("SPAWN_NEXT_BOSS", signals);
-		Assert.Equal(1, Count("ExplosionBig(Clone)"));
+		Assert.Equal(explosions + 1, Count("ExplosionBig(Clone)"));
 	}
 
 	[Fact]
@@ -95,6 +95,35 @@ public class BossTests : Scene
 		Assert.Equal(5000, controller.MONEY);
 		Assert.Equal(new[] { "SPAWN_NEXT_BOSS" }, signals.ToArray());
 		Assert.True(tank == null, "the tank is gone");
+	}
+
+	// The tank's waves come from its spawner ahead of the helicopter one after another: each fires
+	// at it and falls to the player's own fire; steered to the tank, the same fire brings it down
+	// and it hands on.
+	[Fact]
+	public void TheTanksWavesComeFromAheadFireAndFallOneAfterAnotherAndTheTankFallsAndHandsOn()
+	{
+		Loadout();
+		Host.LoadFirstLevel("1_1");
+		var signals = new List<string>();
+		Transform helic = GameObject.Find("Helic").transform;
+		BOSS_STAGE14_TANK_Component tank = Tank(signals, out BOSS_STAGE14_Component controller, helic.position + new Vector3(40f, 0f, 700f));
+		Transform spawner = GameObject.Find("_SPAWNER").transform;
+		Run(1.5f);
+		Transform wave = spawner.GetChild(0);
+		Assert.Equal("Wave_02", wave.name);
+		Assert.InRange(wave.position.z - helic.position.z, 400f, 600f);
+		Assert.Equal(190, RunUntilHurt(3f));
+		for (float end = Time.time + 3f; Time.time < end && wave != null; ) Host.Frame(1f / 60f);
+		Assert.True(wave == null, "the wave is gone");
+		Assert.Equal(1, Data.UNITS_KILLED);
+		Run(1.2f);
+		Assert.Equal("Wave_02", spawner.GetChild(0).name);
+
+		for (float end = Time.time + 5f; Time.time < end && tank != null; ) Steer(40f, 0.1f);
+		Assert.True(tank == null, "the tank fell");
+		Assert.Equal(10000, controller.MONEY); // given back, as only a fallen tank does
+		Assert.Equal(new[] { "SPAWN_NEXT_BOSS" }, signals.ToArray());
 	}
 
 	// The stage 15 boss's amtrac moves forward; on its DEATH (the boss's failure) its targets explode in turn.
