@@ -220,12 +220,15 @@ public partial class PlayerControls : uScriptLogic
 
    /// <summary>
    /// Every frame the helicopter flies to its move point (Relay_In_10) and casts its aim rays
-   /// (Relay_In_84, which no other node starts), which set the Aim the bullets and drones turn to.
+   /// (Relay_In_84, which no other node starts), which set the Aim the bullets and drones turn to,
+   /// and its ground ray (Relay_In_80, which no other node starts either; our reading: started
+   /// beside its sibling 84), which sets the ground point the missiles turn to.
    /// </summary>
    private void Relay_OnUpdate_6()
    {
       Relay_In_10();
       Relay_In_84();
+      Relay_In_80();
    }
 
    /// <summary>
@@ -886,14 +889,35 @@ public partial class PlayerControls : uScriptLogic
       logic_uScriptCon_CompareBool_uScriptCon_CompareBool_40.In(logic_uScriptCon_CompareBool_Bool_40);
    }
 
+   /// <summary>
+   /// The ground ray's path is clear: GroundAim is the ray's end, ground2, and its position is
+   /// taken (Relay_In_54). Our reading: Ground2 into GroundAim, then on to 54.
+   /// </summary>
    private void Relay_In_46()
    {
+      logic_uScriptAct_SetGameObject_Value_46 = local_Ground2_UnityEngine_GameObject;
       logic_uScriptAct_SetGameObject_uScriptAct_SetGameObject_46.In(logic_uScriptAct_SetGameObject_Value_46, out logic_uScriptAct_SetGameObject_TargetGameObject_46);
+      local_GroundAim_UnityEngine_GameObject = logic_uScriptAct_SetGameObject_TargetGameObject_46;
+      if ((local_GroundAim_UnityEngine_GameObject_previous != local_GroundAim_UnityEngine_GameObject) || (m_RegisteredForEvents == false))
+      {
+         local_GroundAim_UnityEngine_GameObject_previous = local_GroundAim_UnityEngine_GameObject;
+      }
+      if (logic_uScriptAct_SetGameObject_uScriptAct_SetGameObject_46.Out == true)
+      {
+         Relay_In_54();
+      }
    }
 
+   /// <summary>
+   /// The ground point: GroundAim's position (what the ground ray met, or ground2) into
+   /// GroundAimPOS, which each missile turns to (node 488). Our reading: GroundAim in,
+   /// GroundAimPOS out.
+   /// </summary>
    private void Relay_In_54()
    {
+      logic_uScriptAct_GetPositionAndRotation_Target_54 = local_GroundAim_UnityEngine_GameObject;
       logic_uScriptAct_GetPositionAndRotation_uScriptAct_GetPositionAndRotation_54.In(logic_uScriptAct_GetPositionAndRotation_Target_54, logic_uScriptAct_GetPositionAndRotation_GetLocal_54, out logic_uScriptAct_GetPositionAndRotation_Position_54, out logic_uScriptAct_GetPositionAndRotation_Rotation_54, out logic_uScriptAct_GetPositionAndRotation_EulerAngles_54, out logic_uScriptAct_GetPositionAndRotation_Forward_54, out logic_uScriptAct_GetPositionAndRotation_Up_54, out logic_uScriptAct_GetPositionAndRotation_Right_54);
+      local_GroundAimPOS_UnityEngine_Vector3 = logic_uScriptAct_GetPositionAndRotation_Position_54;
    }
 
    /// <summary>

@@ -77,8 +77,8 @@ public static class Stage
 
 	/// <summary>The stage's enemies, asleep ahead of the scroll: two EMI turrets and a building,
 	/// which the activation zone wakes at once, the tutorial's targets (the first part's two
-	/// buildings "tut_aim1" before them, within the steering's reach and right of where the missiles
-	/// veer, the second part's "tut_aim2"
+	/// buildings "tut_aim1" before them, within the steering's reach and right of the line the
+	/// missiles fly straight ahead, the second part's "tut_aim2"
 	/// past the mark z 6000 where the tutorial shows its shop hint, far enough ahead that the
 	/// activation zone meets it after the second part shows it, and within the gun's reach where the
 	/// scroll stops; placed by our choice), then the boss at z 6850, whose marker stops the scroll with

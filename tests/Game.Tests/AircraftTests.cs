@@ -51,22 +51,26 @@ public class AircraftTests : Scene
 	}
 
 	// In the stage the geared fighter takes the player's frame and flies in from SHOW_OFFSET behind
-	// to the place it was given in that frame (here 150 ahead, in the gun's line), where, facing the
-	// helicopter, its first burst hurts it and the player's fire kills it: when its health ends it
-	// goes at once with its explosion, its bonus, its health times 10 and one air kill, and fires no
-	// more (its shots in flight gone after their 3 s).
+	// to the place it was given in that frame (here 150 ahead, at x 25, past the missiles the
+	// helicopter fires along its line; once it is by, the helicopter is steered in line with it),
+	// where, facing the helicopter, its first burst hurts it and the player's fire kills it: when
+	// its health ends it goes at once with its explosion, its bonus, its health times 10 and one air
+	// kill, and fires no more (its shots in flight gone after their 3 s).
 	[Fact]
 	public void AGearedFighterInTheStageFliesInFromBehindToItsPlaceAndDiesToThePlayersFireAtOnceScoringOnce()
 	{
 		Host.LoadFirstLevel("1_1");
-		GameObject unit = Units.H04("unit", new Vector3(0f, 0f, 150f));
+		GameObject unit = Units.H04("unit", new Vector3(25f, 0f, 150f));
 		UNIT_H04_Component h04 = unit.GetComponent<UNIT_H04_Component>();
 		Run(1f / 30f);
 		Assert.Same(GameObject.Find("_PlayerControls").transform, unit.transform.parent);
 		Assert.True(unit.transform.localPosition.z < -75f, "it starts behind the helicopter");
-		Run(2.5f);
+		Run(0.8f);
+		Steer(25f, 1.2f);
 		Assert.True(unit != null && Mathf.Abs(unit.transform.localPosition.z - 150f) < 1f, "it reaches its place");
-		Assert.Equal(85, RunUntilHurt(2f)); // its burst: three shots of 5
+		Assert.Equal(95, RunUntilHurt(2f)); // its burst: three shots of 5, a fixed step apart
+		Assert.Equal(90, RunUntilHurt(0.1f));
+		Assert.Equal(85, RunUntilHurt(0.1f));
 		for (float end = Time.time + 8f; Time.time < end && h04.HEALTH > 0; ) Host.Frame(1f / 60f);
 		Assert.True(h04.HEALTH <= 0, "the player's fire ends its health");
 		Host.Frame(1f / 60f);
@@ -100,13 +104,15 @@ public class AircraftTests : Scene
 	}
 
 	// With its first type blocked (as a level places it), its gun, turned with it, fires the second
-	// type at the helicopter: its shots hurt it, and the player's fire kills it.
+	// type at the helicopter (steered in line with it as above): its shots hurt it, and the player's
+	// fire kills it.
 	[Fact]
 	public void WithItsFirstBulletTypeBlockedTheFighterFiresTheSecondFromItsGunAtThePlayer()
 	{
 		Host.LoadFirstLevel("1_1");
-		GameObject unit = Units.H04("unit", new Vector3(0f, 0f, 150f), true);
-		Run(1f / 30f);
+		GameObject unit = Units.H04("unit", new Vector3(25f, 0f, 150f), true);
+		Run(0.8f);
+		Steer(25f, 1.2f);
 		Assert.Equal(95, RunUntilHurt(5f)); // a shot of 5
 		Assert.Equal(0, Count("Bullet01(Clone)"));
 		Run(8f);

@@ -6,7 +6,8 @@ using Xunit;
 public class BossFinalTests : Scene
 {
 	/// <summary>The first stage, loaded through the start's table; each test then places the final
-	/// boss as level data, 150 ahead of the helicopter, in line with the gun that fires on its own.</summary>
+	/// boss as level data, 250 ahead of the helicopter, in line with the gun that fires on its own,
+	/// beyond the missiles' reach (some 170 ahead of the flying helicopter).</summary>
 	public BossFinalTests()
 	{
 		SKEventListener.init_param = 0;
@@ -16,7 +17,7 @@ public class BossFinalTests : Scene
 
 	static BIG_BOSS_CAR_PART_Component Boss()
 	{
-		return Bosses.FinalBoss(GameObject.Find("Helic").transform.position + new Vector3(0f, 0f, 150f));
+		return Bosses.FinalBoss(GameObject.Find("Helic").transform.position + new Vector3(0f, 0f, 250f));
 	}
 
 	/// <summary>Runs the given seconds and gives the gun groups (1-5) in the order their Bullet01

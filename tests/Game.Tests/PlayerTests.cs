@@ -167,6 +167,29 @@ public class PlayerTests : Scene
 		Assert.InRange(Count("M1_BULLET(Clone)"), 3, 5); // a missile flies its two seconds
 	}
 
+	// Issue 40: the missiles, M1 in a new game and a saved M2, turn to the ground point ahead
+	// (ground2, as the ground ray meets nothing on the stage) and burst on a ground unit the stage
+	// holds ahead in their line, which takes their damage and falls.
+	[Theory]
+	[InlineData("M1")]
+	[InlineData("M2")]
+	public void TheMissilesFlyAheadToTheGroundPointAndBurstOnAGroundUnitInTheirLine(string missile)
+	{
+		if (missile == "M2") { PlayerPrefs.SetString("equipedM", "M2"); PlayerPrefs.SetString("M_VISUAL_PREFAB", "M2_BULLET"); }
+		GameObject unit = InStage(Units.Building);
+		Run(1.2f);
+		Transform shot = GameObject.Find(missile + "_BULLET(Clone)").transform;
+		Assert.True(Vector3.Angle(Vector3.forward, shot.forward) < 1f, "it flies ahead, facing " + shot.forward);
+		for (int i = 0; i < 1000 && GameObject.Find("Explosion(Clone)") == null; i++) Run(0.05f);
+		Transform blast = GameObject.Find("Explosion(Clone)").transform;
+		Assert.InRange(blast.position.z, 3185f, 3200f);
+		Assert.True(Find("Helic").position.z < 3100f, "they meet it well ahead of the helicopter");
+		int damage = uScript_MasterComponent.LatestMaster.GetComponent<PlayerControls_Component>().MISS_DAMAGE;
+		Assert.Equal(damage, blast.GetComponentInChildren<GlobalVariables_Component>().Damage);
+		Run(2f);
+		Assert.True(unit == null, "the unit fell");
+	}
+
 	/// <summary>Enemy shots that hit the helicopter: the EMI turret's shot (a charge of 10) dropped on
 	/// it, one after the other, until they dealt the given damage.</summary>
 	static void Hit(int damage)

@@ -37,7 +37,8 @@ public class StageRunTests : Scene
 		Assert.NotEqual(0, Count("Points(Clone)"));
 	}
 
-	// The boss's markers stop the scroll with the boss within reach: the player's gun kills its part.
+	// The boss's markers stop the scroll with the boss within reach: held aside of its part (the
+	// missiles reach it) until its wave comes, then steered in line, the player's fire kills its part.
 	[Fact]
 	public void TheBossAtTheEndWakesSendsItsWaveAndWhenItsPartIsKilledCompletesTheStage()
 	{
@@ -52,15 +53,15 @@ public class StageRunTests : Scene
 		while (boss.transform.Find("SlowDown") != null && Time.time < 115f) Host.Frame(1f / 60f);
 		Assert.Null(boss.transform.Find("SlowDown"));
 		Assert.Equal(0f, GameObject.Find("DEFAULT FOLOWER").GetComponent<DEFAULT_FOLOWER_Component>().ScrollSpeed);
-		Run(8f);
+		Steer(40f, 8f);
 		GameObject wave = GameObject.Find("Wave_01(Clone)");
 		Assert.NotNull(wave);
 		Assert.Equal(7050f, wave.transform.position.z, 1);
 
 		GameObject part = boss.transform.Find("part").gameObject;
 		Assert.True(GameObject.Find("Helic").transform.position.z > part.transform.position.z - 400f, "the boss is within reach");
-		Run(3f);
-		Assert.True(part == null, "the player's gun killed the part");
+		Steer(0f, 3f);
+		Assert.True(part == null, "the player's fire killed the part");
 		Assert.False(m_Data.STAGE_COMPLETE);
 		Run(5f);
 		Assert.True(m_Data.STAGE_COMPLETE);

@@ -8,12 +8,13 @@ public class TrainAndTowersTests : Scene
 	// turret (and, once the train is in, the last wagon's) fires shots that hurt the player; steered
 	// in line with it by touch, the player's own fire kills it: explosion, bonus, its health scored
 	// once, the kill counted, the game's speed back after the slow motion, the stage's clock
-	// stopped, and the train complete, so the results show.
+	// stopped, and the train complete, so the results show. It stands right of the line the
+	// missiles fly, its head nearest, so they meet only the head, once steered to it.
 	[Fact]
 	public void ATrainInTheStageHurtsThePlayerAndItsHeadFallsToThePlayersFireScoresAndCompletesTheStage()
 	{
 		Loadout();
-		GameObject head = InStage((name, at) => Units.Train(at), -25f);
+		GameObject head = InStage((name, at) => Units.Train(at), 25f);
 		Run(1f);
 		Assert.True(RunUntilHurt(15f) < 200, "its turrets' shots hurt the player");
 		Run(9f - Time.time); // the stage's clock is on

@@ -17,12 +17,12 @@ public class TurretBossTests : Scene
 		Host.LoadFirstLevel("1_1");
 	}
 
-	/// <summary>The turret boss as level data places it, 150 ahead of the helicopter, riding with the
-	/// scroll; each group's gun noting its turn (the first "S" of its burst; the burst's further
-	/// shots are its own "S").</summary>
+	/// <summary>The turret boss as level data places it, 250 ahead of the helicopter, riding with the
+	/// scroll, beyond the missiles' reach; each group's gun noting its turn (the first "S" of its
+	/// burst; the burst's further shots are its own "S").</summary>
 	GameObject Boss(string name)
 	{
-		GameObject boss = Bosses.TurretBoss(name, GameObject.Find("Helic").transform.position + new Vector3(0f, 0f, 150f));
+		GameObject boss = Bosses.TurretBoss(name, GameObject.Find("Helic").transform.position + new Vector3(0f, 0f, 250f));
 		Run(0.1f);
 		for (int i = 1; i <= 5; i++)
 		{
