@@ -1,7 +1,8 @@
 // The project's FbFriends (on _FACEBOOK): the player's place among their Facebook friends by
 // score, and the names, scores and pictures of the table that the results screen shows. The player's
 // name and the friends' scores come from the Facebook Graph API; without an answer (not logged
-// in, no connection) the player stands alone in the table.
+// in, no connection) the player stands alone in the table. The results screen's log-in and invite
+// buttons signal it.
 using System;
 using System.Collections.Generic;
 using Facebook;
@@ -22,6 +23,14 @@ public class FbFriends : MonoBehaviour
 		public string name;
 		public int score;
 		public Texture2D photo;
+	}
+
+	// "CFBLOGIN" logs the player in and, once logged in, has the results screen (its own "CFBLOGIN"
+	// receiver on the master) rank again; "fb_INVITE" invites the player's friends.
+	void ReceiveSignal(string signal)
+	{
+		if ("CFBLOGIN" == signal) FB.Login("user_friends", result => { if (FB.IsLoggedIn) uScript_MasterComponent.LatestMaster.SendMessage("ReceiveSignal", signal); });
+		if ("fb_INVITE" == signal) FB.AppRequest("Come and fly with me!");
 	}
 
 	// Returns the player's place (1 = best; a friend with an equal score stays ahead). The table

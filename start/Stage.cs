@@ -212,6 +212,7 @@ public static class Stage
 	{
 		var camera = new GameObject("CAMERA");
 		camera.transform.position = new Vector3(0f, 1000f, 0f);
+		camera.transform.rotation = Quaternion.Euler(90f, 0f, 0f); // down on the world's origin, where node 444 spawns fb_INVITE
 		camera.AddComponent<Camera>();
 		var hided = new System.Collections.Generic.List<GameObject>();
 		foreach (string name in new[] { "SCORES_EARNED", "SCORES_TOTAL", "MONEY_EARNED", "MONEY_TOTAL" })

@@ -135,4 +135,40 @@ public class ResultsTests : Scene
 		Assert.Equal("1_2", PlayerPrefs.GetString("LAST STAGE"));
 		Assert.Equal("1_2", Object.FindObjectOfType<LOADING_PANEL_Component>().LevelName);
 	}
+
+	/// <summary>Online, the store answered: the results of a won run, with the log watched.</summary>
+	System.Collections.Generic.List<string> Online()
+	{
+		Host.InternetReachability = NetworkReachability.ReachableViaLocalAreaNetwork;
+		Load(0, 0);
+		SKEventListener.init_param = 1;
+		Finish(true);
+		Run(10f);
+		var log = new System.Collections.Generic.List<string>();
+		Host.LogWriter = log.Add;
+		return log;
+	}
+
+	[Fact]
+	public void ATapOnLogInAsksFacebookWhichFindsNoAccountAndTheTableStays()
+	{
+		var log = Online();
+		string[] row = Row("RaitingTable1/fb_my_tab(Clone)");
+		Tap.On("CAMERA", GameObject.Find("CAMERA/fb_login"));
+		Run(1f);
+		Assert.Contains("Facebook log-in (user_friends): no account on this machine, not logged in", log);
+		Assert.Equal(row, Row("RaitingTable1/fb_my_tab(Clone)"));
+		Assert.Equal(1, Count("fb_my_tab(Clone)"));
+	}
+
+	[Fact]
+	public void SignedInATapOnTheInviteRowInvitesTheFriends()
+	{
+		FB.SignIn("me");
+		FB.SetScore("me", "Dan", 40);
+		var log = Online();
+		Tap.On("CAMERA", GameObject.Find("CAMERA/RaitingTable2/fb_INVITE"));
+		FB.SignOut();
+		Assert.Contains("Facebook invite from me: Come and fly with me!", log);
+	}
 }

@@ -1,7 +1,8 @@
-// Stand-in for the Facebook SDK's FB: not logged in unless the host (a test or the start) signs a player in; the Graph API then answers /me/scores and /app/scores from the scores the host gave it.
+// Stand-in for the Facebook SDK's FB: not logged in unless the host (a test or the start) signs a player in; the game's own log-in finds no account; the Graph API then answers /me/scores and /app/scores from the scores the host gave it, and an invite is written to the log.
 using System.Collections.Generic;
 using System.Text.Json;
 using Facebook;
+using UnityEngine;
 
 public static class FB
 {
@@ -35,6 +36,19 @@ public static class FB
 	{
 		s_UserId = null;
 		s_Scores.Clear();
+	}
+
+	// No Facebook account is on this machine: the log-in answers as things are (logged in only when the host signed a player in).
+	public static void Login(string scope, FacebookDelegate callback)
+	{
+		Debug.Log("Facebook log-in (" + scope + "): " + (IsLoggedIn ? "logged in as " + s_UserId : "no account on this machine, not logged in"));
+		if (callback != null) callback(IsLoggedIn ? new FBResult(JsonSerializer.Serialize(new Dictionary<string, object> { { "is_logged_in", true }, { "user_id", s_UserId } }), null) : new FBResult(null, "not logged in"));
+	}
+
+	// The friends' invite: fails while no player is logged in; otherwise, with no friends' dialog to show, it is written to the log.
+	public static void AppRequest(string message)
+	{
+		Debug.Log(IsLoggedIn ? "Facebook invite from " + s_UserId + ": " + message : "Facebook invite failed: no player is logged in");
 	}
 
 	public static void API(string query, HttpMethod method, FacebookDelegate callback)
