@@ -144,7 +144,6 @@ public class ResultsTests : Scene
 	{
 		Host.InternetReachability = NetworkReachability.ReachableViaLocalAreaNetwork;
 		Load(0, 0);
-		SKEventListener.init_param = 1;
 		Finish(true);
 		Run(10f);
 		var log = new System.Collections.Generic.List<string>();
