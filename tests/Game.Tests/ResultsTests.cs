@@ -80,10 +80,7 @@ public class ResultsTests : Scene
 		FB.SetScore("me", "Dan", 40);
 		FB.SetScore("f1", "Ann", 500);
 		FB.SetScore("f2", "Bob", 10);
-		Host.InternetReachability = NetworkReachability.ReachableViaLocalAreaNetwork;
-		Load(0, 0);
-		Finish(true);
-		Run(10f);
+		Online();
 		FB.SignOut();
 		Assert.Equal(new[] { "Ann", "Dan", "Bob" }, FbFriends.buf_list_names_arr);
 		// The results screen's table: a row a slot, the player's own row with the run's score.
