@@ -24,15 +24,15 @@ public class GooglePlayManager : Singleton<GooglePlayManager>
 		board.Submit(score);
 	}
 
-	// The leaderboard and achievements screens draw nothing here; they are written to the log.
+	// The leaderboard and achievements screens, shown only to a connected player, draw nothing here; they are written to the log.
 	public void showLeaderBoardById(string leaderboardId)
 	{
-		UnityEngine.Debug.Log("Google Play shows leaderboard " + leaderboardId);
+		if (connected) UnityEngine.Debug.Log("Google Play shows leaderboard " + leaderboardId);
 	}
 
 	public void showAchievementsUI()
 	{
-		UnityEngine.Debug.Log("Google Play shows achievements");
+		if (connected) UnityEngine.Debug.Log("Google Play shows achievements");
 	}
 
 	public void loadLeaderBoards()
