@@ -131,8 +131,11 @@ public static class Units
 	/// (SlowDown_Component, off until the zone meets it, stops the scroll and then removes the
 	/// marker; both markers 2650 ahead of the boss, so that the zone, 3000 ahead of the scroll,
 	/// meets them and the scroll stops with the boss some 300 ahead of the helicopter; while it is there, the boss counts its parts; once it is gone, the boss's waves, Wave_01,
-	/// come at "SpawnPos"), and its one part (tagged "unit", and in its BOSS_UNITS from the start,
-	/// as its first count comes before it looks its parts up), an EMI turret of 200 health.</summary>
+	/// come at "SpawnPos", one every WavesSpawnInterval (7 s) until the boss falls), and its one part
+	/// (tagged "unit", and in its BOSS_UNITS from the start, as its first count comes before it looks
+	/// its parts up), an EMI turret of 200 health that holds its fire (CAN_SHOOT off): an EMI shot's
+	/// end writes the scroll speed 65 back (EMI_BULLET node 6), which would set the stopped scroll
+	/// going and carry the helicopter past the boss and its waves.</summary>
 	public static GameObject Boss(Vector3 at)
 	{
 		var boss = new GameObject("BOSS");
@@ -147,6 +150,7 @@ public static class Units
 		part.tag = "unit";
 		part.transform.parent = boss.transform;
 		part.GetComponent<Unit_turretEMI_Component>().Health = 200;
+		part.GetComponent<Unit_turretEMI_Component>().CAN_SHOOT = false;
 		BossLogic_Component logic = boss.AddComponent<BossLogic_Component>();
 		logic.BOSS_UNITS = new[] { part };
 		logic.ExposedVariables.SpawnUnits = true;
@@ -155,21 +159,12 @@ public static class Units
 		return boss;
 	}
 
-	/// <summary>Wave_01, the boss's wave: two EMI turrets.</summary>
-	public static GameObject Wave()
+	/// <summary>A wave (the boss's Wave_01, stage 14's tank's Wave_02, a spawner's): a plane (Unit_Air)
+	/// spawned by a wave (Spawned), so that it flies at the player at once, where a placed unit sleeps
+	/// until the zones ahead meet it; the wave is the plane itself, so it is gone with it.</summary>
+	public static GameObject PlaneWave(string name)
 	{
-		var wave = new GameObject("Wave_01");
-		Turret("TurretEMI", new Vector3(-30f, 0f, 0f)).transform.parent = wave.transform;
-		Turret("TurretEMI", new Vector3(30f, 0f, 0f)).transform.parent = wave.transform;
-		return wave;
-	}
-
-	/// <summary>Wave_02, stage 14's tank's wave: a plane (Unit_Air) spawned by a wave (Spawned), so
-	/// that it flies at the player at once, where a placed unit sleeps until the zones ahead meet it;
-	/// the wave is the plane itself, so it is gone with it.</summary>
-	public static GameObject PlaneWave()
-	{
-		GameObject plane = Plane("Wave_02", Vector3.zero);
+		GameObject plane = Plane(name, Vector3.zero);
 		plane.GetComponent<Unit_Air_Component>().Spawned = true;
 		return plane;
 	}

@@ -18,8 +18,8 @@ public class CountdownTests : Scene
 	[Fact]
 	public void CountsDownAsMinutesAndSecondsWarnsAndAtZeroEndsTheStageLost()
 	{
-		// The scroll held short of the units: a boss the scroll passes (its EMI part's shots restart
-		// it) has its part removed by the deactivation zone and falls, completing the stage.
+		// The scroll held short of the units: the boss it reaches falls to the player's fire,
+		// completing the stage.
 		GameObject.Find("DEFAULT FOLOWER").GetComponent<DEFAULT_FOLOWER_Component>().ScrollSpeed = 0f;
 		Run(7.9f);
 		Assert.Equal(":", Shown());

@@ -38,9 +38,10 @@ public class StageRunTests : Scene
 	}
 
 	// The boss's markers stop the scroll with the boss within reach: held aside of its part (the
-	// missiles reach it) until its wave comes, then steered in line, the player's fire kills its part.
+	// missiles reach it), its waves come from ahead at the helicopter, fire at it and fall to the
+	// player's fire, one after another; then steered in line, the player's fire kills its part.
 	[Fact]
-	public void TheBossAtTheEndWakesSendsItsWaveAndWhenItsPartIsKilledCompletesTheStage()
+	public void TheBossAtTheEndWakesSendsItsWavesAndWhenItsPartIsKilledCompletesTheStage()
 	{
 		GameObject boss = GameObject.Find("BOSS");
 		BossLogic_Component logic = boss.GetComponent<BossLogic_Component>();
@@ -52,15 +53,21 @@ public class StageRunTests : Scene
 
 		while (boss.transform.Find("SlowDown") != null && Time.time < 115f) Host.Frame(1f / 60f);
 		Assert.Null(boss.transform.Find("SlowDown"));
+		Transform helic = GameObject.Find("Helic").transform;
+		for (int wave = 1; wave <= 2; wave++)
+		{
+			GameObject plane = null;
+			for (float end = Time.time + 8f; Time.time < end && plane == null; plane = GameObject.Find("Wave_01(Clone)")) Steer(40f, 0.1f);
+			Assert.InRange(plane.transform.Find("animationContainer").position.z - helic.position.z, 400f, 510f);
+			for (float end = Time.time + 4f; Time.time < end && plane != null; ) Steer(40f, 0.1f);
+			Assert.True(plane == null, "the player's fire killed the wave");
+			Assert.Equal(wave, m_Data.UNITS_KILLED);
+		}
+		Assert.Equal(90, uScript_MasterComponent.LatestMaster.GetComponent<PlayerControls_Component>().PlayerHealth); // a wave's rocket hurt it
 		Assert.Equal(0f, GameObject.Find("DEFAULT FOLOWER").GetComponent<DEFAULT_FOLOWER_Component>().ScrollSpeed);
-		Steer(40f, 8f);
-		GameObject wave = GameObject.Find("Wave_01(Clone)");
-		Assert.NotNull(wave);
-		Assert.Equal(7050f, wave.transform.position.z, 1);
 
 		GameObject part = boss.transform.Find("part").gameObject;
-		Assert.True(GameObject.Find("Helic").transform.position.z > part.transform.position.z - 400f, "the boss is within reach");
-		Steer(0f, 3f);
+		Steer(0f, 4f);
 		Assert.True(part == null, "the player's fire killed the part");
 		Assert.False(m_Data.STAGE_COMPLETE);
 		Run(5f);

@@ -4,7 +4,7 @@ using Xunit;
 public class WaveTests : Scene
 {
 	/// <summary>The stage's spawner, given "S" as a turret boss's gun turn gives it, brings its wave
-	/// (SPAWN_WAVES/Wave_01, two turrets) and, once that is gone, the next.</summary>
+	/// (SPAWN_WAVES/Wave_01, a plane) and, once that is gone, the next.</summary>
 	[Fact]
 	public void EachWaveComesOnceTheLastIsGone()
 	{
@@ -16,7 +16,7 @@ public class WaveTests : Scene
 		Run(0.1f);
 		Transform wave = spawner.transform.GetChild(0);
 		Assert.Equal("Wave_01", wave.name);
-		Assert.Equal(2, wave.GetComponentsInChildren<Unit_turretEMI_Component>().Length);
+		Assert.NotNull(wave.GetComponent<Unit_Air_Component>());
 
 		Run(3f);
 		Assert.Equal(1, spawner.transform.childCount);
