@@ -298,7 +298,8 @@ public partial class PlayerControls : uScriptLogic
 
    /// <summary>
    /// The touch: going down checks the GUI buttons under it (Relay_In_382) and frees the relative
-   /// offset (Relay_False_638); held, it steers (Relay_In_393); coming up ends the touch.
+   /// offset (Relay_False_638); held, it steers (Relay_In_393); coming up ends the touch and, still
+   /// on the button pressed, takes it (Relay_In_386, which no node calls: our reading).
    /// </summary>
    private void Relay_In_1()
    {
@@ -315,6 +316,7 @@ public partial class PlayerControls : uScriptLogic
       if (logic_uScriptAct_OnInputEventFilter_uScriptAct_OnInputEventFilter_1.KeyUp == true)
       {
          Relay_False_396();
+         Relay_In_386();
       }
    }
 
@@ -850,9 +852,19 @@ public partial class PlayerControls : uScriptLogic
       logic_uScriptCon_CompareBool_uScriptCon_CompareBool_322.In(logic_uScriptCon_CompareBool_Bool_322);
    }
 
+   /// <summary>
+   /// The name of the button pressed (CHECKED_GAME_OBJECT) into local_125, which Relay_In_126 tests
+   /// for "Pause" (our reading: no node writes local_125 or calls 126).
+   /// </summary>
    private void Relay_In_330()
    {
+      logic_uScriptAct_GetGameObjectName_gameObject_330 = local_CHECKED_GAME_OBJECT_UnityEngine_GameObject;
       logic_uScriptAct_GetGameObjectName_uScriptAct_GetGameObjectName_330.In(logic_uScriptAct_GetGameObjectName_gameObject_330, out logic_uScriptAct_GetGameObjectName_name_330);
+      local_125_System_String = logic_uScriptAct_GetGameObjectName_name_330;
+      if (logic_uScriptAct_GetGameObjectName_uScriptAct_GetGameObjectName_330.Out == true)
+      {
+         Relay_In_126();
+      }
    }
 
    private void Relay_In_337()

@@ -149,8 +149,8 @@ public static class Stage
 	/// (INGAME_GUI_PREPARE_Component): its screen
 	/// layouts, its two cameras (which the boss's fall zooms with GameCamera), the coin and score
 	/// labels, the distance panel, the buy bar with its background, the shop button, the pause
-	/// menu with its buttons bar, the two control sets with their active parts, and the three
-	/// boost slots, each with its "LOCKED" and "ACTIVE" parts.</summary>
+	/// button, the pause menu with its buttons bar, the two control sets with their active parts,
+	/// and the three boost slots, each with its "LOCKED" and "ACTIVE" parts.</summary>
 	static void Hud()
 	{
 		var hud = new GameObject("Camera3dGUI");
@@ -176,6 +176,12 @@ public static class Stage
 			StageHud.BuyButton(buy, i);
 		}
 		Clips(Child(hud, "SHOP"), "BOOST_SHOP_FADE ANIM");
+		// The pause button, above the buy bar's right end: the player's controls pause on a tapped
+		// button whose name holds "Pause" (PlayerControls node 126).
+		GameObject pauseButton = Child(hud, "Pause");
+		pauseButton.layer = 10;
+		pauseButton.transform.localPosition = new Vector3(10f, 8f, 20f);
+		pauseButton.AddComponent<BoxCollider>();
 		GameObject pause = Child(hud, "PAUSE_MENU");
 		pause.AddComponent<UIPanelAlpha>().alpha = 0f;
 		StageHud.PauseMenu(hud, pause);

@@ -81,6 +81,23 @@ public class HudTests : Scene
 		Assert.False(menu.activeSelf);
 	}
 
+	// Issue 43: a tap on the HUD's pause button pauses the run as Escape does (the player's controls
+	// take the name of the button released on, nodes 386, 330, 126); a steering touch does not.
+	[Fact]
+	public void ATapOnThePauseButtonPausesTheRunAndASteeringTouchDoesNot()
+	{
+		Stage(1024, 768);
+		Steer(20f, 1f);
+		Host.SetKey(KeyCode.Mouse0, false);
+		Run(1f);
+		Assert.False(m_Controls.GamePaused);
+		Tap.On("Camera3dGUI", Hud("Pause"));
+		RunReal(0.5f);
+		Assert.True(Time.timeScale < 0.001f);
+		Assert.True(m_Controls.GamePaused);
+		Assert.Equal(1f, Hud("PAUSE_MENU").GetComponent<UIPanelAlpha>().alpha, 2);
+	}
+
 	// Stop in the pause menu ends the run: the helicopter is taken off and, with no revive offered,
 	// the results come up.
 	[Fact]
