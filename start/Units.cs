@@ -149,8 +149,9 @@ public static class Units
 		GameObject part = Turret("part", at);
 		part.tag = "unit";
 		part.transform.parent = boss.transform;
-		part.GetComponent<Unit_turretEMI_Component>().Health = 200;
-		part.GetComponent<Unit_turretEMI_Component>().CAN_SHOOT = false;
+		Unit_turretEMI_Component turret = part.GetComponent<Unit_turretEMI_Component>();
+		turret.Health = 200;
+		turret.CAN_SHOOT = false;
 		BossLogic_Component logic = boss.AddComponent<BossLogic_Component>();
 		logic.BOSS_UNITS = new[] { part };
 		logic.ExposedVariables.SpawnUnits = true;
