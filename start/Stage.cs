@@ -51,9 +51,13 @@ public static class Stage
 		Zone(zones, "ACTIVATION_ZONE", 3000f);
 		// The units' hit boxes are plain colliders, which meet only a body that is not kinematic and
 		// not a trigger: the deactivation zone is such a box, with its own body, on its own layer.
-		GameObject deactivation = Zone(zones, "DEACTIVATION_ZONE", -325.6f);
+		// It stands at the turret bosses' start point for it (BOSS_STAGE6/9 node 168), its box's centre
+		// bringing the box back to the units' plane, so that the bosses' move keeps it there.
+		GameObject deactivation = Zone(zones, "DEACTIVATION_ZONE", -325.5996f);
+		deactivation.transform.localPosition = new Vector3(46.77463f, -1018.776f, -325.5996f);
 		deactivation.layer = Levels.Deactivation;
 		deactivation.GetComponent<BoxCollider>().isTrigger = false;
+		deactivation.GetComponent<BoxCollider>().center = new Vector3(-46.77463f, 1018.776f, 0f);
 		deactivation.AddComponent<Rigidbody>().useGravity = false;
 		// The components the stage's zone switches on: the graph's own list and the stage's
 		// sleeping units that it lacks.
