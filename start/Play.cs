@@ -1,4 +1,4 @@
-// The player's input for the start: a play file, one input a line, applied when the game time
+// The player's input for the start: a play file, one input a line, applied when the host's clock
 // reaches the line's first number ("T tap CAMERA OBJECT", "T touch X Y", "T release", "T key NAME"),
 // and the tap on an object as a camera shows it, which the host delivers as a press of a few frames.
 using System;

@@ -1,7 +1,8 @@
 // The start: the host's part. It builds the first scene (the splash's master object), runs
-// frames of 1/60 s of game time, applies the player's input from the play file given (Play.cs),
-// prints the engine log, each level change, what the scene's animations and objects do and the
-// visible labels' texts, and stops after the seconds given or when the code quits.
+// frames of 1/60 s on the host's clock (Time.unscaledTime, which a pause's time scale leaves
+// running), applies the player's input from the play file given (Play.cs), prints the engine
+// log, each level change, what the scene's animations and objects do and the visible labels'
+// texts, stamped with that clock, and stops after the seconds given or when the code quits.
 using System;
 using System.Collections.Generic;
 using System.Globalization;
@@ -15,10 +16,10 @@ public static class Program
 	{
 		float seconds = args.Length > 0 ? float.Parse(args[0], CultureInfo.InvariantCulture) : 20f;
 		Host.Reset(Path.Combine(Directory.GetCurrentDirectory(), "data"));
-		Host.LogWriter = line => Console.WriteLine("[{0,6:F2}] {1}", Time.time, line);
+		Host.LogWriter = line => Console.WriteLine("[{0,6:F2}] {1}", Time.unscaledTime, line);
 		Levels.Install();
 		Action<string> build = Host.LevelBuilder;
-		Host.LevelBuilder = name => { Console.WriteLine("[{0,6:F2}] level loaded: {1}", Time.time, name); build(name); };
+		Host.LevelBuilder = name => { Console.WriteLine("[{0,6:F2}] level loaded: {1}", Time.unscaledTime, name); build(name); };
 		var inputs = new List<PlayInput>();
 		if (args.Length > 1)
 		{
@@ -32,9 +33,9 @@ public static class Program
 		var labels = new Dictionary<string, string>();
 		var release = new Dictionary<KeyCode, int>();
 		int next = 0;
-		while (Time.time < seconds && !Host.QuitRequested)
+		while (Time.unscaledTime < seconds && !Host.QuitRequested)
 		{
-			for (; next < inputs.Count && inputs[next].Time <= Time.time; next++)
+			for (; next < inputs.Count && inputs[next].Time <= Time.unscaledTime; next++)
 			{
 				KeyCode key = Play.Apply(inputs[next]);
 				if (key != KeyCode.None) release[key] = Time.frameCount + Play.PressFrames;
@@ -48,7 +49,7 @@ public static class Program
 			Watch(seen);
 			WatchLabels(labels);
 		}
-		Console.WriteLine("[{0,6:F2}] stopped in level {1}", Time.time, Application.loadedLevelName);
+		Console.WriteLine("[{0,6:F2}] stopped in level {1}", Time.unscaledTime, Application.loadedLevelName);
 		return 0;
 	}
 
@@ -64,8 +65,8 @@ public static class Program
 			foreach (AnimationState s in anim)
 				if (s.enabled) now.Add("animation '" + s.name + "' on " + go.name + " at speed " + s.speed.ToString(CultureInfo.InvariantCulture));
 		}
-		foreach (string gone in seen.Except(now).ToList()) { Console.WriteLine("[{0,6:F2}] ended: {1}", Time.time, gone); seen.Remove(gone); }
-		foreach (string added in now.Except(seen).ToList()) { Console.WriteLine("[{0,6:F2}] started: {1}", Time.time, added); seen.Add(added); }
+		foreach (string gone in seen.Except(now).ToList()) { Console.WriteLine("[{0,6:F2}] ended: {1}", Time.unscaledTime, gone); seen.Remove(gone); }
+		foreach (string added in now.Except(seen).ToList()) { Console.WriteLine("[{0,6:F2}] started: {1}", Time.unscaledTime, added); seen.Add(added); }
 	}
 
 	/// <summary>Prints each visible label's text (an NGUI label or a 3D TextMesh) when it shows or changes.</summary>
@@ -82,7 +83,7 @@ public static class Program
 			for (Transform t = go.transform.parent; t != null; t = t.parent) path = t.name + "/" + path;
 			if (now.ContainsKey(path)) continue;
 			now[path] = text;
-			if (!shown.TryGetValue(path, out string was) || was != text) Console.WriteLine("[{0,6:F2}] label {1}: {2}", Time.time, path, text);
+			if (!shown.TryGetValue(path, out string was) || was != text) Console.WriteLine("[{0,6:F2}] label {1}: {2}", Time.unscaledTime, path, text);
 		}
 		shown.Clear();
 		foreach (var pair in now) shown[pair.Key] = pair.Value;
