@@ -71,6 +71,30 @@ public class TurretBossTests : Scene
 		Assert.NotNull(GameObject.Find("WIN"));
 	}
 
+	// A wave let past (its plane flies at the helicopter on the left, which steers right, then weaves
+	// off the boss's fire) flies on behind to the deactivation zone the boss moved back, which removes
+	// it uncounted; the spawner, empty again, brings the next while the boss lives.
+	[Fact]
+	public void AWaveLetPastDuringATurretBossFightIsRemovedBehindUncountedAndItsSpawnerBringsTheNext()
+	{
+		BOSS_STAGE9 boss = Boss("BOSS_STAGE9").GetComponent<BOSS_STAGE9_Component>().ExposedVariables;
+		Transform spawner = boss.GUNS_5[1].transform, helic = GameObject.Find("Helic").transform;
+		while (spawner.childCount == 0) Steer(-30f, 0.1f);
+		Unit_Air_Component plane = spawner.GetChild(0).GetComponent<Unit_Air_Component>();
+		int scores = Data.SCORES, killed = Data.UNITS_KILLED;
+		float behind = 0f;
+		for (float end = Time.time + 10f; Time.time < end && plane != null; Steer(behind < 0f || Time.time % 2f < 1f ? 30f : -30f, 0.1f))
+			if (plane.UnitCollider != null) behind = helic.position.z - plane.UnitCollider.transform.position.z;
+		Assert.True(plane == null, "the plane is gone");
+		Assert.InRange(behind, 550f, 650f);
+		Assert.Equal(30, plane.Health);
+		Assert.Equal(scores, Data.SCORES);
+		Assert.Equal(killed, Data.UNITS_KILLED);
+		Run(0.5f);
+		Assert.False(boss.BOSS_DESTROYED);
+		Assert.Equal(1, spawner.childCount);
+	}
+
 	[Fact]
 	public void AGunGroupEmptiedByLosingItsGunsIsLeftOutOfTheRing()
 	{
