@@ -79,7 +79,7 @@ public class TurretBossTests : Scene
 	{
 		BOSS_STAGE9 boss = Boss("BOSS_STAGE9").GetComponent<BOSS_STAGE9_Component>().ExposedVariables;
 		Transform spawner = boss.GUNS_5[1].transform, helic = GameObject.Find("Helic").transform;
-		while (spawner.childCount == 0) Steer(-30f, 0.1f);
+		for (float end = Time.time + 20f; Time.time < end && spawner.childCount == 0; ) Steer(-30f, 0.1f);
 		Unit_Air_Component plane = spawner.GetChild(0).GetComponent<Unit_Air_Component>();
 		int scores = Data.SCORES, killed = Data.UNITS_KILLED;
 		float behind = 0f;
