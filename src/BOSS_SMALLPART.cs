@@ -364,6 +364,7 @@ public class BOSS_SMALLPART : uScriptLogic
     }
     public void Start()
     {
+        local_defaultHEALTH_System_Int32 = (int)(HEALTH);
         SyncUnityHooks();
         m_RegisteredForEvents = true;
     }

@@ -32,10 +32,10 @@ public class BossTests : Scene
 		Assert.True(part == null, "the part is gone");
 		Assert.Equal(1, Count("ExplosionBig(Clone)"));
 		Assert.True(Count("Points(Clone)") >= 3);
-		// The score added is the part's default health × 10, and no node of the graph fills that
-		// default in, so the score stays as it was; the label is refreshed with it.
-		Assert.Equal(scores, Data.SCORES);
-		Assert.Equal(scores.ToString(), GameObject.Find("PLAYERSCORES").GetComponent<UILabel>().text);
+		// The score added is the part's default health (its health at the start, 30) × 10; the
+		// label is refreshed with it.
+		Assert.Equal(scores + 300, Data.SCORES);
+		Assert.Equal((scores + 300).ToString(), GameObject.Find("PLAYERSCORES").GetComponent<UILabel>().text);
 		Assert.Equal(killed + 1, Data.UNITS_KILLED);
 	}
 
