@@ -291,8 +291,8 @@ public partial class MainMenu : uScriptLogic {
       // cover until the target changes.
       AmmoPOS_X = logic_uScriptAct_GetComponentsVector3_X_134;
       AmmoScrollToX = logic_uScriptAct_GetComponentsVector3_X_134;
-      StagesPOS_Y = logic_uScriptAct_GetComponentsVector3_Y_134;
-      StagesPOS_Z = logic_uScriptAct_GetComponentsVector3_Z_134;
+      AmmoPOS_Y = logic_uScriptAct_GetComponentsVector3_Y_134;
+      AmmoPOS_Z = logic_uScriptAct_GetComponentsVector3_Z_134;
       bool logicNodeBoolValue = logic_uScriptAct_GetComponentsVector3_uScriptAct_GetComponentsVector3_134.Out ;
       if (logicNodeBoolValue == true) {
          Relay_In_135();
@@ -319,8 +319,8 @@ public partial class MainMenu : uScriptLogic {
       // is pending.
       StagesPOS_X = logic_uScriptAct_GetComponentsVector3_X_136;
       ScrollToX = logic_uScriptAct_GetComponentsVector3_X_136;
-      AmmoPOS_Y = logic_uScriptAct_GetComponentsVector3_Y_136;
-      AmmoPOS_Z = logic_uScriptAct_GetComponentsVector3_Z_136;
+      StagesPOS_Y = logic_uScriptAct_GetComponentsVector3_Y_136;
+      StagesPOS_Z = logic_uScriptAct_GetComponentsVector3_Z_136;
       bool logicNodeBoolValue = logic_uScriptAct_GetComponentsVector3_uScriptAct_GetComponentsVector3_136.Out ;
       if (logicNodeBoolValue == true) {
          Relay_In_204();
