@@ -1131,8 +1131,9 @@ public class Unit_Building : uScriptLogic
    
    /// <summary>
    /// Compares Health with B_7, which stays 0. Exactly 0 counts as destroyed, so a building whose
-   /// Health is left at 0 is destroyed by its first hit, even one dealing 0 damage. Above 0 the bar
-   /// is updated; at or below 0 the destruction chain starts.
+   /// Health is left at 0 is destroyed by its first hit, even one dealing 0 damage. Above 0 the
+   /// half-health smoke gate runs and the bar is updated; at or below 0 the destruction chain
+   /// starts.
    /// </summary>
    void Relay_In_7()
    {
@@ -1140,6 +1141,7 @@ public class Unit_Building : uScriptLogic
       logic_uScriptCon_CompareInt_uScriptCon_CompareInt_7.In(logic_uScriptCon_CompareInt_A_7, logic_uScriptCon_CompareInt_B_7);
       if (logic_uScriptCon_CompareInt_uScriptCon_CompareInt_7.GreaterThan == true)
       {
+         Relay_In_63();
          Relay_In_52();
       }
       if (logic_uScriptCon_CompareInt_uScriptCon_CompareInt_7.LessThanOrEqualTo == true)
