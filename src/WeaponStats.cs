@@ -10,7 +10,8 @@ public class WeaponStats : MonoBehaviour
 	public int 		gunID;
 	
 	void Start () {
-		// gunID is forced to 1 on Start, overriding any Inspector value.
-		gunID = 1;
+		// gunID defaults to 1 on Start when no Inspector value is set.
+		if (gunID == 0)
+			gunID = 1;
 	}
 }
