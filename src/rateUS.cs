@@ -789,7 +789,7 @@ Relay_In_48();
 }
 /// <summary>
 /// The gate is closed before the raycast, so further Mouse0 events are dropped while this click is
-/// resolved. Relay_False_9 reopens it when the ray hits nothing.
+/// resolved. Relay_False_9 reopens it when the ray hits nothing or neither button.
 /// </summary>
 void Relay_True_8()
 {
@@ -1114,6 +1114,10 @@ logic_uScriptCon_CompareGameObjects_uScriptCon_CompareGameObjects_31.In(logic_uS
 if ( logic_uScriptCon_CompareGameObjects_uScriptCon_CompareGameObjects_31.Same )
 {
 Relay_goToMarket_62();
+}
+if ( logic_uScriptCon_CompareGameObjects_uScriptCon_CompareGameObjects_31.Different )
+{
+Relay_False_9();
 }
 }
 /// <summary>
