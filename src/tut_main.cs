@@ -2347,6 +2347,7 @@ if ( logic_uScriptAct_Delay_DrivenDelay_89 == true )
          }
          if ( test2 == true )
          {
+            Relay_In_89();
             Relay_SendSignal_87();
          }
          

@@ -31,8 +31,8 @@ public class TutorialTests : Scene
 		Assert.Null(GameObject.Find("tut_aim1"));
 	}
 
-	// A done tutorial shows nothing: its targets go and its shop hint stays hidden (with
-	// _GlobalDATA on the stage the graph sends FIRST_BLOOD and keeps its own object, node 88).
+	// A done tutorial shows nothing: its targets go and (with _GlobalDATA on the stage the graph
+	// sends FIRST_BLOOD, node 88) its own object goes after delay 89, its shop hint with it.
 	[Fact]
 	public void ADoneTutorialRemovesItsTargetsAndShowsNothing()
 	{
@@ -41,6 +41,6 @@ public class TutorialTests : Scene
 		Run(1f);
 		Assert.Null(GameObject.Find("tut_aim1"));
 		Assert.Null(GameObject.Find("tut_aim2"));
-		Assert.False(GameObject.Find("TUTORIAL").transform.Find("TUT_BUY").gameObject.activeSelf);
+		Assert.Null(GameObject.Find("TUTORIAL"));
 	}
 }
