@@ -353,8 +353,8 @@ public partial class MainMenu_andr : uScriptLogic
       // Setting the target equal to the current X means a lerp started now has no distance to
       // travel, so the list stays where it is until a drag sets a new target.
       AmmoScrollToX = logic_uScriptAct_GetComponentsVector3_X_137;
-      StagesPOS_Y = logic_uScriptAct_GetComponentsVector3_Y_137;
-      StagesPOS_Z = logic_uScriptAct_GetComponentsVector3_Z_137;
+      AmmoPOS_Y = logic_uScriptAct_GetComponentsVector3_Y_137;
+      AmmoPOS_Z = logic_uScriptAct_GetComponentsVector3_Z_137;
       if (logic_uScriptAct_GetComponentsVector3_uScriptAct_GetComponentsVector3_137.Out)
       {
          Relay_In_138();
@@ -383,8 +383,8 @@ public partial class MainMenu_andr : uScriptLogic
       StagesPOS_X = logic_uScriptAct_GetComponentsVector3_X_139;
       // Same as for the ammo list: the stage target starts at the stage list's current X.
       ScrollToX = logic_uScriptAct_GetComponentsVector3_X_139;
-      AmmoPOS_Y = logic_uScriptAct_GetComponentsVector3_Y_139;
-      AmmoPOS_Z = logic_uScriptAct_GetComponentsVector3_Z_139;
+      StagesPOS_Y = logic_uScriptAct_GetComponentsVector3_Y_139;
+      StagesPOS_Z = logic_uScriptAct_GetComponentsVector3_Z_139;
       if (logic_uScriptAct_GetComponentsVector3_uScriptAct_GetComponentsVector3_139.Out)
       {
          Relay_In_207();
