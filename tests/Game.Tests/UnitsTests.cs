@@ -114,6 +114,25 @@ public class UnitsTests : Scene
 	}
 
 	[Fact]
+	public void AtHalfHealthTheBuildingSmokesOnceHoweverOftenItIsHitAfter()
+	{
+		GameObject building = InStage(Units.Building);
+		Unit_Building_Component graph = building.GetComponent<Unit_Building_Component>();
+		Run(4f);
+
+		foreach (int damage in new[] { 20, 10, 10 })
+		{
+			GameObject shot = Shot(graph.UnitCollider.transform.position, damage);
+			Run(0.05f);
+			Assert.Equal(damage == 20 ? 0 : 1, Count("UnitDamagedFX(Clone)"));
+			Object.Destroy(shot);
+			Run(0.1f);
+		}
+		Assert.Equal(10, graph.Health);
+		Assert.NotNull(building.transform.Find("UnitDamagedFX(Clone)"));
+	}
+
+	[Fact]
 	public void AProjectorInTheStageTurnsItsGunToTheHelicopterAndKilledByThePlayersFireExplodesAndDropsItsBonus()
 	{
 		GameObject unit = InStage(Units.Projector);
