@@ -160,9 +160,9 @@ public partial class Unit_Helicopter : uScriptLogic
     }
     
     /// <summary>
-    /// Splits on the new Health against B_59. If Health is greater, the flow goes to Relay_In_0. If
-    /// it is equal or lower, the flow goes to Relay_In_111. Both outputs are tested, but they are
-    /// exclusive, so exactly one branch runs.
+    /// Splits on the new Health against B_59. If Health is greater, the flow goes to Relay_In_0 and
+    /// then to the smoke guard Relay_In_72. If it is equal or lower, the flow goes to Relay_In_111.
+    /// Both outputs are tested, but they are exclusive, so exactly one branch runs.
     /// </summary>
     private void Relay_In_59()
     {
@@ -176,6 +176,7 @@ public partial class Unit_Helicopter : uScriptLogic
         if (logic_uScriptCon_CompareInt_GreaterThan_59 == true)
         {
             this.Relay_In_0();
+            this.Relay_In_72();
         }
         if (logic_uScriptCon_CompareInt_LessThanOrEqualTo_59 == true)
         {
