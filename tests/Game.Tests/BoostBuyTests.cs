@@ -44,7 +44,7 @@ public class BoostBuyTests : Scene
 		Assert.Null(GameObject.Find("DRONES(Clone)"));
 	}
 
-	// Issue 35: fired drones fly one on each side of the helicopter, and their own shots kill the
+	// Fired drones fly one on each side of the helicopter, and their own shots kill the
 	// cars ahead in their lines, out of the helicopter gun's line.
 	[Fact]
 	public void FiredDronesFlankTheHelicopterAndTheirShotsKillTheCarsInTheirLines()

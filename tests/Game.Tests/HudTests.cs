@@ -81,7 +81,7 @@ public class HudTests : Scene
 		Assert.False(menu.activeSelf);
 	}
 
-	// Issue 43: a tap on the HUD's pause button pauses the run as Escape does (the player's controls
+	// A tap on the HUD's pause button pauses the run as Escape does (the player's controls
 	// take the name of the button released on, nodes 386, 330, 126); a steering touch does not.
 	[Fact]
 	public void ATapOnThePauseButtonPausesTheRunAndASteeringTouchDoesNot()

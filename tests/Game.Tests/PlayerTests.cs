@@ -167,7 +167,7 @@ public class PlayerTests : Scene
 		Assert.InRange(Count("M1_BULLET(Clone)"), 3, 5); // a missile flies its two seconds
 	}
 
-	// Issue 40: the missiles, M1 in a new game and a saved M2, turn to the ground point ahead
+	// The missiles, M1 in a new game and a saved M2, turn to the ground point ahead
 	// (ground2, as the ground ray meets nothing on the stage) and burst on a ground unit the stage
 	// holds ahead in their line, which takes their damage and falls.
 	[Theory]
