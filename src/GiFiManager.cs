@@ -25,7 +25,7 @@ public class GiFiManager : MonoBehaviour
 
         public static bool isFbInit ()
         {
-                return FB.IsLoggedIn ? true : false;
+                return FB.IsLoggedIn;
         }
 
         public static bool isGcInit ()

@@ -52,7 +52,7 @@ public class ShrapnelMaker : MonoBehaviour {
 						// divided by the rigidbody's mass.
 						velocity = new Vector3(spreadOut.x * shrapnelSpeed, spreadOut.y * shrapnelSpeed, spreadOut.z * shrapnelSpeed);
 						m_shrapnelTransform.GetComponent<Rigidbody>().AddForce(velocity, ForceMode.Impulse);
-						m_trailRender = m_shrapnelTransform.GetComponent<TrailRenderer>() as TrailRenderer;
+						m_trailRender = m_shrapnelTransform.GetComponent<TrailRenderer>();
 						m_trailRender.enabled = true;
 					}
 
@@ -78,7 +78,7 @@ public class ShrapnelMaker : MonoBehaviour {
 					Transform softShellTransform = GoGameplayMain.Instance.mGameObjectCache.GetCachedObject(m_trailObject.gameObject, m_shrapnelTransform.position).transform;
 
 						m_shrapnelTransform.GetComponent<Rigidbody>().AddForce(velocity, ForceMode.Impulse);
-						m_trailRender = m_shrapnelTransform.GetComponent<TrailRenderer>() as TrailRenderer;
+						m_trailRender = m_shrapnelTransform.GetComponent<TrailRenderer>();
 						m_trailRender.enabled = true;
 						
 						Rigidbody softRigid = softShellTransform.GetComponent<Rigidbody>();

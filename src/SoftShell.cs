@@ -27,7 +27,6 @@ public class SoftShell : MonoBehaviour {
 		Vector3 v3rad = transform.forward + Random.insideUnitSphere;
 		_rigidbody.AddForce(v3rad * velocity, ForceMode.Impulse);
 		softShellTransform = Instantiate(softShell, transform.position + transform.forward * offsetSoftness, transform.rotation) as Transform;
-		Rigidbody softRigid = softShellTransform.GetComponent<Rigidbody>();
 	}
 	
 	void Update()
