@@ -33,22 +33,22 @@ public class PlayerMover : MonoBehaviour {
     void Update ()
 	{
 		Shake();
-        PlayBooster();
-        PlayThurst();
+        PlayThrust();
+        PlayBoosters();
 	}
 
 	void Shake()
 	{
 	}
 
-    void PlayBooster()
+    void PlayThrust()
     {
         // Translate works in local space by default, so this is 10 units per second along the
         // part's own forward axis.
         _t_thrust.Translate(new Vector3(0, 0, 10.0f * Time.deltaTime));
     }
 
-    void PlayThurst()
+    void PlayBoosters()
     {
         _t_booster_L.Translate(new Vector3(0, 0, 10.0f * Time.deltaTime));
         _t_booster_R.Translate(new Vector3(0, 0, 10.0f * Time.deltaTime));
