@@ -330,7 +330,7 @@ namespace LangZone
 			string[] brif_mas={lang_settings[AbstractLang.getBrifDestroyEnemyHelic()],lang_settings[AbstractLang.getBrifDestroyWarships()],lang_settings[AbstractLang.getBrifDestroyArtillery()],lang_settings[AbstractLang.getBrifProtectConvoy()],lang_settings[AbstractLang.getBrifDestroySubmarine()],lang_settings[AbstractLang.getBrifDemolishPrison()],lang_settings[AbstractLang.getBrifDestroyTrain()],lang_settings[AbstractLang.getBrifDestroyMilitaryAircraft()],lang_settings[AbstractLang.getBrifPreventEnemyLoading()],lang_settings[AbstractLang.getBrifEliminateDrEvil()],lang_settings[AbstractLang.getBrif11()],lang_settings[AbstractLang.getBrif12()],lang_settings[AbstractLang.getBrif13()],lang_settings[AbstractLang.getBrif14()],lang_settings[AbstractLang.getBrif15()]};
 			return brif_mas;
 		}
-		public void dsdfasdf()
+		public void addFirstBrifToStat()
 		{
 			stat+="\n 1: "+AbstractLang.getBrifDestroyEnemyHelic();
 			stat+="\n 2: "+lang_settings[AbstractLang.getBrifDestroyEnemyHelic()];
