@@ -1036,8 +1036,8 @@ public partial class IOS_INTEGRATION : uScriptLogic
       Relay_getTextByKey_164();
    }
 
-   // The setters .3.cs stops before: the CX texts and the six ready flags go to the spawned
-   // CHALANGES_SETTINGS object's MISSIONS_SETTINGS_Component.
+   // The setters IOS_INTEGRATION.Properties.cs stops before: the CX texts and the six ready
+   // flags go to the spawned CHALANGES_SETTINGS object's MISSIONS_SETTINGS_Component.
    private void property_missionsCX_TEXT_Detox_ScriptEditor_Parameter_missionsCX_TEXT_281_Set_Refresh()
    {
       MISSIONS_SETTINGS_Component cp_component = local_CHALANGES_SETTINGS_UnityEngine_GameObject.GetComponent<MISSIONS_SETTINGS_Component>();
