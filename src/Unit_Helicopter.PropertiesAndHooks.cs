@@ -304,6 +304,10 @@ public partial class Unit_Helicopter : uScriptLogic
       {
          property_zUNITSKILLED_GROUND_Detox_ScriptEditor_Parameter_Instance_394 = GameObject.Find("_PlayerDATA");
       }
+      if (null == logic_uScriptAct_SendSignal_objectToSignal_145 || m_RegisteredForEvents == false)
+      {
+         logic_uScriptAct_SendSignal_objectToSignal_145 = GameObject.Find("UNITS_COUNTER");
+      }
       // These objects carry no hooks, so only the previous reference is recorded for later change
       // checks.
       if (local_35_UnityEngine_GameObject_previous != local_35_UnityEngine_GameObject || m_RegisteredForEvents == false)

@@ -283,11 +283,11 @@ public partial class Unit_Helicopter : uScriptLogic
    System.Boolean logic_uScriptAct_Delay_SingleFrame_143;
    System.Boolean logic_uScriptAct_Delay_DrivenDelay_143;
    /// <summary>
-   /// The lookup runs once, while this instance's field initializers run, and GameObject.Find
-   /// returns only active objects. A counter that is inactive at that moment, or created later,
-   /// leaves this field null for the life of the graph.
+   /// SyncUnityHooks looks this up by the name UNITS_COUNTER at Start. GameObject.Find returns
+   /// only active objects, so it stays null if none has that name, and node 145 then signals the
+   /// graph's own object.
    /// </summary>
-   UnityEngine.GameObject logic_uScriptAct_SendSignal_objectToSignal_145 = GameObject.Find( "UNITS_COUNTER" );
+   UnityEngine.GameObject logic_uScriptAct_SendSignal_objectToSignal_145;
    /// <summary>
    /// The signal is a string boxed as object. Any receiver matching on it needs exactly the same
    /// text.
