@@ -103,6 +103,7 @@ public class ResultsTests : Scene
 		Finish(false);
 		Run(1f);
 		Assert.NotNull(GameObject.Find("LOSE"));
+		Assert.NotNull(GameObject.Find("LOSE_PANEL"));
 		Assert.Null(GameObject.Find("WIN"));
 	}
 
