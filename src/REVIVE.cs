@@ -933,9 +933,8 @@ GameObject Z_PROGRESS_previous = null;
     }
 
     /// <summary>
-    /// Start sequence order matters. Time scale is set first. fadeTime is scaled by 0.1, and
-    /// reviveTime is scaled by the new fadeTime. Then the revive count picks the free or paid
-    /// price.
+    /// Start sequence. Time scale is set first. fadeTime and reviveTime are scaled by 0.1. Then
+    /// the revive count picks the free or paid price.
     /// </summary>
     void Relay_uScriptStart_2()
     {
